@@ -597,7 +597,13 @@ namespace Org.OpenAPITools.Model
         /// Enum LEIsearch for value: UX_LEI_search
         /// </summary>
         [EnumMember(Value = "UX_LEI_search")]
-        LEIsearch = 7
+        LEIsearch = 7,
+
+        /// <summary>
+        /// Enum OrderConfirmation for value: UX_Order_Confirmation
+        /// </summary>
+        [EnumMember(Value = "UX_Order_Confirmation")]
+        OrderConfirmation = 8
     }
 
     /// <summary>

@@ -1,0 +1,63 @@
+// Stand-in for the back-end service that the client library calls. The real service drives
+// other machines (the practice's connector, card terminals, mail and record services); this
+// stand-in keeps its state in memory and answers every call from what earlier calls sent or
+// stored. Start it with: dotnet run --project stubs/Backend --urls http://127.0.0.1:5080
+using System.IO;
+using System.Threading.Tasks;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Http;
+using Microsoft.Extensions.DependencyInjection;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+namespace Backend
+{
+    /// <summary>
+    /// Builds the stand-in web app with all its routes.
+    /// </summary>
+    public static class BackendApp
+    {
+        public static void Main(string[] args)
+        {
+            Build(args).Run();
+        }
+
+        /// <summary>
+        /// Builds the app; the caller starts it (tests start it in-process on a free loopback port).
+        /// </summary>
+        public static WebApplication Build(string[] args)
+        {
+            var builder = WebApplication.CreateBuilder(args);
+            builder.Services.AddSingleton<BackendState>();
+            var app = builder.Build();
+            UserStoreRoutes.Map(app);
+            return app;
+        }
+
+        /// <summary>
+        /// Reads the request body as JSON into a model of the library.
+        /// </summary>
+        public static async Task<T> Read<T>(HttpRequest request)
+        {
+            using var reader = new StreamReader(request.Body);
+            return JsonConvert.DeserializeObject<T>(await reader.ReadToEndAsync());
+        }
+
+        /// <summary>
+        /// Answers a model of the library as JSON with its DataMember names.
+        /// </summary>
+        public static IResult Json(object value, int status = 200)
+        {
+            return Results.Content(JsonConvert.SerializeObject(value), "application/json", null, status);
+        }
+
+        /// <summary>
+        /// Answers an error with one entry in "errors".
+        /// </summary>
+        public static IResult Error(int status, string message)
+        {
+            var body = new JObject { ["errors"] = new JArray(new JObject { ["message"] = message }) };
+            return Results.Content(body.ToString(Formatting.None), "application/json", null, status);
+        }
+    }
+}

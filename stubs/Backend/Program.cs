@@ -8,7 +8,7 @@ using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
 using Microsoft.Extensions.DependencyInjection;
 using Newtonsoft.Json;
-using Newtonsoft.Json.Linq;
+using Org.OpenAPITools.Model;
 
 namespace Backend
 {
@@ -56,8 +56,7 @@ namespace Backend
         /// </summary>
         public static IResult Error(int status, string message)
         {
-            var body = new JObject { ["errors"] = new JArray(new JObject { ["message"] = message }) };
-            return Results.Content(body.ToString(Formatting.None), "application/json", null, status);
+            return Json(new { errors = new[] { new RestResponseError(status.ToString(), message) } }, status);
         }
     }
 }

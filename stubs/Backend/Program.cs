@@ -31,6 +31,9 @@ namespace Backend
             builder.Services.AddSingleton<BackendState>();
             var app = builder.Build();
             UserStoreRoutes.Map(app);
+            DocumentRoutes.Map(app);
+            PatientRoutes.Map(app);
+            PractitionerRoutes.Map(app);
             return app;
         }
 

@@ -1,0 +1,125 @@
+using System;
+using System.Linq;
+using System.IO;
+using System.Text;
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+using OpenAPIDateConverter = Org.OpenAPITools.Client.OpenAPIDateConverter;
+
+namespace Org.OpenAPITools.Model
+{
+    /// <summary>
+    /// A recovery and the patient document that holds it
+    /// </summary>
+    [DataContract]
+    public class RecoveryWithDocument : IEquatable<RecoveryWithDocument>, IValidatableObject
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="RecoveryWithDocument" /> class.
+        /// </summary>
+        /// <param name="dateOfFirstPositiveTestResult">dateOfFirstPositiveTestResult.</param>
+        /// <param name="document">document.</param>
+        public RecoveryWithDocument(DateTime dateOfFirstPositiveTestResult = default(DateTime), Document document = default(Document))
+        {
+            this.DateOfFirstPositiveTestResult = dateOfFirstPositiveTestResult;
+            this.Document = document;
+        }
+
+        /// <summary>
+        /// Gets or Sets DateOfFirstPositiveTestResult
+        /// </summary>
+        [DataMember(Name="dateOfFirstPositiveTestResult", EmitDefaultValue=false)]
+        [JsonConverter(typeof(OpenAPIDateConverter))]
+        public DateTime DateOfFirstPositiveTestResult { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Document
+        /// </summary>
+        [DataMember(Name="document", EmitDefaultValue=false)]
+        public Document Document { get; set; }
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            var sb = new StringBuilder();
+            sb.Append("class RecoveryWithDocument {\n");
+            sb.Append("  DateOfFirstPositiveTestResult: ").Append(DateOfFirstPositiveTestResult).Append("\n");
+            sb.Append("  Document: ").Append(Document).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public virtual string ToJson()
+        {
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as RecoveryWithDocument);
+        }
+
+        /// <summary>
+        /// Returns true if RecoveryWithDocument instances are equal
+        /// </summary>
+        /// <param name="input">Instance of RecoveryWithDocument to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(RecoveryWithDocument input)
+        {
+            if (input == null)
+                return false;
+
+            return 
+                (
+                    this.DateOfFirstPositiveTestResult == input.DateOfFirstPositiveTestResult ||
+                    this.DateOfFirstPositiveTestResult.Equals(input.DateOfFirstPositiveTestResult)
+                ) && 
+                (
+                    this.Document == input.Document ||
+                    (this.Document != null &&
+                    this.Document.Equals(input.Document))
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            unchecked // Overflow is fine, just wrap
+            {
+                int hashCode = 41;
+                hashCode = (hashCode * 59) + this.DateOfFirstPositiveTestResult.GetHashCode();
+                if (this.Document != null)
+                    hashCode = (hashCode * 59) + this.Document.GetHashCode();
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        IEnumerable<ValidationResult> IValidatableObject.Validate(ValidationContext validationContext)
+        {
+            yield break;
+        }
+    }
+}

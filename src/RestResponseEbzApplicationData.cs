@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+
+namespace Org.OpenAPITools.Model
+{
+    /// <summary>
+    /// A service answer holding one EbzApplicationData
+    /// </summary>
+    [DataContract]
+    public class RestResponseEbzApplicationData
+    {
+        /// <summary>
+        /// Gets or Sets Data
+        /// </summary>
+        [DataMember(Name="data", EmitDefaultValue=false)]
+        public EbzApplicationData Data { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Errors
+        /// </summary>
+        [DataMember(Name="errors", EmitDefaultValue=false)]
+        public List<RestResponseError> Errors { get; set; }
+    }
+}

@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+
+namespace Org.OpenAPITools.Model
+{
+    /// <summary>
+    /// A service answer holding one VaccinationWithDocument
+    /// </summary>
+    [DataContract]
+    public class RestResponseVaccinationWithDocument
+    {
+        /// <summary>
+        /// Gets or Sets Data
+        /// </summary>
+        [DataMember(Name="data", EmitDefaultValue=false)]
+        public VaccinationWithDocument Data { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Errors
+        /// </summary>
+        [DataMember(Name="errors", EmitDefaultValue=false)]
+        public List<RestResponseError> Errors { get; set; }
+    }
+}

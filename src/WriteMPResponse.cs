@@ -1,0 +1,149 @@
+using System;
+using System.Linq;
+using System.IO;
+using System.Text;
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+using OpenAPIDateConverter = Org.OpenAPITools.Client.OpenAPIDateConverter;
+
+namespace Org.OpenAPITools.Model
+{
+    /// <summary>
+    /// WriteMPResponse
+    /// </summary>
+    [DataContract]
+    public class WriteMPResponse : IEquatable<WriteMPResponse>, IValidatableObject
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="WriteMPResponse" /> class.
+        /// </summary>
+        [JsonConstructorAttribute]
+        protected WriteMPResponse() { }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="WriteMPResponse" /> class.
+        /// </summary>
+        /// <param name="status">status (required).</param>
+        /// <param name="egkUsage">egkUsage.</param>
+        /// <param name="egkValid">egkValid.</param>
+        public WriteMPResponse(Status status = default(Status), int egkUsage = default(int), bool egkValid = default(bool))
+        {
+            // to ensure "status" is required (not null)
+            if (status == null)
+            {
+                throw new InvalidDataException("status is a required property for WriteMPResponse and cannot be null");
+            }
+            this.Status = status;
+            this.EgkUsage = egkUsage;
+            this.EgkValid = egkValid;
+        }
+
+        /// <summary>
+        /// Gets or Sets Status
+        /// </summary>
+        [DataMember(Name="status", EmitDefaultValue=true)]
+        public Status Status { get; set; }
+
+        /// <summary>
+        /// Gets or Sets EgkUsage
+        /// </summary>
+        [DataMember(Name="egkUsage", EmitDefaultValue=true)]
+        public int EgkUsage { get; set; }
+
+        /// <summary>
+        /// Gets or Sets EgkValid
+        /// </summary>
+        [DataMember(Name="egkValid", EmitDefaultValue=true)]
+        public bool EgkValid { get; set; }
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            var sb = new StringBuilder();
+            sb.Append("class WriteMPResponse {\n");
+            sb.Append("  Status: ").Append(Status).Append("\n");
+            sb.Append("  EgkUsage: ").Append(EgkUsage).Append("\n");
+            sb.Append("  EgkValid: ").Append(EgkValid).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public virtual string ToJson()
+        {
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as WriteMPResponse);
+        }
+
+        /// <summary>
+        /// Returns true if WriteMPResponse instances are equal
+        /// </summary>
+        /// <param name="input">Instance of WriteMPResponse to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(WriteMPResponse input)
+        {
+            if (input == null)
+                return false;
+
+            return 
+                (
+                    this.Status == input.Status ||
+                    (this.Status != null &&
+                    this.Status.Equals(input.Status))
+                ) && 
+                (
+                    this.EgkUsage == input.EgkUsage ||
+                    this.EgkUsage.Equals(input.EgkUsage)
+                ) && 
+                (
+                    this.EgkValid == input.EgkValid ||
+                    this.EgkValid.Equals(input.EgkValid)
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            unchecked // Overflow is fine, just wrap
+            {
+                int hashCode = 41;
+                if (this.Status != null)
+                    hashCode = (hashCode * 59) + this.Status.GetHashCode();
+                hashCode = (hashCode * 59) + this.EgkUsage.GetHashCode();
+                hashCode = (hashCode * 59) + this.EgkValid.GetHashCode();
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        IEnumerable<ValidationResult> IValidatableObject.Validate(ValidationContext validationContext)
+        {
+            yield break;
+        }
+    }
+}

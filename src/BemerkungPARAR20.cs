@@ -36,7 +36,7 @@ namespace Org.OpenAPITools.Model {
         /// <param name="bemerkungskennzeichen">Bemerkungskennzeichen (required).</param>
         /// <param name="zahnangaben">zahnangaben.</param>
         /// <param name="zusaetzlicheBemerkung">zusätzliche Bemerkung.</param>
-        public BemerkungPARAR20(string bemerkungskennzeichen = default(string), ZahnangabenPARAR20 zahnangaben = default(ZahnangabenPARAR20), string zusaetzlicheBemerkung = default(string)) {
+        public BemerkungPARAR20(string bemerkungskennzeichen = default(string), ZahnangabenUPTAR20 zahnangaben = default(ZahnangabenUPTAR20), string zusaetzlicheBemerkung = default(string)) {
             // to ensure "bemerkungskennzeichen" is required (not null)
             if (bemerkungskennzeichen == null) {
                 // Only null throws, so an empty string passes as Bemerkungskennzeichen. The check
@@ -65,7 +65,7 @@ namespace Org.OpenAPITools.Model {
         /// Gets or Sets Zahnangaben
         /// </summary>
         [DataMember(Name="zahnangaben", EmitDefaultValue=false)]
-        public ZahnangabenPARAR20 Zahnangaben { get; set; }
+        public ZahnangabenUPTAR20 Zahnangaben { get; set; }
 
         /// <summary>
         /// zusätzliche Bemerkung

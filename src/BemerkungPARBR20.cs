@@ -36,7 +36,7 @@ namespace Org.OpenAPITools.Model {
         /// <param name="bemerkungskennzeichen">Bemerkungskennzeichen (required).</param>
         /// <param name="zahnangaben">zahnangaben.</param>
         /// <param name="zusaetzlicheBemerkung">zusätzliche Bemerkung.</param>
-        public BemerkungPARBR20(string bemerkungskennzeichen = default(string), ZahnangabenPARBR20 zahnangaben = default(ZahnangabenPARBR20), string zusaetzlicheBemerkung = default(string)) {
+        public BemerkungPARBR20(string bemerkungskennzeichen = default(string), ZahnangabenUPTAR20 zahnangaben = default(ZahnangabenUPTAR20), string zusaetzlicheBemerkung = default(string)) {
             // to ensure "bemerkungskennzeichen" is required (not null)
             if (bemerkungskennzeichen == null) {
                 // A null Bemerkungskennzeichen throws before any property is set. An empty string
@@ -63,7 +63,7 @@ namespace Org.OpenAPITools.Model {
         /// Gets or Sets Zahnangaben
         /// </summary>
         [DataMember(Name="zahnangaben", EmitDefaultValue=false)]
-        public ZahnangabenPARBR20 Zahnangaben { get; set; }
+        public ZahnangabenUPTAR20 Zahnangaben { get; set; }
 
         /// <summary>
         /// zusätzliche Bemerkung

@@ -37,7 +37,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="bemerkungskennzeichen">Angaben der Konkretisierung der Bemerkung. (required).</param>
         /// <param name="zahnangaben">zahnangaben.</param>
         /// <param name="zusaetzlicheBemerkung">Elemente, die zusätzlich dokumentiert werden müssen, um die Bemerkung zu konkretisieren..</param>
-        public BemerkungR17(string bemerkungskennzeichen = default(string), ZahnangabenParR17 zahnangaben = default(ZahnangabenParR17), string zusaetzlicheBemerkung = default(string))
+        public BemerkungR17(string bemerkungskennzeichen = default(string), ZahnangabenUptR17 zahnangaben = default(ZahnangabenUptR17), string zusaetzlicheBemerkung = default(string))
         {
             // to ensure "bemerkungskennzeichen" is required (not null)
             if (bemerkungskennzeichen == null)
@@ -67,7 +67,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets Zahnangaben
         /// </summary>
         [DataMember(Name = "zahnangaben", EmitDefaultValue = false)]
-        public ZahnangabenParR17 Zahnangaben { get; set; }
+        public ZahnangabenUptR17 Zahnangaben { get; set; }
 
         /// <summary>
         /// Elemente, die zusätzlich dokumentiert werden müssen, um die Bemerkung zu konkretisieren.

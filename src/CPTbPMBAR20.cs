@@ -37,7 +37,7 @@ namespace Org.OpenAPITools.Model
         /// </summary>
         /// <param name="anzahl">anzahl.</param>
         /// <param name="zahnangaben">zahnangaben.</param>
-        public CPTbPMBAR20(int anzahl = default(int), ZahnangabenCPTbR20 zahnangaben = default(ZahnangabenCPTbR20))
+        public CPTbPMBAR20(int anzahl = default(int), ZahnangabenCPTb zahnangaben = default(ZahnangabenCPTb))
         {
             // to ensure "zahnangaben" is required (not null)
             if (zahnangaben == null)
@@ -64,7 +64,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets Zahnangaben
         /// </summary>
         [DataMember(Name = "zahnangaben", EmitDefaultValue = true)]
-        public ZahnangabenCPTbR20 Zahnangaben { get; set; }
+        public ZahnangabenCPTb Zahnangaben { get; set; }
 
         /// <summary>
         /// Returns the string presentation of the object

@@ -36,7 +36,7 @@ namespace Org.OpenAPITools.Model
         /// </summary>
         /// <param name="anzahl">anzahl.</param>
         /// <param name="zahnangaben">zahnangaben.</param>
-        public CPTbR17(int anzahl = default(int), ZahnangabenCPTbR17 zahnangaben = default(ZahnangabenCPTbR17))
+        public CPTbR17(int anzahl = default(int), ZahnangabenCPTb zahnangaben = default(ZahnangabenCPTb))
         {
             // to ensure "zahnangaben" is required (not null)
             if (zahnangaben == null)
@@ -65,7 +65,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets Zahnangaben
         /// </summary>
         [DataMember(Name = "zahnangaben", EmitDefaultValue = true)]
-        public ZahnangabenCPTbR17 Zahnangaben { get; set; }
+        public ZahnangabenCPTb Zahnangaben { get; set; }
 
         /// <summary>
         /// Returns the string presentation of the object

@@ -28,7 +28,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="anzahlGebuehrennummer4">Zahl der geplanten Anwendungen der Gebührennummer 4..</param>
         /// <param name="cpTa">cpTa.</param>
         /// <param name="cpTb">cpTb.</param>
-        public GeplanteLeistungenPMBAR20(AITaPMBAR20 aiTa = default(AITaPMBAR20), AITbPMBAR20 aiTb = default(AITbPMBAR20), int anzahlGebuehrennummer4 = 0, CPTaPMBAR20 cpTa = default(CPTaPMBAR20), CPTbPMBAR20 cpTb = default(CPTbPMBAR20))
+        public GeplanteLeistungenPMBAR20(AITa aiTa = default(AITa), AITb aiTb = default(AITb), int anzahlGebuehrennummer4 = 0, CPTa cpTa = default(CPTa), CPTbPMBAR20 cpTb = default(CPTbPMBAR20))
         {
             // Nested objects are stored by reference, so changes made to them after construction
             // are visible through this object.
@@ -44,13 +44,13 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets AiTa
         /// </summary>
         [DataMember(Name="aiTa", EmitDefaultValue=false)]
-        public AITaPMBAR20 AiTa { get; set; }
+        public AITa AiTa { get; set; }
 
         /// <summary>
         /// Gets or Sets AiTb
         /// </summary>
         [DataMember(Name="aiTb", EmitDefaultValue=false)]
-        public AITbPMBAR20 AiTb { get; set; }
+        public AITb AiTb { get; set; }
 
         /// <summary>
         /// Zahl der geplanten Anwendungen der Gebührennummer 4.
@@ -63,7 +63,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets CpTa
         /// </summary>
         [DataMember(Name="cpTa", EmitDefaultValue=false)]
-        public CPTaPMBAR20 CpTa { get; set; }
+        public CPTa CpTa { get; set; }
 
         /// <summary>
         /// Gets or Sets CpTb

@@ -33,7 +33,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="aiTb">aiTb.</param>
         /// <param name="cpTa">cpTa.</param>
         /// <param name="cpTb">cpTb.</param>
-        public GeplanteLeistungenPmb(object anzahlGebuehrennummer4 = default(object), AITa aiTa = default(AITa), AITb aiTb = default(AITb), CPTa cpTa = default(CPTa), CPTb cpTb = default(CPTb))
+        public GeplanteLeistungenPmb(object anzahlGebuehrennummer4 = default(object), AITa aiTa = default(AITa), AITb aiTb = default(AITb), CPTa cpTa = default(CPTa), CPTbR17 cpTb = default(CPTbR17))
         {
             // to ensure "anzahlGebuehrennummer4" is required (not null)
             if (anzahlGebuehrennummer4 == null)
@@ -82,7 +82,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets CpTb
         /// </summary>
         [DataMember(Name="cpTb", EmitDefaultValue=false)]
-        public CPTb CpTb { get; set; }
+        public CPTbR17 CpTb { get; set; }
 
         /// <summary>
         /// Returns the string presentation of the object

@@ -28,7 +28,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="anzahlGebuehrennummer4">Zahl der geplanten Anwendungen der Gebührennummer 4..</param>
         /// <param name="cpTa">cpTa.</param>
         /// <param name="cpTb">cpTb.</param>
-        public GeplanteLeistungenPmbR17(AITaR17 aiTa = default(AITaR17), AITbR17 aiTb = default(AITbR17), int anzahlGebuehrennummer4 = 0, CPTaR17 cpTa = default(CPTaR17), CPTbR17 cpTb = default(CPTbR17))
+        public GeplanteLeistungenPmbR17(AITa aiTa = default(AITa), AITb aiTb = default(AITb), int anzahlGebuehrennummer4 = 0, CPTa cpTa = default(CPTa), CPTbR17 cpTb = default(CPTbR17))
         {
             // Only references are kept, so the caller and this object share the nested instances.
             this.AiTa = aiTa;
@@ -43,13 +43,13 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets AiTa
         /// </summary>
         [DataMember(Name="aiTa", EmitDefaultValue=false)]
-        public AITaR17 AiTa { get; set; }
+        public AITa AiTa { get; set; }
 
         /// <summary>
         /// Gets or Sets AiTb
         /// </summary>
         [DataMember(Name="aiTb", EmitDefaultValue=false)]
-        public AITbR17 AiTb { get; set; }
+        public AITb AiTb { get; set; }
 
         /// <summary>
         /// Zahl der geplanten Anwendungen der Gebührennummer 4.
@@ -62,7 +62,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets CpTa
         /// </summary>
         [DataMember(Name="cpTa", EmitDefaultValue=false)]
-        public CPTaR17 CpTa { get; set; }
+        public CPTa CpTa { get; set; }
 
         /// <summary>
         /// Gets or Sets CpTb

@@ -34,7 +34,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="antragsnummerUrspruenglicherBehandlungsplan">antragsnummerUrspruenglicherBehandlungsplan.</param>
         /// <param name="geplanteLeistungen">geplanteLeistungen (required).</param>
         /// <param name="stationaereKrankenhausbehandlung">stationaereKrankenhausbehandlung.</param>
-        public KbrCtp(string verarbeitungskennzeichen = default(string), string antragsnummer = default(string), string ausstellungsdatum = default(string), string unfallkennzeichen = default(string), string unfallArtDerVerletzung = default(string), string vorgeseheneBehandlung = default(string), string antragsnummerUrspruenglicherBehandlungsplan = default(string), GeplanteLeistungenKbr geplanteLeistungen = default(GeplanteLeistungenKbr), StationaereKrankenhausbehandlung stationaereKrankenhausbehandlung = default(StationaereKrankenhausbehandlung))
+        public KbrCtp(string verarbeitungskennzeichen = default(string), string antragsnummer = default(string), string ausstellungsdatum = default(string), string unfallkennzeichen = default(string), string unfallArtDerVerletzung = default(string), string vorgeseheneBehandlung = default(string), string antragsnummerUrspruenglicherBehandlungsplan = default(string), GeplanteLeistungenKbr geplanteLeistungen = default(GeplanteLeistungenKbr), StationaereKrankenhausbehandlungKbrR17 stationaereKrankenhausbehandlung = default(StationaereKrankenhausbehandlungKbrR17))
         {
             // to ensure "verarbeitungskennzeichen" is required (not null)
             if (verarbeitungskennzeichen == null) {
@@ -138,7 +138,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets StationaereKrankenhausbehandlung
         /// </summary>
         [DataMember(Name="stationaereKrankenhausbehandlung", EmitDefaultValue=false)]
-        public StationaereKrankenhausbehandlung StationaereKrankenhausbehandlung { get; set; }
+        public StationaereKrankenhausbehandlungKbrR17 StationaereKrankenhausbehandlung { get; set; }
 
         /// <summary>
         /// Returns the string presentation of the object

@@ -37,7 +37,7 @@ namespace Org.OpenAPITools.Model
         /// <summary>
         /// Initializes a new instance of the <see cref="KbrCtpKBRR20" /> class.
         /// </summary>
-        public KbrCtpKBRR20(string antragsnummer = default(string), string antragsnummerUrspruenglicherBehandlungsplan = default(string), string ausstellungsdatum = default(string), GeplanteLeistungenKBRR20 geplanteLeistungen = default(GeplanteLeistungenKBRR20), StationaereKrankenhausbehandlungKBRR20 stationaereKrankenhausbehandlung = default(StationaereKrankenhausbehandlungKBRR20), string unfallArtDerVerletzung = default(string), string unfallkennzeichen = default(string), string verarbeitungskennzeichen = default(string), string vorgeseheneBehandlung = default(string))
+        public KbrCtpKBRR20(string antragsnummer = default(string), string antragsnummerUrspruenglicherBehandlungsplan = default(string), string ausstellungsdatum = default(string), GeplanteLeistungenKbr geplanteLeistungen = default(GeplanteLeistungenKbr), StationaereKrankenhausbehandlungKBRR20 stationaereKrankenhausbehandlung = default(StationaereKrankenhausbehandlungKBRR20), string unfallArtDerVerletzung = default(string), string unfallkennzeichen = default(string), string verarbeitungskennzeichen = default(string), string vorgeseheneBehandlung = default(string))
         {
             // to ensure "antragsnummer" is required (not null)
             if (antragsnummer == null)
@@ -135,7 +135,7 @@ namespace Org.OpenAPITools.Model
         /// it.
         /// </summary>
         [DataMember(Name="geplanteLeistungen", EmitDefaultValue=true)]
-        public GeplanteLeistungenKBRR20 GeplanteLeistungen { get; set; }
+        public GeplanteLeistungenKbr GeplanteLeistungen { get; set; }
 
         /// <summary>
         /// Optional like AntragsnummerUrspruenglicherBehandlungsplan, so it is omitted from the

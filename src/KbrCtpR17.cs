@@ -36,7 +36,7 @@ namespace Org.OpenAPITools.Model
         /// <summary>
         /// Initializes a new instance of the <see cref="KbrCtpR17" /> class.
         /// </summary>
-        public KbrCtpR17(string antragsnummer = default(string), string antragsnummerUrspruenglicherBehandlungsplan = default(string), string ausstellungsdatum = default(string), GeplanteLeistungenKbrR17 geplanteLeistungen = default(GeplanteLeistungenKbrR17), StationaereKrankenhausbehandlungKbrR17 stationaereKrankenhausbehandlung = default(StationaereKrankenhausbehandlungKbrR17), string unfallArtDerVerletzung = default(string), string unfallkennzeichen = default(string), string verarbeitungskennzeichen = default(string), string vorgeseheneBehandlung = default(string))
+        public KbrCtpR17(string antragsnummer = default(string), string antragsnummerUrspruenglicherBehandlungsplan = default(string), string ausstellungsdatum = default(string), GeplanteLeistungenKbr geplanteLeistungen = default(GeplanteLeistungenKbr), StationaereKrankenhausbehandlungKbrR17 stationaereKrankenhausbehandlung = default(StationaereKrankenhausbehandlungKbrR17), string unfallArtDerVerletzung = default(string), string unfallkennzeichen = default(string), string verarbeitungskennzeichen = default(string), string vorgeseheneBehandlung = default(string))
         {
             // to ensure "antragsnummer" is required (not null)
             if (antragsnummer == null)
@@ -135,7 +135,7 @@ namespace Org.OpenAPITools.Model
         /// dump, equality and hashing here defer to that type's own methods.
         /// </summary>
         [DataMember(Name="geplanteLeistungen", EmitDefaultValue=true)]
-        public GeplanteLeistungenKbrR17 GeplanteLeistungen { get; set; }
+        public GeplanteLeistungenKbr GeplanteLeistungen { get; set; }
 
         /// <summary>
         /// Optional nested object, left out of the JSON when null.

@@ -33,7 +33,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="antragsnummerUrspruenglicherBehandlungsplan">antragsnummerUrspruenglicherBehandlungsplan.</param>
         /// <param name="geplanteLeistungen"> (required).</param>
         /// <param name="stationaereKrankenhausbehandlung">stationaereKrankenhausbehandlung.</param>
-        public KglCtp(string verarbeitungskennzeichen = default(string), string antragsnummer = default(string), string ausstellungsdatum = default(string), string anamneseBefundDiagnose = default(string), string vorgeseheneBehandlung = default(string), string antragsnummerUrspruenglicherBehandlungsplan = default(string), GeplanteLeistungenKgl geplanteLeistungen = default(GeplanteLeistungenKgl), StationaereKrankenhausbehandlung stationaereKrankenhausbehandlung = default(StationaereKrankenhausbehandlung))
+        public KglCtp(string verarbeitungskennzeichen = default(string), string antragsnummer = default(string), string ausstellungsdatum = default(string), string anamneseBefundDiagnose = default(string), string vorgeseheneBehandlung = default(string), string antragsnummerUrspruenglicherBehandlungsplan = default(string), GeplanteLeistungenKglR17 geplanteLeistungen = default(GeplanteLeistungenKglR17), StationaereKrankenhausbehandlungKglR17 stationaereKrankenhausbehandlung = default(StationaereKrankenhausbehandlungKglR17))
         {
             // to ensure "verarbeitungskennzeichen" is required (not null)
             if (verarbeitungskennzeichen == null) {
@@ -134,13 +134,13 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets GeplanteLeistungen
         /// </summary>
         [DataMember(Name="geplanteLeistungen", EmitDefaultValue=true)]
-        public GeplanteLeistungenKgl GeplanteLeistungen { get; set; }
+        public GeplanteLeistungenKglR17 GeplanteLeistungen { get; set; }
 
         /// <summary>
         /// Gets or Sets StationaereKrankenhausbehandlung
         /// </summary>
         [DataMember(Name="stationaereKrankenhausbehandlung", EmitDefaultValue=false)]
-        public StationaereKrankenhausbehandlung StationaereKrankenhausbehandlung { get; set; }
+        public StationaereKrankenhausbehandlungKglR17 StationaereKrankenhausbehandlung { get; set; }
         /// <summary>
         /// Returns the string presentation of the object
         /// </summary>

@@ -24,7 +24,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="kgl">kgl.</param>
         /// <param name="kfo">kfo.</param>
         /// <param name="pmb">pmb.</param>
-        public Leistung(ParCtp par = default(ParCtp), ZerCtp zer = default(ZerCtp), KbrCtp kbr = default(KbrCtp), KglCtp kgl = default(KglCtp), KfoCtp kfo = default(KfoCtp), PmbCtp pmb = default(PmbCtp))
+        public Leistung(ParCtp par = default(ParCtp), ZerCtp zer = default(ZerCtp), KbrCtp kbr = default(KbrCtp), KglCtp kgl = default(KglCtp), KfoCtp kfo = default(KfoCtp), PmbCtpR17 pmb = default(PmbCtpR17))
         {
             // Every area is optional and none is required. An instance with all six areas null is
             // allowed and serializes to an empty JSON object.
@@ -70,7 +70,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets Pmb
         /// </summary>
         [DataMember(Name="pmb", EmitDefaultValue=false)]
-        public PmbCtp Pmb { get; set; }
+        public PmbCtpR17 Pmb { get; set; }
 
         /// <summary>
         /// Returns the string presentation of the object

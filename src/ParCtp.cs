@@ -36,7 +36,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="befunde">filings (required).</param>
         /// <param name="bemerkungen">comments.</param>
         /// <param name="geplanteLeistungen">geplanteLeistungen (required).</param>
-        public ParCtp(string verarbeitungskennzeichen = default(string), string antragsnummer = default(string), string ausstellungsdatum = default(string), string datumDerBefunderhebung = default(string), string artDesBehandlungsplans = default(string), string antragsnummerUrspruenglicherBehandlungsplan = default(string), Anamnese anamnese = default(Anamnese), Diagnose diagnose = default(Diagnose), Schweregrad schweregrad = default(Schweregrad), string ausmassVerteilung = default(string), Progression progression = default(Progression), Befunde befunde = default(Befunde), Bemerkungen bemerkungen = default(Bemerkungen), GeplanteLeistungenPar geplanteLeistungen = default(GeplanteLeistungenPar))
+        public ParCtp(string verarbeitungskennzeichen = default(string), string antragsnummer = default(string), string ausstellungsdatum = default(string), string datumDerBefunderhebung = default(string), string artDesBehandlungsplans = default(string), string antragsnummerUrspruenglicherBehandlungsplan = default(string), Anamnese anamnese = default(Anamnese), Diagnose diagnose = default(Diagnose), Schweregrad schweregrad = default(Schweregrad), string ausmassVerteilung = default(string), Progression progression = default(Progression), BefundeR17 befunde = default(BefundeR17), Bemerkungen bemerkungen = default(Bemerkungen), GeplanteLeistungenPar geplanteLeistungen = default(GeplanteLeistungenPar))
         {
             // to ensure "verarbeitungskennzeichen" is required (not null)
             if (verarbeitungskennzeichen == null)
@@ -223,7 +223,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets Befunde
         /// </summary>
         [DataMember(Name="befunde", EmitDefaultValue=true)]
-        public Befunde Befunde { get; set; }
+        public BefundeR17 Befunde { get; set; }
 
         /// <summary>
         /// Gets or Sets Bemerkungen

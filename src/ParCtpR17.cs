@@ -47,7 +47,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="progression">progression (required).</param>
         /// <param name="schweregrad">schweregrad (required).</param>
         /// <param name="verarbeitungskennzeichen">verarbeitungskennzeichen (required).</param>
-        public ParCtpR17(AnamneseParR17 anamnese = default(AnamneseParR17), string antragsnummer = default(string), string antragsnummerUrspruenglicherBehandlungsplan = default(string), string artDesBehandlungsplans = default(string), string ausmassVerteilung = default(string), string ausstellungsdatum = default(string), BefundeR17 befunde = default(BefundeR17), BemerkungenParR17 bemerkungen = default(BemerkungenParR17), string datumDerBefunderhebung = default(string), DiagnoseR17 diagnose = default(DiagnoseR17), GeplanteLeistungenParR17 geplanteLeistungen = default(GeplanteLeistungenParR17), ProgressionR17 progression = default(ProgressionR17), SchweregradR17 schweregrad = default(SchweregradR17), string verarbeitungskennzeichen = default(string))
+        public ParCtpR17(AnamneseParR17 anamnese = default(AnamneseParR17), string antragsnummer = default(string), string antragsnummerUrspruenglicherBehandlungsplan = default(string), string artDesBehandlungsplans = default(string), string ausmassVerteilung = default(string), string ausstellungsdatum = default(string), BefundeR17 befunde = default(BefundeR17), BemerkungenParR17 bemerkungen = default(BemerkungenParR17), string datumDerBefunderhebung = default(string), DiagnoseR17 diagnose = default(DiagnoseR17), GeplanteLeistungenParR17 geplanteLeistungen = default(GeplanteLeistungenParR17), Progression progression = default(Progression), Schweregrad schweregrad = default(Schweregrad), string verarbeitungskennzeichen = default(string))
         {
             // to ensure "antragsnummer" is required (not null)
             if (antragsnummer == null)
@@ -247,13 +247,13 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets Progression
         /// </summary>
         [DataMember(Name="progression", EmitDefaultValue=true)]
-        public ProgressionR17 Progression { get; set; }
+        public Progression Progression { get; set; }
 
         /// <summary>
         /// Gets or Sets Schweregrad
         /// </summary>
         [DataMember(Name="schweregrad", EmitDefaultValue=true)]
-        public SchweregradR17 Schweregrad { get; set; }
+        public Schweregrad Schweregrad { get; set; }
 
         /// <summary>
         /// Gets or Sets Verarbeitungskennzeichen

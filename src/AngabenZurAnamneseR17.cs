@@ -34,7 +34,7 @@ namespace Org.OpenAPITools.Model
         /// Initializes a new instance of the <see cref="AngabenZurAnamneseR17" /> class.
         /// </summary>
         /// <param name="anamnese">anamnese (required).</param>
-        public AngabenZurAnamneseR17(List<AnamneseKfoR17> anamnese = default(List<AnamneseKfoR17>))
+        public AngabenZurAnamneseR17(List<Anamnese> anamnese = default(List<Anamnese>))
         {
             // to ensure "anamnese" is required (not null)
             if (anamnese == null)
@@ -54,7 +54,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets Anamnese
         /// </summary>
         [DataMember(Name="anamnese", EmitDefaultValue=true)]
-        public List<AnamneseKfoR17> Anamnese { get; set; }
+        public List<Anamnese> Anamnese { get; set; }
         /// <summary>
         /// Returns the string presentation of the object
         /// </summary>

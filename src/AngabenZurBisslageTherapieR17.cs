@@ -34,7 +34,7 @@ namespace Org.OpenAPITools.Model
         /// Initializes a new instance of the <see cref="AngabenZurBisslageTherapieR17" /> class.
         /// </summary>
         /// <param name="bisslage">bisslage (required).</param>
-        public AngabenZurBisslageTherapieR17(List<BisslageTherapieR17> bisslage = default(List<BisslageTherapieR17>))
+        public AngabenZurBisslageTherapieR17(List<BisslageTherapie> bisslage = default(List<BisslageTherapie>))
         {
             // to ensure "bisslage" is required (not null)
             if (bisslage == null)
@@ -54,7 +54,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets Bisslage
         /// </summary>
         [DataMember(Name="bisslage", EmitDefaultValue=true)]
-        public List<BisslageTherapieR17> Bisslage { get; set; }
+        public List<BisslageTherapie> Bisslage { get; set; }
         /// <summary>
         /// Returns the string presentation of the object
         /// </summary>

@@ -31,7 +31,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="angabenZurBisslage">angabenZurBisslage.</param>
         /// <param name="oberkiefer">oberkiefer.</param>
         /// <param name="unterkiefer">unterkiefer.</param>
-        public AngabenZurTherapieKFOAR20(AngabenZurBisslageTherapieR20 angabenZurBisslage = default(AngabenZurBisslageTherapieR20), OberkieferTherapieR20 oberkiefer = default(OberkieferTherapieR20), UnterkieferTherapieR20 unterkiefer = default(UnterkieferTherapieR20))
+        public AngabenZurTherapieKFOAR20(AngabenZurBisslageTherapieR20 angabenZurBisslage = default(AngabenZurBisslageTherapieR20), OberkieferTherapie oberkiefer = default(OberkieferTherapie), UnterkieferTherapieR20 unterkiefer = default(UnterkieferTherapieR20))
         {
             // All three parameters are optional and unchecked, so any combination of null and
             // non-null parts is accepted, including all null.
@@ -50,7 +50,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets Oberkiefer
         /// </summary>
         [DataMember(Name="oberkiefer", EmitDefaultValue=false)]
-        public OberkieferTherapieR20 Oberkiefer { get; set; }
+        public OberkieferTherapie Oberkiefer { get; set; }
 
         /// <summary>
         /// Gets or Sets Unterkiefer

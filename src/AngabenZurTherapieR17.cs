@@ -31,7 +31,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="angabenZurBisslage">angabenZurBisslage.</param>
         /// <param name="oberkiefer">oberkiefer.</param>
         /// <param name="unterkiefer">unterkiefer.</param>
-        public AngabenZurTherapieR17(AngabenZurBisslageTherapieR17 angabenZurBisslage = default(AngabenZurBisslageTherapieR17), OberkieferTherapieR17 oberkiefer = default(OberkieferTherapieR17), UnterkieferTherapieR17 unterkiefer = default(UnterkieferTherapieR17))
+        public AngabenZurTherapieR17(AngabenZurBisslageTherapieR17 angabenZurBisslage = default(AngabenZurBisslageTherapieR17), OberkieferTherapie oberkiefer = default(OberkieferTherapie), UnterkieferTherapieR17 unterkiefer = default(UnterkieferTherapieR17))
         {
             // Nothing is required or validated here; each parameter defaults to null, so a bare
             // constructor call yields a block with no parts.
@@ -50,7 +50,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets Oberkiefer
         /// </summary>
         [DataMember(Name="oberkiefer", EmitDefaultValue=false)]
-        public OberkieferTherapieR17 Oberkiefer { get; set; }
+        public OberkieferTherapie Oberkiefer { get; set; }
 
         /// <summary>
         /// Gets or Sets Unterkiefer

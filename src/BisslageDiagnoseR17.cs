@@ -38,7 +38,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="millimeterangabe">Angaben zu den Differenzmaßen. (required).</param>
         /// <param name="zahnangaben">zahnangaben.</param>
         /// <param name="zusaetzlicheErlaeuterungBisslageDiagnose">Elemente, die zusätzlich dokumentiert werden müssen, um die Diagnose der Bisslage zu beschreiben..</param>
-        public BisslageDiagnoseR17(string bisslagekennzeichen = default(string), int millimeterangabe = default(int), ZahnangabenAngabenZurBisslageDiagnoseR17 zahnangaben = default(ZahnangabenAngabenZurBisslageDiagnoseR17), string zusaetzlicheErlaeuterungBisslageDiagnose = default(string))
+        public BisslageDiagnoseR17(string bisslagekennzeichen = default(string), int millimeterangabe = default(int), ZahnangabenAngabenZurBisslageDiagnose zahnangaben = default(ZahnangabenAngabenZurBisslageDiagnose), string zusaetzlicheErlaeuterungBisslageDiagnose = default(string))
         {
             // to ensure "bisslagekennzeichen" is required (not null)
             if (bisslagekennzeichen == null)
@@ -82,7 +82,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets Zahnangaben
         /// </summary>
         [DataMember(Name = "zahnangaben", EmitDefaultValue = false)]
-        public ZahnangabenAngabenZurBisslageDiagnoseR17 Zahnangaben { get; set; }
+        public ZahnangabenAngabenZurBisslageDiagnose Zahnangaben { get; set; }
 
         /// <summary>
         /// Elemente, die zusätzlich dokumentiert werden müssen, um die Diagnose der Bisslage zu beschreiben.

@@ -37,7 +37,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="millimeterangabe">Angaben zu den Differenzmaßen. (required).</param>
         /// <param name="zahnangaben">zahnangaben.</param>
         /// <param name="zusaetzlicheErlaeuterungBisslageDiagnose">Elemente, die zusätzlich dokumentiert werden müssen, um die Diagnose der Bisslage zu beschreiben..</param>
-        public BisslageDiagnoseR20(string bisslagekennzeichen = default(string), int millimeterangabe = default(int), ZahnangabenAngabenZurBisslageDiagnoseR20 zahnangaben = default(ZahnangabenAngabenZurBisslageDiagnoseR20), string zusaetzlicheErlaeuterungBisslageDiagnose = default(string))
+        public BisslageDiagnoseR20(string bisslagekennzeichen = default(string), int millimeterangabe = default(int), ZahnangabenAngabenZurBisslageDiagnose zahnangaben = default(ZahnangabenAngabenZurBisslageDiagnose), string zusaetzlicheErlaeuterungBisslageDiagnose = default(string))
         {
             // to ensure "bisslagekennzeichen" is required (not null)
             if (bisslagekennzeichen == null)
@@ -80,7 +80,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets Zahnangaben
         /// </summary>
         [DataMember(Name = "zahnangaben", EmitDefaultValue = false)]
-        public ZahnangabenAngabenZurBisslageDiagnoseR20 Zahnangaben { get; set; }
+        public ZahnangabenAngabenZurBisslageDiagnose Zahnangaben { get; set; }
 
         /// <summary>
         /// Elemente, die zusätzlich dokumentiert werden müssen, um die Diagnose der Bisslage zu beschreiben.

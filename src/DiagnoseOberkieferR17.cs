@@ -33,7 +33,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="diagnosekennzeichen">diagnosekennzeichen (required).</param>
         /// <param name="zahnangaben">zahnangaben.</param>
         /// <param name="zusaetzlicheErlaeuterungDiagnose">zusaetzlicheErlaeuterungDiagnose.</param>
-        public DiagnoseOberkieferR17(string diagnosekennzeichen = default(string), ZahnangabenOberkieferDiagnoseR17 zahnangaben = default(ZahnangabenOberkieferDiagnoseR17), string zusaetzlicheErlaeuterungDiagnose = default(string))
+        public DiagnoseOberkieferR17(string diagnosekennzeichen = default(string), ZahnangabenOberkieferDiagnose zahnangaben = default(ZahnangabenOberkieferDiagnose), string zusaetzlicheErlaeuterungDiagnose = default(string))
         {
             // to ensure "diagnosekennzeichen" is required (not null)
             if (diagnosekennzeichen == null)
@@ -63,7 +63,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets Zahnangaben
         /// </summary>
         [DataMember(Name = "zahnangaben", EmitDefaultValue = false)]
-        public ZahnangabenOberkieferDiagnoseR17 Zahnangaben { get; set; }
+        public ZahnangabenOberkieferDiagnose Zahnangaben { get; set; }
 
         /// <summary>
         /// Gets or Sets ZusaetzlicheErlaeuterungDiagnose

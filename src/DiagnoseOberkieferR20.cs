@@ -33,7 +33,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="diagnosekennzeichen">diagnosekennzeichen (required).</param>
         /// <param name="zahnangaben">zahnangaben.</param>
         /// <param name="zusaetzlicheErlaeuterungDiagnose">zusaetzlicheErlaeuterungDiagnose.</param>
-        public DiagnoseOberkieferR20(string diagnosekennzeichen = default(string), ZahnangabenOberkieferDiagnoseR20 zahnangaben = default(ZahnangabenOberkieferDiagnoseR20), string zusaetzlicheErlaeuterungDiagnose = default(string))
+        public DiagnoseOberkieferR20(string diagnosekennzeichen = default(string), ZahnangabenOberkieferDiagnose zahnangaben = default(ZahnangabenOberkieferDiagnose), string zusaetzlicheErlaeuterungDiagnose = default(string))
         {
             // to ensure "diagnosekennzeichen" is required (not null)
             if (diagnosekennzeichen == null)
@@ -62,7 +62,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets Zahnangaben
         /// </summary>
         [DataMember(Name = "zahnangaben", EmitDefaultValue = false)]
-        public ZahnangabenOberkieferDiagnoseR20 Zahnangaben { get; set; }
+        public ZahnangabenOberkieferDiagnose Zahnangaben { get; set; }
 
         /// <summary>
         /// Gets or Sets ZusaetzlicheErlaeuterungDiagnose

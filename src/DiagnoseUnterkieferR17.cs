@@ -33,7 +33,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="diagnosekennzeichen">diagnosekennzeichen (required).</param>
         /// <param name="zahnangaben">zahnangaben.</param>
         /// <param name="zusaetzlicheErlaeuterungDiagnose">zusaetzlicheErlaeuterungDiagnose.</param>
-        public DiagnoseUnterkieferR17(string diagnosekennzeichen = default(string), ZahnangabenUnterkieferDiagnoseR17 zahnangaben = default(ZahnangabenUnterkieferDiagnoseR17), string zusaetzlicheErlaeuterungDiagnose = default(string))
+        public DiagnoseUnterkieferR17(string diagnosekennzeichen = default(string), ZahnangabenUnterkieferDiagnose zahnangaben = default(ZahnangabenUnterkieferDiagnose), string zusaetzlicheErlaeuterungDiagnose = default(string))
         {
             // to ensure "diagnosekennzeichen" is required (not null)
             if (diagnosekennzeichen == null)
@@ -62,7 +62,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets Zahnangaben
         /// </summary>
         [DataMember(Name = "zahnangaben", EmitDefaultValue = false)]
-        public ZahnangabenUnterkieferDiagnoseR17 Zahnangaben { get; set; }
+        public ZahnangabenUnterkieferDiagnose Zahnangaben { get; set; }
 
         /// <summary>
         /// Gets or Sets ZusaetzlicheErlaeuterungDiagnose

@@ -38,7 +38,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="diagnosekennzeichen">diagnosekennzeichen (required).</param>
         /// <param name="zahnangaben">zahnangaben.</param>
         /// <param name="zusaetzlicheErlaeuterungDiagnose">zusaetzlicheErlaeuterungDiagnose.</param>
-        public DiagnoseUnterkieferR20(string diagnosekennzeichen = default(string), ZahnangabenUnterkieferDiagnoseR20 zahnangaben = default(ZahnangabenUnterkieferDiagnoseR20), string zusaetzlicheErlaeuterungDiagnose = default(string))
+        public DiagnoseUnterkieferR20(string diagnosekennzeichen = default(string), ZahnangabenUnterkieferDiagnose zahnangaben = default(ZahnangabenUnterkieferDiagnose), string zusaetzlicheErlaeuterungDiagnose = default(string))
         {
             // to ensure "diagnosekennzeichen" is required (not null)
             if (diagnosekennzeichen == null) {
@@ -67,7 +67,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets Zahnangaben
         /// </summary>
         [DataMember(Name="zahnangaben", EmitDefaultValue=false)]
-        public ZahnangabenUnterkieferDiagnoseR20 Zahnangaben { get; set; }
+        public ZahnangabenUnterkieferDiagnose Zahnangaben { get; set; }
 
         /// <summary>
         /// Gets or Sets ZusaetzlicheErlaeuterungDiagnose

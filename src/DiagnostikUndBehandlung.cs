@@ -26,7 +26,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="leistungBEMA">leistungBEMA.</param>
         /// <param name="massnahmen">massnahmen (required).</param>
         /// <param name="sonstigeLeistung">sonstigeLeistung.</param>
-        public DiagnostikUndBehandlung(List<LeistungBemaKfo> leistungBEMA = default(List<LeistungBemaKfo>), Massnahmen massnahmen = default(Massnahmen), List<SonstigeLeistung> sonstigeLeistung = default(List<SonstigeLeistung>))
+        public DiagnostikUndBehandlung(List<LeistungBemaKfo> leistungBEMA = default(List<LeistungBemaKfo>), MassnahmenKFOAR20 massnahmen = default(MassnahmenKFOAR20), List<SonstigeLeistung> sonstigeLeistung = default(List<SonstigeLeistung>))
         {
             // to ensure "massnahmen" is required (not null)
             if (massnahmen == null)
@@ -54,7 +54,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets Massnahmen
         /// </summary>
         [DataMember(Name = "massnahmen", EmitDefaultValue = true)]
-        public Massnahmen Massnahmen { get; set; }
+        public MassnahmenKFOAR20 Massnahmen { get; set; }
 
         /// <summary>
         /// Gets or Sets SonstigeLeistung

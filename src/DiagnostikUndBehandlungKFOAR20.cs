@@ -39,7 +39,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="leistungBEMA">leistungBEMA.</param>
         /// <param name="massnahmen">massnahmen (required).</param>
         /// <param name="sonstigeLeistung">sonstigeLeistung.</param>
-        public DiagnostikUndBehandlungKFOAR20(List<LeistungBEMAKFOAR20> leistungBEMA = default(List<LeistungBEMAKFOAR20>), MassnahmenKFOAR20 massnahmen = default(MassnahmenKFOAR20), List<SonstigeLeistungKFOAR20> sonstigeLeistung = default(List<SonstigeLeistungKFOAR20>))
+        public DiagnostikUndBehandlungKFOAR20(List<LeistungBEMAKFOAR20> leistungBEMA = default(List<LeistungBEMAKFOAR20>), MassnahmenKFOAR20 massnahmen = default(MassnahmenKFOAR20), List<SonstigeLeistung> sonstigeLeistung = default(List<SonstigeLeistung>))
         {
             // to ensure "massnahmen" is required (not null)
             if (massnahmen == null)
@@ -75,7 +75,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets SonstigeLeistung
         /// </summary>
         [DataMember(Name="sonstigeLeistung", EmitDefaultValue=false)]
-        public List<SonstigeLeistungKFOAR20> SonstigeLeistung { get; set; }
+        public List<SonstigeLeistung> SonstigeLeistung { get; set; }
 
         /// <summary>
         /// Returns the string presentation of the object

@@ -38,7 +38,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="leistungBEMA">leistungBEMA.</param>
         /// <param name="massnahmen">massnahmen (required).</param>
         /// <param name="sonstigeLeistung">sonstigeLeistung.</param>
-        public DiagnostikUndBehandlungKFOBR20(List<LeistungBEMAKFOBR20> leistungBEMA = default(List<LeistungBEMAKFOBR20>), MassnahmenKFOBR20 massnahmen = default(MassnahmenKFOBR20), List<SonstigeLeistungKFOBR20> sonstigeLeistung = default(List<SonstigeLeistungKFOBR20>))
+        public DiagnostikUndBehandlungKFOBR20(List<LeistungBEMAKFOBR20> leistungBEMA = default(List<LeistungBEMAKFOBR20>), MassnahmenKFOBR20 massnahmen = default(MassnahmenKFOBR20), List<SonstigeLeistung> sonstigeLeistung = default(List<SonstigeLeistung>))
         {
             // to ensure "massnahmen" is required (not null)
             if (massnahmen == null)
@@ -73,7 +73,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets SonstigeLeistung
         /// </summary>
         [DataMember(Name="sonstigeLeistung", EmitDefaultValue=false)]
-        public List<SonstigeLeistungKFOBR20> SonstigeLeistung { get; set; }
+        public List<SonstigeLeistung> SonstigeLeistung { get; set; }
 
         /// <summary>
         /// Returns the string presentation of the object

@@ -38,7 +38,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="leistungBEMA">leistungBEMA.</param>
         /// <param name="massnahmen">massnahmen (required).</param>
         /// <param name="sonstigeLeistung">sonstigeLeistung.</param>
-        public DiagnostikUndBehandlungR17(List<LeistungBemaKfoR17> leistungBEMA = default(List<LeistungBemaKfoR17>), MassnahmenR17 massnahmen = default(MassnahmenR17), List<SonstigeLeistungR17> sonstigeLeistung = default(List<SonstigeLeistungR17>))
+        public DiagnostikUndBehandlungR17(List<LeistungBemaKfoR17> leistungBEMA = default(List<LeistungBemaKfoR17>), MassnahmenR17 massnahmen = default(MassnahmenR17), List<SonstigeLeistung> sonstigeLeistung = default(List<SonstigeLeistung>))
         {
             // to ensure "massnahmen" is required (not null)
             if (massnahmen == null)
@@ -74,7 +74,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets SonstigeLeistung
         /// </summary>
         [DataMember(Name="sonstigeLeistung", EmitDefaultValue=false)]
-        public List<SonstigeLeistungR17> SonstigeLeistung { get; set; }
+        public List<SonstigeLeistung> SonstigeLeistung { get; set; }
 
         /// <summary>
         /// Returns the string presentation of the object

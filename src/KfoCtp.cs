@@ -45,7 +45,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="behandlungsdauer">behandlungsdauer (default to 0).</param>
         /// <param name="materialUndLaborkosten"> (required).</param>
         /// <param name="gesamtkosten"> (required).</param>
-        public KfoCtp(string verarbeitungskennzeichen = default(string), string antragsnummer = default(string), string ausstellungsdatum = default(string), string artDesBehandlungsplans = default(string), string krankenkassenwechselBehandlerwechsel = default(string), string antragsnummerUrspruenglicherBehandlungsplan = default(string), string unfall = default(string), string kennzeichenBehandlungsart = default(string), Verlaengerung verlaengerung = default(Verlaengerung), Krankenkassenwechsel krankenkassenwechsel = default(Krankenkassenwechsel), string quartalBehandlungseinstieg = default(string), string kig = default(string), AngabenZurAnamnese angabenZurAnamnese = default(AngabenZurAnamnese), AngabenZurDiagnose angabenZurDiagnose = default(AngabenZurDiagnose), AngabenZurTherapie angabenZurTherapie = default(AngabenZurTherapie), VerwendeteGeraete verwendeteGeraete = default(VerwendeteGeraete), DiagnostikUndBehandlung diagnostikUndBehandlung = default(DiagnostikUndBehandlung), int behandlungsdauer = 0, string materialUndLaborkosten = default(string), string gesamtkosten = default(string))
+        public KfoCtp(string verarbeitungskennzeichen = default(string), string antragsnummer = default(string), string ausstellungsdatum = default(string), string artDesBehandlungsplans = default(string), string krankenkassenwechselBehandlerwechsel = default(string), string antragsnummerUrspruenglicherBehandlungsplan = default(string), string unfall = default(string), string kennzeichenBehandlungsart = default(string), Verlaengerung verlaengerung = default(Verlaengerung), Krankenkassenwechsel krankenkassenwechsel = default(Krankenkassenwechsel), string quartalBehandlungseinstieg = default(string), string kig = default(string), AngabenZurAnamnese angabenZurAnamnese = default(AngabenZurAnamnese), AngabenZurDiagnose angabenZurDiagnose = default(AngabenZurDiagnose), AngabenZurTherapie angabenZurTherapie = default(AngabenZurTherapie), VerwendeteGeraeteKFOAR20 verwendeteGeraete = default(VerwendeteGeraeteKFOAR20), DiagnostikUndBehandlung diagnostikUndBehandlung = default(DiagnostikUndBehandlung), int behandlungsdauer = 0, string materialUndLaborkosten = default(string), string gesamtkosten = default(string))
         {
             // to ensure "verarbeitungskennzeichen" is required (not null)
             if (verarbeitungskennzeichen == null) {
@@ -246,7 +246,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets VerwendeteGeraete
         /// </summary>
         [DataMember(Name="verwendeteGeraete", EmitDefaultValue=true)]
-        public VerwendeteGeraete VerwendeteGeraete { get; set; }
+        public VerwendeteGeraeteKFOAR20 VerwendeteGeraete { get; set; }
 
         /// <summary>
         /// Gets or Sets DiagnostikUndBehandlung

@@ -30,7 +30,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="ok119">ok119.</param>
         /// <param name="uk119">uk119.</param>
         /// <param name="uk120">uk120.</param>
-        public MassnahmenKFOAR20(OK119KFOAR20 ok119 = default(OK119KFOAR20), UK119KFOAR20 uk119 = default(UK119KFOAR20), UK120KFOAR20 uk120 = default(UK120KFOAR20))
+        public MassnahmenKFOAR20(OK119KFOAR20 ok119 = default(OK119KFOAR20), UK119KFOAR20 uk119 = default(UK119KFOAR20), UK120 uk120 = default(UK120))
         {
             // Positions are stored as given; none is required, and omitted arguments stay null.
             this.Ok119 = ok119;
@@ -55,7 +55,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets Uk120
         /// </summary>
         [DataMember(Name="uk120", EmitDefaultValue=false)]
-        public UK120KFOAR20 Uk120 { get; set; }
+        public UK120 Uk120 { get; set; }
 
         /// <summary>
         /// Returns the string presentation of the object

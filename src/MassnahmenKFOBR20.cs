@@ -30,7 +30,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="ok119">ok119.</param>
         /// <param name="uk119">uk119.</param>
         /// <param name="uk120">uk120.</param>
-        public MassnahmenKFOBR20(OK119KFOBR20 ok119 = default(OK119KFOBR20), UK119KFOBR20 uk119 = default(UK119KFOBR20), UK120KFOBR20 uk120 = default(UK120KFOBR20))
+        public MassnahmenKFOBR20(OK119KFOAR20 ok119 = default(OK119KFOAR20), UK119KFOAR20 uk119 = default(UK119KFOAR20), UK120 uk120 = default(UK120))
         {
             // No position is mandatory; whatever is passed, including null, is stored unchanged.
             this.Ok119 = ok119;
@@ -44,19 +44,19 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets Ok119
         /// </summary>
         [DataMember(Name="ok119", EmitDefaultValue=false)]
-        public OK119KFOBR20 Ok119 { get; set; }
+        public OK119KFOAR20 Ok119 { get; set; }
 
         /// <summary>
         /// Gets or Sets Uk119
         /// </summary>
         [DataMember(Name="uk119", EmitDefaultValue=false)]
-        public UK119KFOBR20 Uk119 { get; set; }
+        public UK119KFOAR20 Uk119 { get; set; }
 
         /// <summary>
         /// Gets or Sets Uk120
         /// </summary>
         [DataMember(Name="uk120", EmitDefaultValue=false)]
-        public UK120KFOBR20 Uk120 { get; set; }
+        public UK120 Uk120 { get; set; }
 
         /// <summary>
         /// Returns the string presentation of the object

@@ -29,7 +29,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="ok119">ok119.</param>
         /// <param name="uk119">uk119.</param>
         /// <param name="uk120">uk120.</param>
-        public MassnahmenR17(OK119R17 ok119 = default(OK119R17), UK119R17 uk119 = default(UK119R17), UK120R17 uk120 = default(UK120R17))
+        public MassnahmenR17(OK119KFOAR20 ok119 = default(OK119KFOAR20), UK119 uk119 = default(UK119), UK120 uk120 = default(UK120))
         {
             // Stored as passed; null is allowed for any position.
             this.Ok119 = ok119;
@@ -42,19 +42,19 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets Ok119
         /// </summary>
         [DataMember(Name="ok119", EmitDefaultValue=false)]
-        public OK119R17 Ok119 { get; set; }
+        public OK119KFOAR20 Ok119 { get; set; }
 
         /// <summary>
         /// Gets or Sets Uk119
         /// </summary>
         [DataMember(Name="uk119", EmitDefaultValue=false)]
-        public UK119R17 Uk119 { get; set; }
+        public UK119 Uk119 { get; set; }
 
         /// <summary>
         /// Gets or Sets Uk120
         /// </summary>
         [DataMember(Name="uk120", EmitDefaultValue=false)]
-        public UK120R17 Uk120 { get; set; }
+        public UK120 Uk120 { get; set; }
 
         /// <summary>
         /// Returns the string presentation of the object

@@ -37,7 +37,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="therapiekennzeichen">therapiekennzeichen (required).</param>
         /// <param name="zahnangaben">zahnangaben.</param>
         /// <param name="zusaetzlicheErlaeuterungTherapie">zusaetzlicheErlaeuterungTherapie.</param>
-        public TherapieOberkieferR20(string therapiekennzeichen = default(string), ZahnangabenOberkieferTherapieR20 zahnangaben = default(ZahnangabenOberkieferTherapieR20), string zusaetzlicheErlaeuterungTherapie = default(string))
+        public TherapieOberkieferR20(string therapiekennzeichen = default(string), ZahnangabenOberkieferTherapie zahnangaben = default(ZahnangabenOberkieferTherapie), string zusaetzlicheErlaeuterungTherapie = default(string))
         {
             // to ensure "therapiekennzeichen" is required (not null)
             if (therapiekennzeichen == null)
@@ -67,7 +67,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets Zahnangaben
         /// </summary>
         [DataMember(Name="zahnangaben", EmitDefaultValue=false)]
-        public ZahnangabenOberkieferTherapieR20 Zahnangaben { get; set; }
+        public ZahnangabenOberkieferTherapie Zahnangaben { get; set; }
         
         /// <summary>
         /// Gets or Sets ZusaetzlicheErlaeuterungTherapie

@@ -27,7 +27,7 @@ namespace Org.OpenAPITools.Model
         /// Initializes a new instance of the <see cref="UnterkieferTherapie" /> class.
         /// </summary>
         /// <param name="therapie">therapie (required).</param>
-        public UnterkieferTherapie(List<TherapieUnterkiefer> therapie = default(List<TherapieUnterkiefer>))
+        public UnterkieferTherapie(List<TherapieUnterkieferR20> therapie = default(List<TherapieUnterkieferR20>))
         {
             // to ensure "therapie" is required (not null)
             if (therapie == null)
@@ -47,7 +47,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets Therapie
         /// </summary>
         [DataMember(Name="therapie", EmitDefaultValue=true)]
-        public List<TherapieUnterkiefer> Therapie { get; set; }
+        public List<TherapieUnterkieferR20> Therapie { get; set; }
 
         /// <summary>
         /// Returns the string presentation of the object

@@ -1,0 +1,54 @@
+using System.Collections.Generic;
+using System.IO;
+using Newtonsoft.Json;
+using Org.OpenAPITools.Model;
+using Xunit;
+
+namespace Org.OpenAPITools.Test
+{
+    public class EbzKfoModelTest
+    {
+        private static List<string> Teeth(params string[] t) => new List<string>(t);
+
+        private static KfoCtp Plan(string anamneseZahn)
+        {
+            var anamnese = new AngabenZurAnamnese(new List<Anamnese> { new Anamnese("1", new ZahnangabenAnamnese(Teeth("21", anamneseZahn))) });
+            var diagnose = new AngabenZurDiagnose(
+                new OberkieferDiagnose(new List<DiagnoseOberkiefer> { new DiagnoseOberkiefer("D1", new ZahnangabenOberkieferDiagnose(Teeth("16", "26"))) }),
+                new UnterkieferDiagnose(new List<DiagnoseUnterkiefer> { new DiagnoseUnterkiefer("D2", new ZahnangabenUnterkieferDiagnose(Teeth("36"))) }),
+                new AngabenZurBisslageDiagnose(new List<BisslageDiagnose> { new BisslageDiagnose("B1", new ZahnangabenAngabenZurBisslageDiagnose(Teeth("11")), 3) }));
+            var therapie = new AngabenZurTherapie(
+                new OberkieferTherapie(new List<TherapieOberkieferR20> { new TherapieOberkieferR20("T1", new ZahnangabenOberkieferTherapie(Teeth("14"))) }),
+                new UnterkieferTherapie(new List<TherapieUnterkieferR20> { new TherapieUnterkieferR20("T2", new ZahnangabenUnterkieferTherapieR20(Teeth("46"))) }),
+                new AngabenZurBisslageTherapie(new List<BisslageTherapie> { new BisslageTherapie("B1", "Vorverlagerung") }));
+            var massnahmen = new MassnahmenKFOAR20(
+                new OK119KFOAR20(new List<BewertungOK119R20> { new BewertungOK119R20("K1", "2") }, "A", 2),
+                new UK119KFOAR20(new List<BewertungUK119R20> { new BewertungUK119R20("K2", "1") }, "B", 1),
+                new UK120(new List<BewertungUK120> { new BewertungUK120("K3", "1", "1") }, 2, "C"));
+            var behandlung = new DiagnostikUndBehandlung(new List<LeistungBemaKfo> { new LeistungBemaKfo("5", 1) }, massnahmen,
+                new List<SonstigeLeistung> { new SonstigeLeistung("X1", 2) });
+            return new KfoCtp("1", "A-1", "2024-01-02", "1", angabenZurAnamnese: anamnese, angabenZurDiagnose: diagnose,
+                angabenZurTherapie: therapie, verwendeteGeraete: new VerwendeteGeraeteKFOAR20(new List<GeraetKFOAR20> { new GeraetKFOAR20("G1") }),
+                diagnostikUndBehandlung: behandlung, behandlungsdauer: 8, materialUndLaborkosten: "10,00", gesamtkosten: "100,00");
+        }
+
+        [Fact]
+        public void KfoPlanReadsBackEqualAndNoticesOneOtherTooth()
+        {
+            var plan = Plan("22");
+            var back = JsonConvert.DeserializeObject<KfoCtp>(plan.ToJson());
+            Assert.Equal(plan, back);
+            Assert.NotEqual(back, JsonConvert.DeserializeObject<KfoCtp>(Plan("23").ToJson()));
+        }
+
+        [Fact]
+        public void WrittenEntriesRefuseNullRequiredMembers()
+        {
+            Assert.Throws<InvalidDataException>(() => new BisslageTherapie(null, "x"));
+            Assert.Throws<InvalidDataException>(() => new SonstigeLeistung(null, 1));
+            Assert.Throws<InvalidDataException>(() => new OK119KFOAR20(null, "A", 1));
+            Assert.Throws<InvalidDataException>(() => new OberkieferTherapie(null));
+            Assert.Throws<InvalidDataException>(() => new ZahnangabenAnamnese(null));
+        }
+    }
+}

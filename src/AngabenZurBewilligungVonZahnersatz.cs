@@ -28,7 +28,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="zuschusshoehe">zuschusshoehe (required).</param>
         /// <param name="haertefall">haertefall.</param>
         /// <param name="festzuschuesse">festzuschuesse (required).</param>
-        public AngabenZurBewilligungVonZahnersatz(string zuschusshoehe = default(string), string haertefall = default(string), Festzuschuesse festzuschuesse = default(Festzuschuesse))
+        public AngabenZurBewilligungVonZahnersatz(string zuschusshoehe = default(string), string haertefall = default(string), FestzuschuesseR17 festzuschuesse = default(FestzuschuesseR17))
         {
             // to ensure "zuschusshoehe" is required (not null)
             if (zuschusshoehe == null)
@@ -72,7 +72,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets Festzuschuesse
         /// </summary>
         [DataMember(Name="festzuschuesse", EmitDefaultValue=true)]
-        public Festzuschuesse Festzuschuesse { get; set; }
+        public FestzuschuesseR17 Festzuschuesse { get; set; }
 
         /// <summary>
         /// Returns the string presentation of the object

@@ -1,6 +1,6 @@
 /*
  * Same three-part layout as BefundDesGesamtgebissesR17, but built from BemerkungenZERR20,
- * WeitereAngabenZERR20 and ZahnbefundeZERR20. Construction only stores the parts, and the text and
+ * WeitereAngabenR17 and ZahnbefundeZERR20. Construction only stores the parts, and the text and
  * JSON forms nest each part's own rendering. Equality and hashing hand off to the parts' Equals
  * and GetHashCode. Because it is a separate class, an instance never equals a
  * BefundDesGesamtgebissesR17 even when the content matches, and Validate checks nothing.
@@ -27,7 +27,7 @@ namespace Org.OpenAPITools.Model {
         /// <param name="bemerkungen">bemerkungen.</param>
         /// <param name="weitereAngaben">weitereAngaben.</param>
         /// <param name="zahnbefunde">zahnbefunde.</param>
-        public BefundDesGesamtgebissesZERR20(BemerkungenZERR20 bemerkungen = default(BemerkungenZERR20), WeitereAngabenZERR20 weitereAngaben = default(WeitereAngabenZERR20), ZahnbefundeZERR20 zahnbefunde = default(ZahnbefundeZERR20))
+        public BefundDesGesamtgebissesZERR20(BemerkungenZERR20 bemerkungen = default(BemerkungenZERR20), WeitereAngabenR17 weitereAngaben = default(WeitereAngabenR17), ZahnbefundeZERR20 zahnbefunde = default(ZahnbefundeZERR20))
         {
             // Unset parts remain null, and the DataMember settings turn them into missing keys in
             // the JSON output.
@@ -45,7 +45,7 @@ namespace Org.OpenAPITools.Model {
         /// Gets or Sets WeitereAngaben
         /// </summary>
         [DataMember(Name="weitereAngaben", EmitDefaultValue=false)]
-        public WeitereAngabenZERR20 WeitereAngaben { get; set; }
+        public WeitereAngabenR17 WeitereAngaben { get; set; }
         /// <summary>
         /// Gets or Sets Zahnbefunde
         /// </summary>

@@ -1,6 +1,6 @@
 /*
  * Carries a fixed-subsidy claim for one finding number, with an optional count and an optional
- * nested ZahnangabenBefundR20. Befundnummer is the single required value, enforced only when the
+ * nested ZahnangabenBefund. Befundnummer is the single required value, enforced only when the
  * public constructor is called. Newtonsoft.Json deserializes through the protected constructor and
  * skips that check. The nested object takes part in ToString, JSON output, equality and hashing
  * through its own overrides, so its behaviour there shapes this class's results.
@@ -34,7 +34,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="anzahl">ggf. Anzahl der fest zu schreibenden Zähne aus Richtlinien-Paragrafen 21 und 22 (default to 0).</param>
         /// <param name="befundnummer">Nummer des Befundes, für den der Festzuschuss gefordert wird (required).</param>
         /// <param name="zahnangaben">zahnangaben.</param>
-        public BefundFuerFestzuschussZERR20(int anzahl = 0, string befundnummer = default(string), ZahnangabenBefundR20 zahnangaben = default(ZahnangabenBefundR20))
+        public BefundFuerFestzuschussZERR20(int anzahl = 0, string befundnummer = default(string), ZahnangabenBefund zahnangaben = default(ZahnangabenBefund))
         {
             // to ensure "befundnummer" is required (not null)
             if (befundnummer == null)
@@ -50,7 +50,7 @@ namespace Org.OpenAPITools.Model
             // The count is stored unchecked. Because its data member sets EmitDefaultValue=false,
             // a count of 0 is omitted from the serialized JSON.
             this.Anzahl = anzahl;
-            // A null ZahnangabenBefundR20 is allowed. It is then left out of the JSON entirely
+            // A null ZahnangabenBefund is allowed. It is then left out of the JSON entirely
             // rather than written as null.
             this.Zahnangaben = zahnangaben;
         }
@@ -73,7 +73,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets Zahnangaben
         /// </summary>
         [DataMember(Name="zahnangaben", EmitDefaultValue=false)]
-        public ZahnangabenBefundR20 Zahnangaben { get; set; }
+        public ZahnangabenBefund Zahnangaben { get; set; }
 
         /// <summary>
         /// Returns the string presentation of the object
@@ -97,7 +97,7 @@ namespace Org.OpenAPITools.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            // The nested ZahnangabenBefundR20 is serialized inline under the zahnangaben key
+            // The nested ZahnangabenBefund is serialized inline under the zahnangaben key
             // whenever it is present.
             return JsonConvert.SerializeObject(this, Formatting.Indented);
         }

@@ -1,8 +1,8 @@
 /*
  * Models a fixed-subsidy claim tied to a finding number, with an optional count and an optional
- * nested ZahnangabenBefundR17. Only befundnummer is enforced as non-null, and only by the public
+ * nested ZahnangabenBefund. Only befundnummer is enforced as non-null, and only by the public
  * constructor. Deserialization through the protected constructor leaves it unchecked. Equality and
- * hashing delegate to ZahnangabenBefundR17's own Equals and GetHashCode for the nested object, and
+ * hashing delegate to ZahnangabenBefund's own Equals and GetHashCode for the nested object, and
  * ToString and ToJson pass through to it as well.
  */
 using System;
@@ -34,7 +34,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="anzahl">ggf. Anzahl der fest zu schreibenden Zähne aus Richtlinien-Paragrafen 21 und 22 (default to 0).</param>
         /// <param name="befundnummer">Nummer des Befundes, für den der Festzuschuss gefordert wird (required).</param>
         /// <param name="zahnangaben">zahnangaben.</param>
-        public BefundFuerFestzuschussZerR17(int anzahl = 0, string befundnummer = default(string), ZahnangabenBefundR17 zahnangaben = default(ZahnangabenBefundR17))
+        public BefundFuerFestzuschussZerR17(int anzahl = 0, string befundnummer = default(string), ZahnangabenBefund zahnangaben = default(ZahnangabenBefund))
         {
             // to ensure "befundnummer" is required (not null)
             if (befundnummer == null)
@@ -73,7 +73,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets Zahnangaben
         /// </summary>
         [DataMember(Name="zahnangaben", EmitDefaultValue=false)]
-        public ZahnangabenBefundR17 Zahnangaben { get; set; }
+        public ZahnangabenBefund Zahnangaben { get; set; }
 
         /// <summary>
         /// Returns the string presentation of the object
@@ -98,7 +98,7 @@ namespace Org.OpenAPITools.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            // Serializes the nested ZahnangabenBefundR17 inline under zahnangaben when it is set.
+            // Serializes the nested ZahnangabenBefund inline under zahnangaben when it is set.
             return JsonConvert.SerializeObject(this, Formatting.Indented);
         }
 
@@ -172,7 +172,7 @@ namespace Org.OpenAPITools.Model
         /// <returns>Validation Result</returns>
         IEnumerable<System.ComponentModel.DataAnnotations.ValidationResult> IValidatableObject.Validate(ValidationContext validationContext)
         {
-            // Yields no results, so neither Anzahl nor the nested ZahnangabenBefundR17 is
+            // Yields no results, so neither Anzahl nor the nested ZahnangabenBefund is
             // validated through this path.
             yield break;
         }

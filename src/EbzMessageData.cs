@@ -43,7 +43,7 @@ namespace Org.OpenAPITools.Model
         /// artDerMitteilung are checked here; an empty string passes, only null throws. The checks
         /// run in parameter order, so with several nulls the message names practitionerUuid first.
         /// </summary>
-        public EbzMessageData(string uuid = default(string), string practitionerUuid = default(string), string organizationUuid = default(string), string verarbeitungskennzeichen = default(string), string mitteilungsnummer = default(string), string mitteilungsnummerUrspruenglicheMitteilung = default(string), string antragsnummerUrspruenglicherBehandlungsplan = default(string), string ausstellungsdatum = default(string), string artDerMitteilung = default(string), string datumBehandlungsplan = default(string), string datumBehandlungsabschluss = default(string), UnplanmaessigerVerlauf unplanmaessigerVerlauf = default(UnplanmaessigerVerlauf), Behandlungsabbruch behandlungsabbruch = default(Behandlungsabbruch), string kig = default(string), ZusaetzlichErforderlicheLeistungen zusaetzlichErforderlicheLeistungen = default(ZusaetzlichErforderlicheLeistungen), CPT cpt = default(CPT))
+        public EbzMessageData(string uuid = default(string), string practitionerUuid = default(string), string organizationUuid = default(string), string verarbeitungskennzeichen = default(string), string mitteilungsnummer = default(string), string mitteilungsnummerUrspruenglicheMitteilung = default(string), string antragsnummerUrspruenglicherBehandlungsplan = default(string), string ausstellungsdatum = default(string), string artDerMitteilung = default(string), string datumBehandlungsplan = default(string), string datumBehandlungsabschluss = default(string), UnplanmaessigerVerlauf unplanmaessigerVerlauf = default(UnplanmaessigerVerlauf), Behandlungsabbruch behandlungsabbruch = default(Behandlungsabbruch), string kig = default(string), ZusaetzlichErforderlicheLeistungen zusaetzlichErforderlicheLeistungen = default(ZusaetzlichErforderlicheLeistungen), CPTR17 cpt = default(CPTR17))
         {
             // to ensure "practitionerUuid" is required (not null)
             if (practitionerUuid == null)
@@ -210,7 +210,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets Cpt
         /// </summary>
         [DataMember(Name="cpt", EmitDefaultValue=false)]
-        public CPT Cpt { get; set; }
+        public CPTR17 Cpt { get; set; }
 
         /// <summary>
         /// Returns the string presentation of the object

@@ -50,7 +50,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="uuid">uuid.</param>
         /// <param name="verarbeitungskennzeichen">verarbeitungskennzeichen (required).</param>
         /// <param name="zusaetzlichErforderlicheLeistungen">zusaetzlichErforderlicheLeistungen.</param>
-        public EbzMessageData17(string antragsnummerUrspruenglicherBehandlungsplan = default(string), string artDerMitteilung = default(string), string ausstellungsdatum = default(string), BehandlungsabbruchR17 behandlungsabbruch = default(BehandlungsabbruchR17), CPTR17 cpt = default(CPTR17), string datumBehandlungsabschluss = default(string), string datumBehandlungsplan = default(string), string kig = default(string), string mitteilungsnummer = default(string), string mitteilungsnummerUrspruenglicheMitteilung = default(string), string organizationUuid = default(string), string practitionerUuid = default(string), UnplanmaessigerVerlaufR17 unplanmaessigerVerlauf = default(UnplanmaessigerVerlaufR17), string uuid = default(string), string verarbeitungskennzeichen = default(string), ZusaetzlichErforderlicheLeistungenR17 zusaetzlichErforderlicheLeistungen = default(ZusaetzlichErforderlicheLeistungenR17))
+        public EbzMessageData17(string antragsnummerUrspruenglicherBehandlungsplan = default(string), string artDerMitteilung = default(string), string ausstellungsdatum = default(string), BehandlungsabbruchR17 behandlungsabbruch = default(BehandlungsabbruchR17), CPTR17 cpt = default(CPTR17), string datumBehandlungsabschluss = default(string), string datumBehandlungsplan = default(string), string kig = default(string), string mitteilungsnummer = default(string), string mitteilungsnummerUrspruenglicheMitteilung = default(string), string organizationUuid = default(string), string practitionerUuid = default(string), UnplanmaessigerVerlauf unplanmaessigerVerlauf = default(UnplanmaessigerVerlauf), string uuid = default(string), string verarbeitungskennzeichen = default(string), ZusaetzlichErforderlicheLeistungenR17 zusaetzlichErforderlicheLeistungen = default(ZusaetzlichErforderlicheLeistungenR17))
         {
             // to ensure "artDerMitteilung" is required (not null)
             if (artDerMitteilung == null) {
@@ -194,7 +194,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets UnplanmaessigerVerlauf
         /// </summary>
         [DataMember(Name="unplanmaessigerVerlauf", EmitDefaultValue=false)]
-        public UnplanmaessigerVerlaufR17 UnplanmaessigerVerlauf { get; set; }
+        public UnplanmaessigerVerlauf UnplanmaessigerVerlauf { get; set; }
 
         /// <summary>
         /// Gets or Sets Uuid

@@ -1,7 +1,7 @@
 /*
  * Holds one message record with the same sixteen properties, JSON keys, required checks and order
  * as EbzMessageData17. The four nested objects are BehandlungsabbruchMITR20, CPTMITR20,
- * UnplanmaessigerVerlaufMITR20 and ZusaetzlichErforderlicheLeistungenMITR20, so the JSON key set
+ * UnplanmaessigerVerlauf and ZusaetzlichErforderlicheLeistungenMITR20, so the JSON key set
  * is identical and only the nested content can differ. The public constructor rejects null
  * required values. Json.NET builds instances through the protected parameterless constructor and
  * the setters, which skips those checks. Equality and hash walk all sixteen properties, and
@@ -51,7 +51,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="uuid">uuid.</param>
         /// <param name="verarbeitungskennzeichen">verarbeitungskennzeichen (required).</param>
         /// <param name="zusaetzlichErforderlicheLeistungen">zusaetzlichErforderlicheLeistungen.</param>
-        public EbzMessageData20(string antragsnummerUrspruenglicherBehandlungsplan = default(string), string artDerMitteilung = default(string), string ausstellungsdatum = default(string), BehandlungsabbruchMITR20 behandlungsabbruch = default(BehandlungsabbruchMITR20), CPTMITR20 cpt = default(CPTMITR20), string datumBehandlungsabschluss = default(string), string datumBehandlungsplan = default(string), string kig = default(string), string mitteilungsnummer = default(string), string mitteilungsnummerUrspruenglicheMitteilung = default(string), string organizationUuid = default(string), string practitionerUuid = default(string), UnplanmaessigerVerlaufMITR20 unplanmaessigerVerlauf = default(UnplanmaessigerVerlaufMITR20), string uuid = default(string), string verarbeitungskennzeichen = default(string), ZusaetzlichErforderlicheLeistungenMITR20 zusaetzlichErforderlicheLeistungen = default(ZusaetzlichErforderlicheLeistungenMITR20))
+        public EbzMessageData20(string antragsnummerUrspruenglicherBehandlungsplan = default(string), string artDerMitteilung = default(string), string ausstellungsdatum = default(string), BehandlungsabbruchMITR20 behandlungsabbruch = default(BehandlungsabbruchMITR20), CPTMITR20 cpt = default(CPTMITR20), string datumBehandlungsabschluss = default(string), string datumBehandlungsplan = default(string), string kig = default(string), string mitteilungsnummer = default(string), string mitteilungsnummerUrspruenglicheMitteilung = default(string), string organizationUuid = default(string), string practitionerUuid = default(string), UnplanmaessigerVerlauf unplanmaessigerVerlauf = default(UnplanmaessigerVerlauf), string uuid = default(string), string verarbeitungskennzeichen = default(string), ZusaetzlichErforderlicheLeistungenMITR20 zusaetzlichErforderlicheLeistungen = default(ZusaetzlichErforderlicheLeistungenMITR20))
         {
             // to ensure "artDerMitteilung" is required (not null)
             if (artDerMitteilung == null) {
@@ -195,7 +195,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets UnplanmaessigerVerlauf
         /// </summary>
         [DataMember(Name="unplanmaessigerVerlauf", EmitDefaultValue=false)]
-        public UnplanmaessigerVerlaufMITR20 UnplanmaessigerVerlauf { get; set; }
+        public UnplanmaessigerVerlauf UnplanmaessigerVerlauf { get; set; }
 
         /// <summary>
         /// Gets or Sets Uuid

@@ -31,7 +31,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="honorarGOZ">honorarGOZ.</param>
         /// <param name="materialUndLaborkosten">materialUndLaborkosten.</param>
         /// <param name="behandlungskostenInsgesamt">behandlungskostenInsgesamt (required).</param>
-        public Kostenplanung(List<LeistungBemaZer> leistungBEMA = default(List<LeistungBemaZer>), List<LeistungGOZ> leistungGOZ = default(List<LeistungGOZ>), string honorarBEMA = default(string), string honorarGOZ = default(string), string materialUndLaborkosten = default(string), string behandlungskostenInsgesamt = default(string))
+        public Kostenplanung(List<LeistungBemaZerR17> leistungBEMA = default(List<LeistungBemaZerR17>), List<LeistungGOZR17> leistungGOZ = default(List<LeistungGOZR17>), string honorarBEMA = default(string), string honorarGOZ = default(string), string materialUndLaborkosten = default(string), string behandlungskostenInsgesamt = default(string))
         {
             // to ensure "behandlungskostenInsgesamt" is required (not null)
             if (behandlungskostenInsgesamt == null)
@@ -58,13 +58,13 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets LeistungBEMA
         /// </summary>
         [DataMember(Name="leistungBEMA", EmitDefaultValue=false)]
-        public List<LeistungBemaZer> LeistungBEMA { get; set; }
+        public List<LeistungBemaZerR17> LeistungBEMA { get; set; }
 
         /// <summary>
         /// Gets or Sets LeistungGOZ
         /// </summary>
         [DataMember(Name="leistungGOZ", EmitDefaultValue=false)]
-        public List<LeistungGOZ> LeistungGOZ { get; set; }
+        public List<LeistungGOZR17> LeistungGOZ { get; set; }
 
         /// <summary>
         /// Gets or Sets HonorarBEMA

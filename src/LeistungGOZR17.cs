@@ -37,7 +37,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="gebuehrennummerGOZ">GOZ procedure ID (required).</param>
         /// <param name="leistungsbeschreibung">Service short description (required).</param>
         /// <param name="zahnangaben">zahnangaben.</param>
-        public LeistungGOZR17(int anzahl = default(int), string gebuehrennummerGOZ = default(string), string leistungsbeschreibung = default(string), ZahnangabenLeistungR17 zahnangaben = default(ZahnangabenLeistungR17))
+        public LeistungGOZR17(int anzahl = default(int), string gebuehrennummerGOZ = default(string), string leistungsbeschreibung = default(string), ZahnangabenLeistung zahnangaben = default(ZahnangabenLeistung))
         {
             // to ensure "gebuehrennummerGOZ" is required (not null)
             if (gebuehrennummerGOZ == null)
@@ -93,7 +93,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets Zahnangaben
         /// </summary>
         [DataMember(Name="zahnangaben", EmitDefaultValue=false)]
-        public ZahnangabenLeistungR17 Zahnangaben { get; set; }
+        public ZahnangabenLeistung Zahnangaben { get; set; }
 
         /// <summary>
         /// Returns the string presentation of the object

@@ -37,7 +37,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="gebuehrennummerGOZ">GOZ procedure ID (required).</param>
         /// <param name="leistungsbeschreibung">Service short description (required).</param>
         /// <param name="zahnangaben">zahnangaben.</param>
-        public LeistungGOZZERR20(int anzahl = default(int), string gebuehrennummerGOZ = default(string), string leistungsbeschreibung = default(string), ZahnangabenLeistungR20 zahnangaben = default(ZahnangabenLeistungR20))
+        public LeistungGOZZERR20(int anzahl = default(int), string gebuehrennummerGOZ = default(string), string leistungsbeschreibung = default(string), ZahnangabenLeistung zahnangaben = default(ZahnangabenLeistung))
         {
             // to ensure "gebuehrennummerGOZ" is required (not null)
             if (gebuehrennummerGOZ == null)
@@ -93,7 +93,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets Zahnangaben
         /// </summary>
         [DataMember(Name="zahnangaben", EmitDefaultValue=false)]
-        public ZahnangabenLeistungR20 Zahnangaben { get; set; }
+        public ZahnangabenLeistung Zahnangaben { get; set; }
 
         /// <summary>
         /// Returns the string presentation of the object

@@ -41,7 +41,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="kig">kig.</param>
         /// <param name="zusaetzlichErforderlicheLeistungen">zusaetzlichErforderlicheLeistungen.</param>
         /// <param name="cpt">cpt.</param>
-        public MitCtp(VersicherterCtp versicherter = default(VersicherterCtp), ZahnarztCtp zahnarzt = default(ZahnarztCtp), string verarbeitungskennzeichen = default(string), string mitteilungsnummer = default(string), string mitteilungsnummerUrspruenglicheMitteilung = default(string), string antragsnummerUrspruenglicherBehandlungsplan = default(string), string ausstellungsdatum = default(string), string artDerMitteilung = default(string), string datumBehandlungsplan = default(string), string datumBehandlungsabschluss = default(string), UnplanmaessigerVerlauf unplanmaessigerVerlauf = default(UnplanmaessigerVerlauf), Behandlungsabbruch behandlungsabbruch = default(Behandlungsabbruch), string kig = default(string), ZusaetzlichErforderlicheLeistungen zusaetzlichErforderlicheLeistungen = default(ZusaetzlichErforderlicheLeistungen), CPT cpt = default(CPT))
+        public MitCtp(VersicherterCtp versicherter = default(VersicherterCtp), ZahnarztCtp zahnarzt = default(ZahnarztCtp), string verarbeitungskennzeichen = default(string), string mitteilungsnummer = default(string), string mitteilungsnummerUrspruenglicheMitteilung = default(string), string antragsnummerUrspruenglicherBehandlungsplan = default(string), string ausstellungsdatum = default(string), string artDerMitteilung = default(string), string datumBehandlungsplan = default(string), string datumBehandlungsabschluss = default(string), UnplanmaessigerVerlauf unplanmaessigerVerlauf = default(UnplanmaessigerVerlauf), Behandlungsabbruch behandlungsabbruch = default(Behandlungsabbruch), string kig = default(string), ZusaetzlichErforderlicheLeistungen zusaetzlichErforderlicheLeistungen = default(ZusaetzlichErforderlicheLeistungen), CPTR17 cpt = default(CPTR17))
         {
             // to ensure "versicherter" is required (not null)
             if (versicherter == null)
@@ -205,7 +205,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets Cpt
         /// </summary>
         [DataMember(Name = "cpt", EmitDefaultValue = false)]
-        public CPT Cpt { get; set; }
+        public CPTR17 Cpt { get; set; }
 
         /// <summary>
         /// Returns the string presentation of the object

@@ -63,7 +63,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="versicherter">versicherter (required).</param>
         /// <param name="zahnarzt">zahnarzt (required).</param>
         /// <param name="zusaetzlichErforderlicheLeistungen">zusaetzlichErforderlicheLeistungen.</param>
-        public MitCtpMITR20(string antragsnummerUrspruenglicherBehandlungsplan = default(string), string artDerMitteilung = default(string), string ausstellungsdatum = default(string), BehandlungsabbruchMITR20 behandlungsabbruch = default(BehandlungsabbruchMITR20), CPTMITR20 cpt = default(CPTMITR20), string datumBehandlungsabschluss = default(string), string datumBehandlungsplan = default(string), string kig = default(string), string mitteilungsnummer = default(string), string mitteilungsnummerUrspruenglicheMitteilung = default(string), UnplanmaessigerVerlaufMITR20 unplanmaessigerVerlauf = default(UnplanmaessigerVerlaufMITR20), string verarbeitungskennzeichen = default(string), VersicherterCtpR20 versicherter = default(VersicherterCtpR20), ZahnarztCtpR20 zahnarzt = default(ZahnarztCtpR20), ZusaetzlichErforderlicheLeistungenMITR20 zusaetzlichErforderlicheLeistungen = default(ZusaetzlichErforderlicheLeistungenMITR20))
+        public MitCtpMITR20(string antragsnummerUrspruenglicherBehandlungsplan = default(string), string artDerMitteilung = default(string), string ausstellungsdatum = default(string), BehandlungsabbruchMITR20 behandlungsabbruch = default(BehandlungsabbruchMITR20), CPTMITR20 cpt = default(CPTMITR20), string datumBehandlungsabschluss = default(string), string datumBehandlungsplan = default(string), string kig = default(string), string mitteilungsnummer = default(string), string mitteilungsnummerUrspruenglicheMitteilung = default(string), UnplanmaessigerVerlauf unplanmaessigerVerlauf = default(UnplanmaessigerVerlauf), string verarbeitungskennzeichen = default(string), VersicherterCtpR20 versicherter = default(VersicherterCtpR20), ZahnarztCtpR20 zahnarzt = default(ZahnarztCtpR20), ZusaetzlichErforderlicheLeistungenMITR20 zusaetzlichErforderlicheLeistungen = default(ZusaetzlichErforderlicheLeistungenMITR20))
         {
             // to ensure "artDerMitteilung" is required (not null)
             if (artDerMitteilung == null)
@@ -207,7 +207,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets UnplanmaessigerVerlauf
         /// </summary>
         [DataMember(Name="unplanmaessigerVerlauf", EmitDefaultValue=false)]
-        public UnplanmaessigerVerlaufMITR20 UnplanmaessigerVerlauf { get; set; }
+        public UnplanmaessigerVerlauf UnplanmaessigerVerlauf { get; set; }
         /// <summary>
         /// Gets or Sets Versicherter
         /// </summary>

@@ -49,7 +49,7 @@ namespace Org.OpenAPITools.Model {
         /// <param name="versicherter">versicherter (required).</param>
         /// <param name="zahnarzt">zahnarzt (required).</param>
         /// <param name="zusaetzlichErforderlicheLeistungen">zusaetzlichErforderlicheLeistungen.</param>
-        public MitCtpR17(string antragsnummerUrspruenglicherBehandlungsplan = default(string), string artDerMitteilung = default(string), string ausstellungsdatum = default(string), BehandlungsabbruchR17 behandlungsabbruch = default(BehandlungsabbruchR17), CPTR17 cpt = default(CPTR17), string datumBehandlungsabschluss = default(string), string datumBehandlungsplan = default(string), string kig = default(string), string mitteilungsnummer = default(string), string mitteilungsnummerUrspruenglicheMitteilung = default(string), UnplanmaessigerVerlaufR17 unplanmaessigerVerlauf = default(UnplanmaessigerVerlaufR17), string verarbeitungskennzeichen = default(string), VersicherterCtpR17 versicherter = default(VersicherterCtpR17), ZahnarztCtpR17 zahnarzt = default(ZahnarztCtpR17), ZusaetzlichErforderlicheLeistungenR17 zusaetzlichErforderlicheLeistungen = default(ZusaetzlichErforderlicheLeistungenR17))
+        public MitCtpR17(string antragsnummerUrspruenglicherBehandlungsplan = default(string), string artDerMitteilung = default(string), string ausstellungsdatum = default(string), BehandlungsabbruchR17 behandlungsabbruch = default(BehandlungsabbruchR17), CPTR17 cpt = default(CPTR17), string datumBehandlungsabschluss = default(string), string datumBehandlungsplan = default(string), string kig = default(string), string mitteilungsnummer = default(string), string mitteilungsnummerUrspruenglicheMitteilung = default(string), UnplanmaessigerVerlauf unplanmaessigerVerlauf = default(UnplanmaessigerVerlauf), string verarbeitungskennzeichen = default(string), VersicherterCtpR17 versicherter = default(VersicherterCtpR17), ZahnarztCtpR17 zahnarzt = default(ZahnarztCtpR17), ZusaetzlichErforderlicheLeistungenR17 zusaetzlichErforderlicheLeistungen = default(ZusaetzlichErforderlicheLeistungenR17))
         {
             // to ensure "artDerMitteilung" is required (not null)
             if (artDerMitteilung == null) {
@@ -184,7 +184,7 @@ namespace Org.OpenAPITools.Model {
         /// Gets or Sets UnplanmaessigerVerlauf
         /// </summary>
         [DataMember(Name="unplanmaessigerVerlauf", EmitDefaultValue=false)]
-        public UnplanmaessigerVerlaufR17 UnplanmaessigerVerlauf { get; set; }
+        public UnplanmaessigerVerlauf UnplanmaessigerVerlauf { get; set; }
 
         /// <summary>
         /// Gets or Sets Verarbeitungskennzeichen

@@ -140,7 +140,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="nachrichtentyp">nachrichtentyp.</param>
         /// <param name="softwarenameUndVersion">softwarenameUndVersion.</param>
         /// <param name="verfahrenskennzeichen">verfahrenskennzeichen.</param>
-        public NutzdatenDATR20(string aktenzeichenSoftwarehersteller = default, AntCtpANTR20 antrag = default, AnwCtpANWR20 antwort = default, string erstellungsdatum = default, string erstellungszeit = default, FehCtpFEHR20 fehlernachricht = default, string ikKrankenkasse = default, string logischeVersion = default, MitCtpMITR20 mitteilung = default, NachrichtentypEnum? nachrichtentyp = default, string softwarenameUndVersion = default, VerfahrenskennzeichenEnum? verfahrenskennzeichen = default)
+        public NutzdatenDATR20(string aktenzeichenSoftwarehersteller = default, AntCtpANTR20 antrag = default, AnwCtpANWR20 antwort = default, string erstellungsdatum = default, string erstellungszeit = default, FehCtp fehlernachricht = default, string ikKrankenkasse = default, string logischeVersion = default, MitCtpMITR20 mitteilung = default, NachrichtentypEnum? nachrichtentyp = default, string softwarenameUndVersion = default, VerfahrenskennzeichenEnum? verfahrenskennzeichen = default)
         {
             // Every argument defaults to null. A bare new NutzdatenDATR20() therefore serializes
             // to "{}", because every member sets EmitDefaultValue to false and null values are
@@ -203,7 +203,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets Fehlernachricht
         /// </summary>
         [DataMember(Name="fehlernachricht", EmitDefaultValue=false)]
-        public FehCtpFEHR20 Fehlernachricht { get; set; }
+        public FehCtp Fehlernachricht { get; set; }
 
         /// <summary>
         /// Gets or Sets IkKrankenkasse

@@ -139,7 +139,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="nachrichtentyp">nachrichtentyp.</param>
         /// <param name="softwarenameUndVersion">softwarenameUndVersion.</param>
         /// <param name="verfahrenskennzeichen">verfahrenskennzeichen.</param>
-        public NutzdatenR17(string aktenzeichenSoftwarehersteller = default, AntCtpR17 antrag = default, AnwCtpR17 antwort = default, string erstellungsdatum = default, string erstellungszeit = default, FehCtpR17 fehlernachricht = default, string ikKrankenkasse = default, string logischeVersion = default, MitCtpR17 mitteilung = default, NachrichtentypEnum? nachrichtentyp = default, string softwarenameUndVersion = default, VerfahrenskennzeichenEnum? verfahrenskennzeichen = default)
+        public NutzdatenR17(string aktenzeichenSoftwarehersteller = default, AntCtpR17 antrag = default, AnwCtp antwort = default, string erstellungsdatum = default, string erstellungszeit = default, FehCtp fehlernachricht = default, string ikKrankenkasse = default, string logischeVersion = default, MitCtpR17 mitteilung = default, NachrichtentypEnum? nachrichtentyp = default, string softwarenameUndVersion = default, VerfahrenskennzeichenEnum? verfahrenskennzeichen = default)
         {
             // All parameters default to null. Calling the constructor with no arguments yields a
             // payload that ToJson renders as "{}", since each member has EmitDefaultValue false.
@@ -183,7 +183,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets Antwort
         /// </summary>
         [DataMember(Name="antwort", EmitDefaultValue=false)]
-        public AnwCtpR17 Antwort { get; set; }
+        public AnwCtp Antwort { get; set; }
 
         /// <summary>
         /// Gets or Sets Erstellungsdatum
@@ -201,7 +201,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets Fehlernachricht
         /// </summary>
         [DataMember(Name="fehlernachricht", EmitDefaultValue=false)]
-        public FehCtpR17 Fehlernachricht { get; set; }
+        public FehCtp Fehlernachricht { get; set; }
 
         /// <summary>
         /// Gets or Sets IkKrankenkasse

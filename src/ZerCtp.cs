@@ -47,7 +47,7 @@ namespace Org.OpenAPITools.Model {
         /// <param name="zuschusshoehe">Höhe des für diese Versorgung maximal möglichen Festzuschusses (gilt sowohl für auf der Basis einer Regelversorgung gewählte andersartige oder auch gleichartige Versorgungen) in Euro und ct.</param>
         /// <param name="haertefall">Härtefall:X§ 55 SGB V, Kosten unter 50 Euro, I1: Bezieher von Arbeitslosengeld nach dem SGB III, I4: Leistungen und Zuschüsse zu Leistungen bei Auslandsaufenthalten, I5: Teilnahme an Maßnahmen der Nummer (Jugendliche), H1 : besondere Härte.</param>
         /// <param name="herstellungsort">Verbleib des Versorgunsplanes (Zahnarztpraxis oder Dentallabor).</param>
-        public ZerCtp(string verarbeitungskennzeichen = null, string antragsnummer = null, string ausstellungsdatum = null, string artDesBehandlungsplans = null, string antragsnummerUrspruenglicherBehandlungsplan = null, Therapieschritt therapieschritt = null, BefundDesGesamtgebisses befundDesGesamtgebisses = null, BefundeFuerFestzuschuesse befundeFuerFestzuschuesse = null, Kostenplanung kostenplanung = null, string zuschusshoehe = null, string haertefall = null, string herstellungsort = null)
+        public ZerCtp(string verarbeitungskennzeichen = null, string antragsnummer = null, string ausstellungsdatum = null, string artDesBehandlungsplans = null, string antragsnummerUrspruenglicherBehandlungsplan = null, TherapieschrittR17 therapieschritt = null, BefundDesGesamtgebissesR17 befundDesGesamtgebisses = null, BefundeFuerFestzuschuesseR17 befundeFuerFestzuschuesse = null, Kostenplanung kostenplanung = null, string zuschusshoehe = null, string haertefall = null, string herstellungsort = null)
         {
             // to ensure "verarbeitungskennzeichen" is required (not null)
             if (verarbeitungskennzeichen == null)
@@ -196,21 +196,21 @@ namespace Org.OpenAPITools.Model {
         /// </summary>
         /// <value>Therapieschritt</value>
         [DataMember(Name="therapieschritt", EmitDefaultValue=false)]
-        public Therapieschritt Therapieschritt { get; set; }
+        public TherapieschrittR17 Therapieschritt { get; set; }
 
         /// <summary>
         /// Befund des Gesamtgebisses
         /// </summary>
         /// <value>Befund des Gesamtgebisses</value>
         [DataMember(Name="befundDesGesamtgebisses", EmitDefaultValue=true)]
-        public BefundDesGesamtgebisses BefundDesGesamtgebisses { get; set; }
+        public BefundDesGesamtgebissesR17 BefundDesGesamtgebisses { get; set; }
 
         /// <summary>
         /// Befunde für Festzuschüsse
         /// </summary>
         /// <value>Befunde für Festzuschüsse</value>
         [DataMember(Name="befundeFuerFestzuschuesse", EmitDefaultValue=true)]
-        public BefundeFuerFestzuschuesse BefundeFuerFestzuschuesse { get; set; }
+        public BefundeFuerFestzuschuesseR17 BefundeFuerFestzuschuesse { get; set; }
 
         /// <summary>
         /// Kostenplanung, differenziert nach Festzuschuss und zusätzlich erforderlichen Leistungen

@@ -47,7 +47,7 @@ namespace Org.OpenAPITools.Model {
         /// <param name="therapieschritt">therapieschritt.</param>
         /// <param name="verarbeitungskennzeichen">verarbeitungskennzeichen (required).</param>
         /// <param name="zuschusshoehe">zuschusshoehe (required).</param>
-        public ZerCtpR17(string antragsnummer = default(string), string antragsnummerUrspruenglicherBehandlungsplan = default(string), string artDesBehandlungsplans = default(string), string ausstellungsdatum = default(string), BefundDesGesamtgebissesR17 befundDesGesamtgebisses = default(BefundDesGesamtgebissesR17), BefundeFuerFestzuschuesseR17 befundeFuerFestzuschuesse = default(BefundeFuerFestzuschuesseR17), string haertefall = default(string), string herstellungsort = default(string), KostenplanungR17 kostenplanung = default(KostenplanungR17), TherapieschrittR17 therapieschritt = default(TherapieschrittR17), string verarbeitungskennzeichen = default(string), string zuschusshoehe = default(string))
+        public ZerCtpR17(string antragsnummer = default(string), string antragsnummerUrspruenglicherBehandlungsplan = default(string), string artDesBehandlungsplans = default(string), string ausstellungsdatum = default(string), BefundDesGesamtgebissesR17 befundDesGesamtgebisses = default(BefundDesGesamtgebissesR17), BefundeFuerFestzuschuesseR17 befundeFuerFestzuschuesse = default(BefundeFuerFestzuschuesseR17), string haertefall = default(string), string herstellungsort = default(string), Kostenplanung kostenplanung = default(Kostenplanung), TherapieschrittR17 therapieschritt = default(TherapieschrittR17), string verarbeitungskennzeichen = default(string), string zuschusshoehe = default(string))
         {
             // to ensure "antragsnummer" is required (not null)
             if (antragsnummer == null) {
@@ -187,7 +187,7 @@ namespace Org.OpenAPITools.Model {
         /// Gets or Sets Kostenplanung
         /// </summary>
         [DataMember(Name="kostenplanung", EmitDefaultValue=true)]
-        public KostenplanungR17 Kostenplanung { get; set; }
+        public Kostenplanung Kostenplanung { get; set; }
 
         /// <summary>
         /// Gets or Sets Therapieschritt

@@ -9,6 +9,7 @@ using System.Linq;
 using System.Text;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
+using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Org.OpenAPITools.Model;
 using static Backend.DocumentRoutes;
@@ -63,7 +64,7 @@ namespace Backend
             app.MapPut(card + "/consent", async (string cardHandle, HttpRequest request) =>
             {
                 var c = cards.GetOrAdd(cardHandle, _ => new Card());
-                c.Consent = Encoding.UTF8.GetBytes((await BackendApp.Read<JToken>(request)).ToString());
+                c.Consent = Encoding.UTF8.GetBytes((await BackendApp.Read<JToken>(request)).ToString(Formatting.None));
                 return Data(Answer(c, new { }));
             });
             app.MapPut(card + "/consent/base64", async (string cardHandle, HttpRequest request) =>

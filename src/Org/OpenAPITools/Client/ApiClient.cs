@@ -90,7 +90,7 @@ namespace Org.OpenAPITools.Client
                 return null;
             bool json = response.ContentType != null && response.ContentType.Contains("json");
             if (type == typeof(object))
-                return json ? JToken.Parse(response.Content) : response.Content;
+                return json ? JToken.Parse(response.Content) : (object)response.Content;
             return JsonConvert.DeserializeObject(response.Content, type);
         }
 

@@ -32,13 +32,21 @@ namespace Org.OpenAPITools.Test
                 diagnostikUndBehandlung: behandlung, behandlungsdauer: 8, materialUndLaborkosten: "10,00", gesamtkosten: "100,00");
         }
 
-        [Fact]
-        public void KfoPlanReadsBackEqualAndNoticesOneOtherTooth()
+        private static Nutzdaten Application(string anamneseZahn)
         {
-            var plan = Plan("22");
-            var back = JsonConvert.DeserializeObject<KfoCtp>(plan.ToJson());
-            Assert.Equal(plan, back);
-            Assert.NotEqual(back, JsonConvert.DeserializeObject<KfoCtp>(Plan("23").ToJson()));
+            var versicherter = new VersicherterCtp(krankenkasse: "AOK", versichertenart: "1", besonderePersonengruppe: "00", name: "Muster",
+                vorname: "Eva", geburtsdatum: "2010-04-01", postleitzahl: "12345", ort: "Stadt", laendercode: "D");
+            var zahnarzt = new ZahnarztCtp("123456", "654321", "Praxis", "Weg 1", "12345", "Stadt");
+            return new Nutzdaten(new AntCtp(versicherter, zahnarzt, new Leistung(kfo: Plan(anamneseZahn))), ikKrankenkasse: "109999999");
+        }
+
+        [Fact]
+        public void KfoApplicationReadsBackEqualAndNoticesOneOtherTooth()
+        {
+            var application = Application("22");
+            var back = JsonConvert.DeserializeObject<Nutzdaten>(application.ToJson());
+            Assert.Equal(application, back);
+            Assert.NotEqual(back, JsonConvert.DeserializeObject<Nutzdaten>(Application("23").ToJson()));
         }
 
         [Fact]

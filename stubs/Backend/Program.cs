@@ -30,6 +30,7 @@ namespace Backend
             var builder = WebApplication.CreateBuilder(args);
             builder.Services.AddSingleton<BackendState>();
             var app = builder.Build();
+            app.Use(SystemRoutes.Map(app).Record);
             UserStoreRoutes.Map(app);
             return app;
         }

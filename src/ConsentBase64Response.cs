@@ -29,7 +29,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="status">status (required).</param>
         /// <param name="consentData">base64 encoded consent.</param>
         /// <param name="egkValid">egkValid.</param>
-        public ConsentBase64Response(Status status = default(Status), byte[] consentData = default(byte[]), bool egkValid = default(bool))
+        public ConsentBase64Response(NfdsStatus status = default(NfdsStatus), byte[] consentData = default(byte[]), bool egkValid = default(bool))
         {
             // to ensure "status" is required (not null)
             if (status == null)
@@ -45,7 +45,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets Status
         /// </summary>
         [DataMember(Name="status", EmitDefaultValue=true)]
-        public Status Status { get; set; }
+        public NfdsStatus Status { get; set; }
 
         /// <summary>
         /// base64 encoded consent

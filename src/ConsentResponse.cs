@@ -29,7 +29,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="status">status (required).</param>
         /// <param name="consent">consent.</param>
         /// <param name="egkValid">egkValid.</param>
-        public ConsentResponse(Status status = default(Status), Einwilligung consent = default(Einwilligung), bool egkValid = default(bool))
+        public ConsentResponse(NfdsStatus status = default(NfdsStatus), Einwilligung consent = default(Einwilligung), bool egkValid = default(bool))
         {
             // to ensure "status" is required (not null)
             if (status == null)
@@ -45,7 +45,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets Status
         /// </summary>
         [DataMember(Name="status", EmitDefaultValue=true)]
-        public Status Status { get; set; }
+        public NfdsStatus Status { get; set; }
 
         /// <summary>
         /// Gets or Sets Consent

@@ -26,7 +26,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="dpegoAblageort">dpegoAblageort.</param>
         /// <param name="dpegoBeschreibung">dpegoBeschreibung (required).</param>
         /// <param name="dpegoLetzteAktualisierung">dpegoLetzteAktualisierung.</param>
-        public DPEGewebeOrganspendeerklaerung(Adresse dpegoAblageort = default(Adresse), string dpegoBeschreibung = default(string), DateTime dpegoLetzteAktualisierung = default(DateTime))
+        public DPEGewebeOrganspendeerklaerung(DPEAdresse dpegoAblageort = default(DPEAdresse), string dpegoBeschreibung = default(string), DateTime dpegoLetzteAktualisierung = default(DateTime))
         {
             // to ensure "dpegoBeschreibung" is required (not null)
             if (dpegoBeschreibung == null)
@@ -51,7 +51,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets DpegoAblageort
         /// </summary>
         [DataMember(Name="dpegoAblageort", EmitDefaultValue=false)]
-        public Adresse DpegoAblageort { get; set; }
+        public DPEAdresse DpegoAblageort { get; set; }
 
         /// <summary>
         /// Gets or Sets DpegoBeschreibung
@@ -110,7 +110,7 @@ namespace Org.OpenAPITools.Model
             if (input == null)
                 return false;
 
-            // The location is compared through Adresse.Equals, so equality depends on how that
+            // The location is compared through DPEAdresse.Equals, so equality depends on how that
             // type defines it.
             return 
                 (

@@ -29,7 +29,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="dpevvVornameBevollmaechtigter">dpevvVornameBevollmaechtigter (required).</param>
         /// <param name="dpevvTelefonBevollmaechtigter">dpevvTelefonBevollmaechtigter (required).</param>
         /// <param name="dpevvAdresseBevollmaechtigter">dpevvAdresseBevollmaechtigter (required).</param>
-        public DPEVVBevollmaechtigter(string dpevveMail = default(string), string dpevvFaxnummer = default(string), string dpevvNameBevollmaechtigter = default(string), string dpevvVornameBevollmaechtigter = default(string), string dpevvTelefonBevollmaechtigter = default(string), Adresse dpevvAdresseBevollmaechtigter = default(Adresse))
+        public DPEVVBevollmaechtigter(string dpevveMail = default(string), string dpevvFaxnummer = default(string), string dpevvNameBevollmaechtigter = default(string), string dpevvVornameBevollmaechtigter = default(string), string dpevvTelefonBevollmaechtigter = default(string), DPEAdresse dpevvAdresseBevollmaechtigter = default(DPEAdresse))
         {
             // to ensure "dpevvNameBevollmaechtigter" is required (not null)
             if (dpevvNameBevollmaechtigter == null)
@@ -113,7 +113,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets DpevvAdresseBevollmaechtigter
         /// </summary>
         [DataMember(Name="dpevvAdresseBevollmaechtigter", EmitDefaultValue=true)]
-        public Adresse DpevvAdresseBevollmaechtigter { get; set; }
+        public DPEAdresse DpevvAdresseBevollmaechtigter { get; set; }
         /// <summary>
         /// Returns the string presentation of the object
         /// </summary>
@@ -128,7 +128,7 @@ namespace Org.OpenAPITools.Model
             sb.Append("  DpevvNameBevollmaechtigter: ").Append(DpevvNameBevollmaechtigter).Append("\n");
             sb.Append("  DpevvVornameBevollmaechtigter: ").Append(DpevvVornameBevollmaechtigter).Append("\n");
             sb.Append("  DpevvTelefonBevollmaechtigter: ").Append(DpevvTelefonBevollmaechtigter).Append("\n");
-            // The address is appended through Adresse.ToString.
+            // The address is appended through DPEAdresse.ToString.
             sb.Append("  DpevvAdresseBevollmaechtigter: ").Append(DpevvAdresseBevollmaechtigter).Append("\n");
             sb.Append("}\n");
             return sb.ToString();

@@ -28,7 +28,7 @@ namespace Org.OpenAPITools.Model
         /// </summary>
         /// <param name="status">status (required).</param>
         /// <param name="egkValid">egkValid.</param>
-        public WriteConsentResponse(Status status = default(Status), bool egkValid = default(bool))
+        public WriteConsentResponse(NfdsStatus status = default(NfdsStatus), bool egkValid = default(bool))
         {
             // to ensure "status" is required (not null)
             if (status == null)
@@ -43,7 +43,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets Status
         /// </summary>
         [DataMember(Name="status", EmitDefaultValue=true)]
-        public Status Status { get; set; }
+        public NfdsStatus Status { get; set; }
 
         /// <summary>
         /// Gets or Sets EgkValid

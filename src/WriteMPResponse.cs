@@ -29,7 +29,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="status">status (required).</param>
         /// <param name="egkUsage">egkUsage.</param>
         /// <param name="egkValid">egkValid.</param>
-        public WriteMPResponse(Status status = default(Status), int egkUsage = default(int), bool egkValid = default(bool))
+        public WriteMPResponse(NfdsStatus status = default(NfdsStatus), int egkUsage = default(int), bool egkValid = default(bool))
         {
             // to ensure "status" is required (not null)
             if (status == null)
@@ -45,7 +45,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets Status
         /// </summary>
         [DataMember(Name="status", EmitDefaultValue=true)]
-        public Status Status { get; set; }
+        public NfdsStatus Status { get; set; }
 
         /// <summary>
         /// Gets or Sets EgkUsage

@@ -31,6 +31,7 @@ namespace Backend
             builder.Services.AddSingleton<BackendState>();
             var app = builder.Build();
             UserStoreRoutes.Map(app);
+            SettingsRoutes.Map(app);
             return app;
         }
 

@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+
+namespace Org.OpenAPITools.Model
+{
+    /// <summary>
+    /// A service answer holding one ClientModuleSetting.
+    /// </summary>
+    [DataContract]
+    public class RestResponseClientModuleSetting
+    {
+        /// <summary>
+        /// The answer's data
+        /// </summary>
+        [DataMember(Name="data", EmitDefaultValue=false)]
+        public ClientModuleSetting Data { get; set; }
+
+        /// <summary>
+        /// The answer's errors
+        /// </summary>
+        [DataMember(Name="errors", EmitDefaultValue=false)]
+        public List<RestResponseError> Errors { get; set; }
+    }
+}

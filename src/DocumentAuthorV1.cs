@@ -33,7 +33,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="authorRole">authorRole.</param>
         /// <param name="authorSpecialty">authorSpecialty.</param>
         /// <param name="authorTelecommunication">authorTelecommunication.</param>
-        public DocumentAuthorV1(List<AuthorInstitutionV1> authorInstitution = default(List<AuthorInstitutionV1>), ExtendedPersonName authorPerson = default(ExtendedPersonName), List<ValueSetEntryIdentifier> authorRole = default(List<ValueSetEntryIdentifier>), List<ValueSetEntryIdentifier> authorSpecialty = default(List<ValueSetEntryIdentifier>), List<ExtendedTelecommunicationsNumberSchema> authorTelecommunication = default(List<ExtendedTelecommunicationsNumberSchema>))
+        public DocumentAuthorV1(List<AuthorInstitution> authorInstitution = default(List<AuthorInstitution>), AuthorPerson authorPerson = default(AuthorPerson), List<ValueSetEntryIdentifier> authorRole = default(List<ValueSetEntryIdentifier>), List<ValueSetEntryIdentifier> authorSpecialty = default(List<ValueSetEntryIdentifier>), List<PhoneTelecommunicationV1> authorTelecommunication = default(List<PhoneTelecommunicationV1>))
         {
             // Every argument is assigned as given, null included, and the lists keep the caller's
             // references, so changes the caller makes to them later show through here.
@@ -48,13 +48,13 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets AuthorInstitution
         /// </summary>
         [DataMember(Name="authorInstitution", EmitDefaultValue=false)]
-        public List<AuthorInstitutionV1> AuthorInstitution { get; set; }
+        public List<AuthorInstitution> AuthorInstitution { get; set; }
 
         /// <summary>
         /// Gets or Sets AuthorPerson
         /// </summary>
         [DataMember(Name="authorPerson", EmitDefaultValue=false)]
-        public ExtendedPersonName AuthorPerson { get; set; }
+        public AuthorPerson AuthorPerson { get; set; }
 
         /// <summary>
         /// Gets or Sets AuthorRole
@@ -72,7 +72,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets AuthorTelecommunication
         /// </summary>
         [DataMember(Name="authorTelecommunication", EmitDefaultValue=false)]
-        public List<ExtendedTelecommunicationsNumberSchema> AuthorTelecommunication { get; set; }
+        public List<PhoneTelecommunicationV1> AuthorTelecommunication { get; set; }
 
         /// <summary>
         /// Returns the string presentation of the object

@@ -29,7 +29,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="authorInstitution">authorInstitution.</param>
         /// <param name="authorPerson">authorPerson.</param>
         /// <param name="authorTelecommunication">authorTelecommunication.</param>
-        public IntendedRecipientV1(AuthorInstitutionV1 authorInstitution = default(AuthorInstitutionV1), ExtendedPersonName authorPerson = default(ExtendedPersonName), ExtendedTelecommunicationsNumberSchema authorTelecommunication = default(ExtendedTelecommunicationsNumberSchema))
+        public IntendedRecipientV1(AuthorInstitution authorInstitution = default(AuthorInstitution), AuthorPerson authorPerson = default(AuthorPerson), PhoneTelecommunicationV1 authorTelecommunication = default(PhoneTelecommunicationV1))
         {
             // The arguments default to null and are stored as given with no check, so an
             // all-default recipient has three null members.
@@ -42,17 +42,17 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets AuthorInstitution
         /// </summary>
         [DataMember(Name="authorInstitution", EmitDefaultValue=false)]
-        public AuthorInstitutionV1 AuthorInstitution { get; set; }
+        public AuthorInstitution AuthorInstitution { get; set; }
         /// <summary>
         /// Gets or Sets AuthorPerson
         /// </summary>
         [DataMember(Name="authorPerson", EmitDefaultValue=false)]
-        public ExtendedPersonName AuthorPerson { get; set; }
+        public AuthorPerson AuthorPerson { get; set; }
         /// <summary>
         /// Gets or Sets AuthorTelecommunication
         /// </summary>
         [DataMember(Name="authorTelecommunication", EmitDefaultValue=false)]
-        public ExtendedTelecommunicationsNumberSchema AuthorTelecommunication { get; set; }
+        public PhoneTelecommunicationV1 AuthorTelecommunication { get; set; }
 
         /// <summary>
         /// Returns the string presentation of the object

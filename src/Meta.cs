@@ -39,7 +39,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="tag">tag.</param>
         /// <param name="userData">userData.</param>
         /// <param name="versionId">versionId.</param>
-        public Meta(bool disallowExtensions = default(bool), List<Extension> extension = default(List<Extension>), List<string> formatCommentsPost = default(List<string>), List<string> formatCommentsPre = default(List<string>), StringType id = default(StringType), InstantType lastUpdated = default(InstantType), List<CanonicalType> profile = default(List<CanonicalType>), List<Coding> security = default(List<Coding>), UriType source = default(UriType), List<Coding> tag = default(List<Coding>), Dictionary<string, object> userData = default(Dictionary<string, object>), IdType versionId = default(IdType))
+        public Meta(bool disallowExtensions = default(bool), List<Extension> extension = default(List<Extension>), List<string> formatCommentsPost = default(List<string>), List<string> formatCommentsPre = default(List<string>), StringType id = default(StringType), InstantType lastUpdated = default(InstantType), List<UriType> profile = default(List<UriType>), List<ValueSetEntryIdentifier> security = default(List<ValueSetEntryIdentifier>), UriType source = default(UriType), List<ValueSetEntryIdentifier> tag = default(List<ValueSetEntryIdentifier>), Dictionary<string, object> userData = default(Dictionary<string, object>), StringType versionId = default(StringType))
         {
             // Every argument is optional and stored as passed, with no null or range check. Lists
             // and the dictionary are kept by reference, so a caller who later changes its own list
@@ -100,13 +100,13 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets Profile
         /// </summary>
         [DataMember(Name="profile", EmitDefaultValue=false)]
-        public List<CanonicalType> Profile { get; set; }
+        public List<UriType> Profile { get; set; }
 
         /// <summary>
         /// Gets or Sets Security
         /// </summary>
         [DataMember(Name="security", EmitDefaultValue=false)]
-        public List<Coding> Security { get; set; }
+        public List<ValueSetEntryIdentifier> Security { get; set; }
 
         /// <summary>
         /// Gets or Sets Source
@@ -118,7 +118,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets Tag
         /// </summary>
         [DataMember(Name="tag", EmitDefaultValue=false)]
-        public List<Coding> Tag { get; set; }
+        public List<ValueSetEntryIdentifier> Tag { get; set; }
 
         /// <summary>
         /// Gets or Sets UserData
@@ -130,7 +130,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets VersionId
         /// </summary>
         [DataMember(Name="versionId", EmitDefaultValue=false)]
-        public IdType VersionId { get; set; }
+        public StringType VersionId { get; set; }
 
         /// <summary>
         /// Returns the string presentation of the object

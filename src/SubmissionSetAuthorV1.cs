@@ -39,7 +39,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="authorRole">authorRole (required).</param>
         /// <param name="authorSpecialty">authorSpecialty.</param>
         /// <param name="authorTelecommunication">authorTelecommunication.</param>
-        public SubmissionSetAuthorV1(AuthorInstitutionV1 authorInstitution = default(AuthorInstitutionV1), ExtendedPersonName authorPerson = default(ExtendedPersonName), List<ValueSetEntryIdentifier> authorRole = default(List<ValueSetEntryIdentifier>), List<ValueSetEntryIdentifier> authorSpecialty = default(List<ValueSetEntryIdentifier>), List<ExtendedTelecommunicationsNumberSchema> authorTelecommunication = default(List<ExtendedTelecommunicationsNumberSchema>))
+        public SubmissionSetAuthorV1(AuthorInstitution authorInstitution = default(AuthorInstitution), AuthorPerson authorPerson = default(AuthorPerson), List<ValueSetEntryIdentifier> authorRole = default(List<ValueSetEntryIdentifier>), List<ValueSetEntryIdentifier> authorSpecialty = default(List<ValueSetEntryIdentifier>), List<PhoneTelecommunicationV1> authorTelecommunication = default(List<PhoneTelecommunicationV1>))
         {
             // to ensure "authorInstitution" is required (not null)
             if (authorInstitution == null)
@@ -76,13 +76,13 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets AuthorInstitution
         /// </summary>
         [DataMember(Name="authorInstitution", EmitDefaultValue=true)]
-        public AuthorInstitutionV1 AuthorInstitution { get; set; }
+        public AuthorInstitution AuthorInstitution { get; set; }
         
         /// <summary>
         /// Gets or Sets AuthorPerson
         /// </summary>
         [DataMember(Name="authorPerson", EmitDefaultValue=false)]
-        public ExtendedPersonName AuthorPerson { get; set; }
+        public AuthorPerson AuthorPerson { get; set; }
         
         /// <summary>
         /// Gets or Sets AuthorRole
@@ -100,7 +100,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets AuthorTelecommunication
         /// </summary>
         [DataMember(Name="authorTelecommunication", EmitDefaultValue=false)]
-        public List<ExtendedTelecommunicationsNumberSchema> AuthorTelecommunication { get; set; }
+        public List<PhoneTelecommunicationV1> AuthorTelecommunication { get; set; }
 
         /// <summary>
         /// Returns the string presentation of the object

@@ -1,5 +1,5 @@
 /*
- * Bundles the content streams of an upload with a list of EpaDocumentCreateV1 metadata entries and
+ * Bundles the content streams of an upload with a list of DocumentMetaDataEntry items and
  * one EpaSubmissionSetCreateV1. It provides indented JSON, a text dump, value equality, hashing
  * and an empty validation hook. All three parts are required by the public constructor, which
  * tests them in parameter order and throws InvalidDataException on the first null. Newtonsoft.Json
@@ -38,7 +38,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="documents">documents.</param>
         /// <param name="documentsMetadata">documentsMetadata.</param>
         /// <param name="submissionSetMetadata">submissionSetMetadata.</param>
-        public CreateEpaDocumentsV1Request(List<System.IO.Stream> documents = default(List<System.IO.Stream>), List<EpaDocumentCreateV1> documentsMetadata = default(List<EpaDocumentCreateV1>), EpaSubmissionSetCreateV1 submissionSetMetadata = default(EpaSubmissionSetCreateV1))
+        public CreateEpaDocumentsV1Request(List<System.IO.Stream> documents = default(List<System.IO.Stream>), List<DocumentMetaDataEntry> documentsMetadata = default(List<DocumentMetaDataEntry>), EpaSubmissionSetCreateV1 submissionSetMetadata = default(EpaSubmissionSetCreateV1))
         {
             // to ensure "documents" is required (not null)
             if (documents == null)
@@ -82,7 +82,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets DocumentsMetadata
         /// </summary>
         [DataMember(Name = "documentsMetadata", EmitDefaultValue = true)]
-        public List<EpaDocumentCreateV1> DocumentsMetadata { get; set; }
+        public List<DocumentMetaDataEntry> DocumentsMetadata { get; set; }
 
         /// <summary>
         /// Gets or Sets SubmissionSetMetadata
@@ -142,7 +142,7 @@ namespace Org.OpenAPITools.Model
             // Documents match only when both lists hold the very same Stream objects in the same
             // order, because base-library streams use reference equality; two streams with
             // identical bytes still compare unequal. DocumentsMetadata is compared entry by entry
-            // with EpaDocumentCreateV1.Equals. SubmissionSetMetadata matches by reference, or
+            // with DocumentMetaDataEntry.Equals. SubmissionSetMetadata matches by reference, or
             // through its own Equals when this side is non-null.
             return 
                 (

@@ -1,6 +1,7 @@
 /*
- * Holds the metadata of one file in a DocumentListMetaData: its author and its class, type,
- * format, confidentiality, facility-type and practice-setting codes. The codes are written to JSON
+ * Holds the metadata of one document of an upload (a file of a DocumentListMetaData, or a
+ * document that an ePA create or edit request carries): its author and its class, type, format,
+ * confidentiality, facility-type and practice-setting codes. The codes are written to JSON
  * even when at their default, because EmitDefaultValue is true. Validate adds no rules.
  */
 using System;

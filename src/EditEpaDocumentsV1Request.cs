@@ -1,5 +1,5 @@
 /*
- * Pairs an EpaDocumentEditV1 with an EpaSubmissionSetCreateV1 as one request body, and both are
+ * Pairs a DocumentMetaDataEntry with an EpaSubmissionSetCreateV1 as one request body, and both are
  * required. The public constructor rejects null for either part. Json.NET uses the protected
  * parameterless constructor and the public setters, so those checks do not apply to deserialized
  * or later edited instances. Equality, hash, debug text and JSON all go through the same two
@@ -34,7 +34,7 @@ namespace Org.OpenAPITools.Model
         /// </summary>
         /// <param name="documentMetadata">documentMetadata (required).</param>
         /// <param name="submissionSetMetadata">submissionSetMetadata (required).</param>
-        public EditEpaDocumentsV1Request(EpaDocumentEditV1 documentMetadata = default(EpaDocumentEditV1), EpaSubmissionSetCreateV1 submissionSetMetadata = default(EpaSubmissionSetCreateV1))
+        public EditEpaDocumentsV1Request(DocumentMetaDataEntry documentMetadata = default(DocumentMetaDataEntry), EpaSubmissionSetCreateV1 submissionSetMetadata = default(EpaSubmissionSetCreateV1))
         {
             // to ensure "documentMetadata" is required (not null)
             if (documentMetadata == null) {
@@ -58,7 +58,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets DocumentMetadata
         /// </summary>
         [DataMember(Name="documentMetadata", EmitDefaultValue=true)]
-        public EpaDocumentEditV1 DocumentMetadata { get; set; }
+        public DocumentMetaDataEntry DocumentMetadata { get; set; }
 
         /// <summary>
         /// Gets or Sets SubmissionSetMetadata

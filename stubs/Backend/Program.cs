@@ -32,6 +32,7 @@ namespace Backend
             var app = builder.Build();
             app.Use(SystemRoutes.Map(app).Record);
             UserStoreRoutes.Map(app);
+            SettingsRoutes.Map(app);
             DocumentRoutes.Map(app);
             PatientRoutes.Map(app);
             PractitionerRoutes.Map(app);

@@ -28,7 +28,7 @@ namespace Org.OpenAPITools.Model
         /// Initializes a new instance of the <see cref="ActivateAccountResponse" /> class.
         /// </summary>
         /// <param name="status">status (required).</param>
-        public ActivateAccountResponse(Status status = default(Status))
+        public ActivateAccountResponse(NfdsStatus status = default(NfdsStatus))
         {
             // to ensure "status" is required (not null)
             if (status == null)
@@ -47,7 +47,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets Status
         /// </summary>
         [DataMember(Name="status", EmitDefaultValue=true)]
-        public Status Status { get; set; }
+        public NfdsStatus Status { get; set; }
 
         /// <summary>
         /// Returns the string presentation of the object

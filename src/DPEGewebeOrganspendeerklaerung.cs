@@ -26,7 +26,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="dpegoAblageort">dpegoAblageort.</param>
         /// <param name="dpegoBeschreibung">dpegoBeschreibung (required).</param>
         /// <param name="dpegoLetzteAktualisierung">dpegoLetzteAktualisierung.</param>
-        public DPEGewebeOrganspendeerklaerung(DPEAdresse dpegoAblageort = default(DPEAdresse), string dpegoBeschreibung = default(string), DateTime dpegoLetzteAktualisierung = default(DateTime))
+        public DPEGewebeOrganspendeerklaerung(NFDAdresse dpegoAblageort = default(NFDAdresse), string dpegoBeschreibung = default(string), DateTime dpegoLetzteAktualisierung = default(DateTime))
         {
             // to ensure "dpegoBeschreibung" is required (not null)
             if (dpegoBeschreibung == null)
@@ -51,7 +51,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets DpegoAblageort
         /// </summary>
         [DataMember(Name="dpegoAblageort", EmitDefaultValue=false)]
-        public DPEAdresse DpegoAblageort { get; set; }
+        public NFDAdresse DpegoAblageort { get; set; }
 
         /// <summary>
         /// Gets or Sets DpegoBeschreibung

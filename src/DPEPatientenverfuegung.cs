@@ -26,7 +26,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="dpepvAblageort">dpepvAblageort.</param>
         /// <param name="dpepvBeschreibung">dpepvBeschreibung (required).</param>
         /// <param name="dpepvLetzteAktualisierung">dpepvLetzteAktualisierung.</param>
-        public DPEPatientenverfuegung(DPEAdresse dpepvAblageort = default(DPEAdresse), string dpepvBeschreibung = default(string), DateTime dpepvLetzteAktualisierung = default(DateTime))
+        public DPEPatientenverfuegung(NFDAdresse dpepvAblageort = default(NFDAdresse), string dpepvBeschreibung = default(string), DateTime dpepvLetzteAktualisierung = default(DateTime))
         {
             // to ensure "dpepvBeschreibung" is required (not null)
             if (dpepvBeschreibung == null)
@@ -50,7 +50,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets DpepvAblageort
         /// </summary>
         [DataMember(Name="dpepvAblageort", EmitDefaultValue=false)]
-        public DPEAdresse DpepvAblageort { get; set; }
+        public NFDAdresse DpepvAblageort { get; set; }
 
         /// <summary>
         /// Gets or Sets DpepvBeschreibung

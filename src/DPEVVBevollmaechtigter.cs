@@ -29,7 +29,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="dpevvVornameBevollmaechtigter">dpevvVornameBevollmaechtigter (required).</param>
         /// <param name="dpevvTelefonBevollmaechtigter">dpevvTelefonBevollmaechtigter (required).</param>
         /// <param name="dpevvAdresseBevollmaechtigter">dpevvAdresseBevollmaechtigter (required).</param>
-        public DPEVVBevollmaechtigter(string dpevveMail = default(string), string dpevvFaxnummer = default(string), string dpevvNameBevollmaechtigter = default(string), string dpevvVornameBevollmaechtigter = default(string), string dpevvTelefonBevollmaechtigter = default(string), DPEAdresse dpevvAdresseBevollmaechtigter = default(DPEAdresse))
+        public DPEVVBevollmaechtigter(string dpevveMail = default(string), string dpevvFaxnummer = default(string), string dpevvNameBevollmaechtigter = default(string), string dpevvVornameBevollmaechtigter = default(string), string dpevvTelefonBevollmaechtigter = default(string), NFDAdresse dpevvAdresseBevollmaechtigter = default(NFDAdresse))
         {
             // to ensure "dpevvNameBevollmaechtigter" is required (not null)
             if (dpevvNameBevollmaechtigter == null)
@@ -113,7 +113,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets DpevvAdresseBevollmaechtigter
         /// </summary>
         [DataMember(Name="dpevvAdresseBevollmaechtigter", EmitDefaultValue=true)]
-        public DPEAdresse DpevvAdresseBevollmaechtigter { get; set; }
+        public NFDAdresse DpevvAdresseBevollmaechtigter { get; set; }
         /// <summary>
         /// Returns the string presentation of the object
         /// </summary>

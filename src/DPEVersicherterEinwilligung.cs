@@ -26,7 +26,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="dpeveArztNachname">dpeveArztNachname (required).</param>
         /// <param name="dpeveArztVorname">dpeveArztVorname (required).</param>
         /// <param name="dpeveAblageort">dpeveAblageort (required).</param>
-        public DPEVersicherterEinwilligung(string dpeveArztNachname = default(string), string dpeveArztVorname = default(string), DPEAdresse dpeveAblageort = default(DPEAdresse))
+        public DPEVersicherterEinwilligung(string dpeveArztNachname = default(string), string dpeveArztVorname = default(string), NFDAdresse dpeveAblageort = default(NFDAdresse))
         {
             // to ensure "dpeveArztNachname" is required (not null)
             if (dpeveArztNachname == null)
@@ -78,7 +78,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets DpeveAblageort
         /// </summary>
         [DataMember(Name="dpeveAblageort", EmitDefaultValue=true)]
-        public DPEAdresse DpeveAblageort { get; set; }
+        public NFDAdresse DpeveAblageort { get; set; }
         /// <summary>
         /// Returns the string presentation of the object
         /// </summary>

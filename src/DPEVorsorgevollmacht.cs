@@ -27,7 +27,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="dpevvBeschreibung">dpevvBeschreibung (required).</param>
         /// <param name="dpevvBevollmaechtigter">dpevvBevollmaechtigter (required).</param>
         /// <param name="dpevvLetzteAktualisierung">dpevvLetzteAktualisierung.</param>
-        public DPEVorsorgevollmacht(DPEAdresse dpevvAblageort = default(DPEAdresse), string dpevvBeschreibung = default(string), DPEVVBevollmaechtigter dpevvBevollmaechtigter = default(DPEVVBevollmaechtigter), DateTime dpevvLetzteAktualisierung = default(DateTime))
+        public DPEVorsorgevollmacht(NFDAdresse dpevvAblageort = default(NFDAdresse), string dpevvBeschreibung = default(string), DPEVVBevollmaechtigter dpevvBevollmaechtigter = default(DPEVVBevollmaechtigter), DateTime dpevvLetzteAktualisierung = default(DateTime))
         {
             // to ensure "dpevvBeschreibung" is required (not null)
             if (dpevvBeschreibung == null)
@@ -62,7 +62,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets DpevvAblageort
         /// </summary>
         [DataMember(Name="dpevvAblageort", EmitDefaultValue=false)]
-        public DPEAdresse DpevvAblageort { get; set; }
+        public NFDAdresse DpevvAblageort { get; set; }
 
         /// <summary>
         /// Gets or Sets DpevvBeschreibung

@@ -27,7 +27,7 @@ namespace Org.OpenAPITools.Model
         /// </summary>
         /// <param name="status">status (required).</param>
         /// <param name="egkValid">egkValid.</param>
-        public DeleteConsentResponse(Status status = default(Status), bool egkValid = default(bool))
+        public DeleteConsentResponse(NfdsStatus status = default(NfdsStatus), bool egkValid = default(bool))
         {
             // to ensure "status" is required (not null)
             if (status == null)
@@ -49,7 +49,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets Status
         /// </summary>
         [DataMember(Name = "status", EmitDefaultValue = true)]
-        public Status Status { get; set; }
+        public NfdsStatus Status { get; set; }
 
         /// <summary>
         /// Gets or Sets EgkValid

@@ -177,7 +177,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="serviceRequestSteps">serviceRequestSteps.</param>
         /// <param name="textCondition">textCondition.</param>
         /// <param name="incidentCoverage">incidentCoverage.</param>
-        public EauDocument(string uuid = default(string), DateTime creationDate = default(DateTime), string practitionerUuid = default(string), string attesterUuid = default(string), string organizationUuid = default(string), LegalBasisEnum legalBasis = default(LegalBasisEnum), EauTypeEnum eauType = default(EauTypeEnum), FormularArtEnum formularArt = default(FormularArtEnum), AuCondition auCondition = default(AuCondition), List<DiagnosisCondition> diagnosis = default(List<DiagnosisCondition>), List<ServiceRequestStep> serviceRequestSteps = default(List<ServiceRequestStep>), string textCondition = default(string), IncidentCoverage incidentCoverage = default(IncidentCoverage))
+        public EauDocument(string uuid = default(string), DateTime creationDate = default(DateTime), string practitionerUuid = default(string), string attesterUuid = default(string), string organizationUuid = default(string), LegalBasisEnum legalBasis = default(LegalBasisEnum), EauTypeEnum eauType = default(EauTypeEnum), FormularArtEnum formularArt = default(FormularArtEnum), AuCondition auCondition = default(AuCondition), List<DiagnosisCondition> diagnosis = default(List<DiagnosisCondition>), List<ServiceRequestStep> serviceRequestSteps = default(List<ServiceRequestStep>), string textCondition = default(string), Accident incidentCoverage = default(Accident))
         {
             // to ensure "practitionerUuid" is required (not null)
             if (practitionerUuid == null) {
@@ -281,7 +281,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets IncidentCoverage
         /// </summary>
         [DataMember(Name="incidentCoverage", EmitDefaultValue=false)]
-        public IncidentCoverage IncidentCoverage { get; set; }
+        public Accident IncidentCoverage { get; set; }
 
         /// <summary>
         /// Returns the string presentation of the object

@@ -178,7 +178,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="serviceRequestSteps">serviceRequestSteps.</param>
         /// <param name="textCondition">textCondition.</param>
         /// <param name="incidentCoverage">incidentCoverage.</param>
-        public EauEntireDocument(string uuid = default(string), DateTime creationDate = default(DateTime), Practitioner practitioner = default(Practitioner), Practitioner attester = default(Practitioner), Organization organization = default(Organization), Patient patient = default(Patient), LegalBasisEnum legalBasis = default(LegalBasisEnum), EauTypeEnum eauType = default(EauTypeEnum), FormularArtEnum formularArt = default(FormularArtEnum), AuCondition auCondition = default(AuCondition), List<DiagnosisCondition> diagnosis = default(List<DiagnosisCondition>), List<ServiceRequestStep> serviceRequestSteps = default(List<ServiceRequestStep>), string textCondition = default(string), IncidentCoverage incidentCoverage = default(IncidentCoverage))
+        public EauEntireDocument(string uuid = default(string), DateTime creationDate = default(DateTime), Practitioner practitioner = default(Practitioner), Practitioner attester = default(Practitioner), Organization organization = default(Organization), Patient patient = default(Patient), LegalBasisEnum legalBasis = default(LegalBasisEnum), EauTypeEnum eauType = default(EauTypeEnum), FormularArtEnum formularArt = default(FormularArtEnum), AuCondition auCondition = default(AuCondition), List<DiagnosisCondition> diagnosis = default(List<DiagnosisCondition>), List<ServiceRequestStep> serviceRequestSteps = default(List<ServiceRequestStep>), string textCondition = default(string), Accident incidentCoverage = default(Accident))
         {
             // to ensure "practitioner" is required (not null)
             if (practitioner == null) {
@@ -298,7 +298,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets IncidentCoverage
         /// </summary>
         [DataMember(Name="incidentCoverage", EmitDefaultValue=false)]
-        public IncidentCoverage IncidentCoverage { get; set; }
+        public Accident IncidentCoverage { get; set; }
 
         /// <summary>
         /// Returns the string presentation of the object

@@ -40,7 +40,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="text">text.</param>
         /// <param name="use">use.</param>
         /// <param name="userData">userData.</param>
-        public HumanName(bool disallowExtensions = default(bool), List<Extension> extension = default(List<Extension>), StringType family = default(StringType), List<string> formatCommentsPost = default(List<string>), List<string> formatCommentsPre = default(List<string>), List<StringType> given = default(List<StringType>), StringType id = default(StringType), FhirPeriod period = default(FhirPeriod), List<StringType> prefix = default(List<StringType>), List<StringType> suffix = default(List<StringType>), StringType text = default(StringType), EnumerationNameUse use = default(EnumerationNameUse), Dictionary<string, Object> userData = default(Dictionary<string, Object>))
+        public HumanName(bool disallowExtensions = default(bool), List<Extension> extension = default(List<Extension>), StringType family = default(StringType), List<string> formatCommentsPost = default(List<string>), List<string> formatCommentsPre = default(List<string>), List<StringType> given = default(List<StringType>), StringType id = default(StringType), Period period = default(Period), List<StringType> prefix = default(List<StringType>), List<StringType> suffix = default(List<StringType>), StringType text = default(StringType), EnumerationNameUse use = default(EnumerationNameUse), Dictionary<string, Object> userData = default(Dictionary<string, Object>))
         {
             // No argument is validated, and the lists and the dictionary are stored as the
             // caller's own objects, not copies, so changing them afterwards also changes this
@@ -110,7 +110,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets Period
         /// </summary>
         [DataMember(Name="period", EmitDefaultValue=false)]
-        public FhirPeriod Period { get; set; }
+        public Period Period { get; set; }
 
         /// <summary>
         /// Gets or Sets Prefix

@@ -30,7 +30,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="mpData">base64 encoded MP  (required).</param>
         /// <param name="egkUsage">egkUsage (default to 0).</param>
         /// <param name="egkValid">egkValid (default to false).</param>
-        public MPBase64Response(Status status = default(Status), byte[] mpData = default(byte[]), int egkUsage = 0, bool egkValid = false)
+        public MPBase64Response(NfdsStatus status = default(NfdsStatus), byte[] mpData = default(byte[]), int egkUsage = 0, bool egkValid = false)
         {
             // to ensure "status" is required (not null)
             if (status == null)
@@ -62,7 +62,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets Status
         /// </summary>
         [DataMember(Name = "status", EmitDefaultValue = true)]
-        public Status Status { get; set; }
+        public NfdsStatus Status { get; set; }
 
         /// <summary>
         /// base64 encoded MP

@@ -21,7 +21,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="diagnostiziertIndiziert">diagnostiziertIndiziert.</param>
         /// <param name="m">m.</param>
         /// <param name="r">r.</param>
-        public NFDMedikationseintrag(DiagnoseIndikation diagnostiziertIndiziert = default(DiagnoseIndikation), M m = default(M), R r = default(R))
+        public NFDMedikationseintrag(DiagnoseIndikation diagnostiziertIndiziert = default(DiagnoseIndikation), MedicationEntry m = default(MedicationEntry), CompoundingEntry r = default(CompoundingEntry))
         {
             // All three parts are optional, so an entry with every part null is valid and
             // serializes as {}.
@@ -40,13 +40,13 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets M
         /// </summary>
         [DataMember(Name="m", EmitDefaultValue=false)]
-        public M M { get; set; }
+        public MedicationEntry M { get; set; }
 
         /// <summary>
         /// Gets or Sets R
         /// </summary>
         [DataMember(Name="r", EmitDefaultValue=false)]
-        public R R { get; set; }
+        public CompoundingEntry R { get; set; }
 
         /// <summary>
         /// Returns the string presentation of the object

@@ -101,7 +101,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="insuranceInformations">Only applies to Germany as of today, Information from the health insurance as a PDF document (maybe null).</param>
         /// <param name="epaRecord">epaRecord.</param>
         /// <param name="active">active.</param>
-        public Patient(string insurantId = default(string), string givenName = default(string), string surname = default(string), GenderEnum gender = default(GenderEnum), string surnamePrefix = default(string), string surnameSuffix = default(string), string title = default(string), string dateOfBirth = default(string), PostalAddress postalAddress = default(PostalAddress), StreetAddress streetAddress = default(StreetAddress), IdentifierTypeEnum identifierType = default(IdentifierTypeEnum), InsuranceInformation insuranceInformations = default(InsuranceInformation), EpaRecord epaRecord = default(EpaRecord), bool active = default(bool))
+        public Patient(string insurantId = default(string), string givenName = default(string), string surname = default(string), GenderEnum gender = default(GenderEnum), string surnamePrefix = default(string), string surnameSuffix = default(string), string title = default(string), string dateOfBirth = default(string), PostfachAdresse postalAddress = default(PostfachAdresse), StrassenAdresse streetAddress = default(StrassenAdresse), IdentifierTypeEnum identifierType = default(IdentifierTypeEnum), InsuranceInformation insuranceInformations = default(InsuranceInformation), Epa3PatientInfo epaRecord = default(Epa3PatientInfo), bool active = default(bool))
         {
             // Enum and bool members are value types and are always assigned. An omitted gender or
             // identifierType argument arrives as default(T), which is 0. Neither enum declares a
@@ -181,13 +181,13 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets PostalAddress
         /// </summary>
         [DataMember(Name="postalAddress", EmitDefaultValue=false)]
-        public PostalAddress PostalAddress { get; set; }
+        public PostfachAdresse PostalAddress { get; set; }
 
         /// <summary>
         /// Gets or Sets StreetAddress
         /// </summary>
         [DataMember(Name="streetAddress", EmitDefaultValue=false)]
-        public StreetAddress StreetAddress { get; set; }
+        public StrassenAdresse StreetAddress { get; set; }
 
         /// <summary>
         /// Only applies to Germany as of today, Information from the health insurance as a PDF document
@@ -200,7 +200,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets EpaRecord
         /// </summary>
         [DataMember(Name="epaRecord", EmitDefaultValue=false)]
-        public EpaRecord EpaRecord { get; set; }
+        public Epa3PatientInfo EpaRecord { get; set; }
 
         /// <summary>
         /// Gets or Sets Active

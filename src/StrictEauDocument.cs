@@ -67,7 +67,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="serviceRequestSteps">serviceRequestSteps.</param>
         /// <param name="textCondition">Freitext-Beschreibung: Fehlt im ersten JSON-Entwurf - AB-6.0.1 text or patientNarrative compositsion.type - FHIR. Diagnosis Narrative, Condition.note.</param>
         /// <param name="uuid">Uuid FHIR DocumentReference.identifier.value (optional).</param>
-        public StrictEauDocument(string attesterUuid = default(string), AuCondition auCondition = default(AuCondition), List<DiagnosisCondition> diagnosis = default(List<DiagnosisCondition>), EauType eauType = default(EauType), FormularArt formularArt = default(FormularArt), IncidentCoverage incidentCoverage = default(IncidentCoverage), LegalBasis legalBasis = default(LegalBasis), string organizationUuid = default(string), string practitionerUuid = default(string), List<ServiceRequestStep> serviceRequestSteps = default(List<ServiceRequestStep>), string textCondition = default(string), string uuid = default(string))
+        public StrictEauDocument(string attesterUuid = default(string), AuCondition auCondition = default(AuCondition), List<DiagnosisCondition> diagnosis = default(List<DiagnosisCondition>), EauType eauType = default(EauType), FormularArt formularArt = default(FormularArt), Accident incidentCoverage = default(Accident), LegalBasis legalBasis = default(LegalBasis), string organizationUuid = default(string), string practitionerUuid = default(string), List<ServiceRequestStep> serviceRequestSteps = default(List<ServiceRequestStep>), string textCondition = default(string), string uuid = default(string))
         {
             // to ensure "auCondition" is required (not null)
             if (auCondition == null)
@@ -158,7 +158,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets IncidentCoverage
         /// </summary>
         [DataMember(Name="incidentCoverage", EmitDefaultValue=false)]
-        public IncidentCoverage IncidentCoverage { get; set; }
+        public Accident IncidentCoverage { get; set; }
 
         /// <summary>
         /// FHIR Reference(eau-practitionerrole Organi&#x3D;reference)  und Mapping Organization zu Project

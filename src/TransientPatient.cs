@@ -106,7 +106,7 @@ namespace Org.OpenAPITools.Model
         /// <param name="insuranceInformations">insuranceInformations.</param>
         /// <param name="epaRecord">epaRecord.</param>
         /// <param name="active">defines whether an additional consultation must be added for this Patient or not (required).</param>
-        public TransientPatient(string insurantId = default(string), string givenName = default(string), string surname = default(string), GenderEnum gender = default(GenderEnum), string surnamePrefix = default(string), string surnameSuffix = default(string), string title = default(string), string dateOfBirth = default(string), PostalAddress postalAddress = default(PostalAddress), StreetAddress streetAddress = default(StreetAddress), IdentifierTypeEnum identifierType = default(IdentifierTypeEnum), InsuranceInformation insuranceInformations = default(InsuranceInformation), EpaRecord epaRecord = default(EpaRecord), bool active = default(bool))
+        public TransientPatient(string insurantId = default(string), string givenName = default(string), string surname = default(string), GenderEnum gender = default(GenderEnum), string surnamePrefix = default(string), string surnameSuffix = default(string), string title = default(string), string dateOfBirth = default(string), PostfachAdresse postalAddress = default(PostfachAdresse), StrassenAdresse streetAddress = default(StrassenAdresse), IdentifierTypeEnum identifierType = default(IdentifierTypeEnum), InsuranceInformation insuranceInformations = default(InsuranceInformation), Epa3PatientInfo epaRecord = default(Epa3PatientInfo), bool active = default(bool))
         {
             // Gender and IdentifierType are enums whose members start at 1, so their default value
             // 0 names no member; a caller that leaves them at their default passes 0, which is not
@@ -185,13 +185,13 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets PostalAddress
         /// </summary>
         [DataMember(Name="postalAddress", EmitDefaultValue=false)]
-        public PostalAddress PostalAddress { get; set; }
+        public PostfachAdresse PostalAddress { get; set; }
 
         /// <summary>
         /// Gets or Sets StreetAddress
         /// </summary>
         [DataMember(Name="streetAddress", EmitDefaultValue=false)]
-        public StreetAddress StreetAddress { get; set; }
+        public StrassenAdresse StreetAddress { get; set; }
 
 
         /// <summary>
@@ -204,7 +204,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets EpaRecord
         /// </summary>
         [DataMember(Name="epaRecord", EmitDefaultValue=false)]
-        public EpaRecord EpaRecord { get; set; }
+        public Epa3PatientInfo EpaRecord { get; set; }
 
         /// <summary>
         /// defines whether an additional consultation must be added for this Patient or not

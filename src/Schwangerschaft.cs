@@ -1,0 +1,125 @@
+using System;
+using System.Linq;
+using System.IO;
+using System.Text;
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+
+namespace Org.OpenAPITools.Model
+{
+    /// <summary>
+    /// Hinweis auf eine Schwangerschaft im Notfalldatensatz.
+    /// </summary>
+    [DataContract]
+    public class Schwangerschaft : IEquatable<Schwangerschaft>, IValidatableObject
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="Schwangerschaft" /> class.
+        /// </summary>
+        /// <param name="errechneterGeburtstermin">Errechneter Geburtstermin.</param>
+        /// <param name="diagnostiziertIndiziert">diagnostiziertIndiziert.</param>
+        public Schwangerschaft(string errechneterGeburtstermin = default(string), DiagnoseIndikation diagnostiziertIndiziert = default(DiagnoseIndikation))
+        {
+            this.ErrechneterGeburtstermin = errechneterGeburtstermin;
+            this.DiagnostiziertIndiziert = diagnostiziertIndiziert;
+        }
+
+        /// <summary>
+        /// Errechneter Geburtstermin
+        /// </summary>
+        /// <value>Errechneter Geburtstermin</value>
+        [DataMember(Name="errechneterGeburtstermin", EmitDefaultValue=false)]
+        public string ErrechneterGeburtstermin { get; set; }
+
+        /// <summary>
+        /// Gets or Sets DiagnostiziertIndiziert
+        /// </summary>
+        [DataMember(Name="diagnostiziertIndiziert", EmitDefaultValue=false)]
+        public DiagnoseIndikation DiagnostiziertIndiziert { get; set; }
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            var sb = new StringBuilder();
+            sb.Append("class Schwangerschaft {\n");
+            sb.Append("  ErrechneterGeburtstermin: ").Append(ErrechneterGeburtstermin).Append("\n");
+            sb.Append("  DiagnostiziertIndiziert: ").Append(DiagnostiziertIndiziert).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public virtual string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as Schwangerschaft);
+        }
+
+        /// <summary>
+        /// Returns true if Schwangerschaft instances are equal
+        /// </summary>
+        /// <param name="input">Instance of Schwangerschaft to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(Schwangerschaft input)
+        {
+            if (input == null)
+                return false;
+
+            return (
+                    this.ErrechneterGeburtstermin == input.ErrechneterGeburtstermin ||
+                    (this.ErrechneterGeburtstermin != null &&
+                    this.ErrechneterGeburtstermin.Equals(input.ErrechneterGeburtstermin))
+                ) && 
+                (
+                    this.DiagnostiziertIndiziert == input.DiagnostiziertIndiziert ||
+                    (this.DiagnostiziertIndiziert != null &&
+                    this.DiagnostiziertIndiziert.Equals(input.DiagnostiziertIndiziert))
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            unchecked // Overflow is fine, just wrap
+            {
+                int hashCode = 41;
+                if (this.ErrechneterGeburtstermin != null)
+                    hashCode = hashCode * 59 + this.ErrechneterGeburtstermin.GetHashCode();
+                if (this.DiagnostiziertIndiziert != null)
+                    hashCode = hashCode * 59 + this.DiagnostiziertIndiziert.GetHashCode();
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        IEnumerable<System.ComponentModel.DataAnnotations.ValidationResult> IValidatableObject.Validate(ValidationContext validationContext)
+        {
+            yield break;
+        }
+    }
+}

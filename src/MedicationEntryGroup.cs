@@ -108,7 +108,9 @@ namespace Org.OpenAPITools.Model
                     this.Entries == input.Entries ||
                     this.Entries != null &&
                     input.Entries != null &&
-                    this.Entries.SequenceEqual(input.Entries)
+                    // Entries compare through Equals(object), which each subtype overrides, so
+                    // subtype members count too.
+                    this.Entries.Cast<object>().SequenceEqual(input.Entries.Cast<object>())
                 );
         }
 

@@ -33,6 +33,9 @@ namespace Backend
             app.Use(SystemRoutes.Map(app).Record);
             UserStoreRoutes.Map(app);
             SettingsRoutes.Map(app);
+            DocumentRoutes.Map(app);
+            PatientRoutes.Map(app);
+            PractitionerRoutes.Map(app);
             return app;
         }
 

@@ -32,11 +32,11 @@ namespace Org.OpenAPITools.Api
         /// <inheritdoc />
         public void AbortUpdate() { AbortUpdateWithHttpInfo(); }
         /// <inheritdoc />
-        public ApiResponse<Object> AbortUpdateWithHttpInfo() { return Void(client.Call<Object>(Method.Post, "/update/abort")); }
+        public ApiResponse<Object> AbortUpdateWithHttpInfo() { return ApiClient.WithoutData(client.Call<Object>(Method.Post, "/update/abort")); }
         /// <inheritdoc />
         public async Task AbortUpdateAsync(CancellationToken cancellationToken = default(CancellationToken)) { await AbortUpdateWithHttpInfoAsync(cancellationToken); }
         /// <inheritdoc />
-        public async Task<ApiResponse<Object>> AbortUpdateWithHttpInfoAsync(CancellationToken cancellationToken = default(CancellationToken)) { return Void(await client.CallAsync<Object>(Method.Post, "/update/abort", null, null, cancellationToken)); }
+        public async Task<ApiResponse<Object>> AbortUpdateWithHttpInfoAsync(CancellationToken cancellationToken = default(CancellationToken)) { return ApiClient.WithoutData(await client.CallAsync<Object>(Method.Post, "/update/abort", null, null, cancellationToken)); }
 
         /// <inheritdoc />
         public ReleaseInfo GetReleaseInfo() { return GetReleaseInfoWithHttpInfo().Data; }
@@ -64,7 +64,5 @@ namespace Org.OpenAPITools.Api
         public async Task<EasytiUpdateStatus> TriggerUpdateAsync(string easytiVersion, TriggerUpdate triggerUpdate = null, CancellationToken cancellationToken = default(CancellationToken)) { return (await TriggerUpdateWithHttpInfoAsync(easytiVersion, triggerUpdate, cancellationToken)).Data; }
         /// <inheritdoc />
         public Task<ApiResponse<EasytiUpdateStatus>> TriggerUpdateWithHttpInfoAsync(string easytiVersion, TriggerUpdate triggerUpdate = null, CancellationToken cancellationToken = default(CancellationToken)) { return client.CallAsync<EasytiUpdateStatus>(Method.Post, Trigger(easytiVersion), null, triggerUpdate, cancellationToken); }
-
-        private static ApiResponse<Object> Void(ApiResponse<Object> response) { return new ApiResponse<Object>(response.StatusCode, response.Headers, null); }
     }
 }

@@ -31,20 +31,20 @@ namespace Org.OpenAPITools.Api
         /// <inheritdoc />
         public void DeleteAllUserStoreValues() { DeleteAllUserStoreValuesWithHttpInfo(); }
         /// <inheritdoc />
-        public ApiResponse<Object> DeleteAllUserStoreValuesWithHttpInfo() { return Void(client.Call<Object>(Method.Delete, "/user-store")); }
+        public ApiResponse<Object> DeleteAllUserStoreValuesWithHttpInfo() { return ApiClient.WithoutData(client.Call<Object>(Method.Delete, "/user-store")); }
         /// <inheritdoc />
         public async Task DeleteAllUserStoreValuesAsync(CancellationToken cancellationToken = default(CancellationToken)) { await DeleteAllUserStoreValuesWithHttpInfoAsync(cancellationToken); }
         /// <inheritdoc />
-        public async Task<ApiResponse<Object>> DeleteAllUserStoreValuesWithHttpInfoAsync(CancellationToken cancellationToken = default(CancellationToken)) { return Void(await client.CallAsync<Object>(Method.Delete, "/user-store", null, null, cancellationToken)); }
+        public async Task<ApiResponse<Object>> DeleteAllUserStoreValuesWithHttpInfoAsync(CancellationToken cancellationToken = default(CancellationToken)) { return ApiClient.WithoutData(await client.CallAsync<Object>(Method.Delete, "/user-store", null, null, cancellationToken)); }
 
         /// <inheritdoc />
         public void DeleteUserStoreValue(string storeKey) { DeleteUserStoreValueWithHttpInfo(storeKey); }
         /// <inheritdoc />
-        public ApiResponse<Object> DeleteUserStoreValueWithHttpInfo(string storeKey) { return Void(client.Call<Object>(Method.Delete, Key(storeKey))); }
+        public ApiResponse<Object> DeleteUserStoreValueWithHttpInfo(string storeKey) { return ApiClient.WithoutData(client.Call<Object>(Method.Delete, Key(storeKey))); }
         /// <inheritdoc />
         public async Task DeleteUserStoreValueAsync(string storeKey, CancellationToken cancellationToken = default(CancellationToken)) { await DeleteUserStoreValueWithHttpInfoAsync(storeKey, cancellationToken); }
         /// <inheritdoc />
-        public async Task<ApiResponse<Object>> DeleteUserStoreValueWithHttpInfoAsync(string storeKey, CancellationToken cancellationToken = default(CancellationToken)) { return Void(await client.CallAsync<Object>(Method.Delete, Key(storeKey), null, null, cancellationToken)); }
+        public async Task<ApiResponse<Object>> DeleteUserStoreValueWithHttpInfoAsync(string storeKey, CancellationToken cancellationToken = default(CancellationToken)) { return ApiClient.WithoutData(await client.CallAsync<Object>(Method.Delete, Key(storeKey), null, null, cancellationToken)); }
 
         /// <inheritdoc />
         public StoreKeys GetUserStoreKeys() { return GetUserStoreKeysWithHttpInfo().Data; }
@@ -67,12 +67,10 @@ namespace Org.OpenAPITools.Api
         /// <inheritdoc />
         public void PutUserStoreValue(string storeKey, Object body) { PutUserStoreValueWithHttpInfo(storeKey, body); }
         /// <inheritdoc />
-        public ApiResponse<Object> PutUserStoreValueWithHttpInfo(string storeKey, Object body) { return Void(client.Call<Object>(Method.Put, Key(storeKey), null, body)); }
+        public ApiResponse<Object> PutUserStoreValueWithHttpInfo(string storeKey, Object body) { return ApiClient.WithoutData(client.Call<Object>(Method.Put, Key(storeKey), null, body)); }
         /// <inheritdoc />
         public async Task PutUserStoreValueAsync(string storeKey, Object body, CancellationToken cancellationToken = default(CancellationToken)) { await PutUserStoreValueWithHttpInfoAsync(storeKey, body, cancellationToken); }
         /// <inheritdoc />
-        public async Task<ApiResponse<Object>> PutUserStoreValueWithHttpInfoAsync(string storeKey, Object body, CancellationToken cancellationToken = default(CancellationToken)) { return Void(await client.CallAsync<Object>(Method.Put, Key(storeKey), null, body, cancellationToken)); }
-
-        private static ApiResponse<Object> Void(ApiResponse<Object> response) { return new ApiResponse<Object>(response.StatusCode, response.Headers, null); }
+        public async Task<ApiResponse<Object>> PutUserStoreValueWithHttpInfoAsync(string storeKey, Object body, CancellationToken cancellationToken = default(CancellationToken)) { return ApiClient.WithoutData(await client.CallAsync<Object>(Method.Put, Key(storeKey), null, body, cancellationToken)); }
     }
 }

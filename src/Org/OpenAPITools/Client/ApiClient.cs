@@ -82,6 +82,16 @@ namespace Org.OpenAPITools.Client
             return new ApiResponse<T>(status, headers, (T)Deserialize(response, typeof(T)));
         }
 
+        /// <summary>
+        /// The answer of an operation that returns nothing: its status code and headers, Data null.
+        /// </summary>
+        /// <param name="response">The answer as read.</param>
+        /// <returns>The answer without data</returns>
+        public static ApiResponse<Object> WithoutData(ApiResponse<Object> response)
+        {
+            return new ApiResponse<Object>(response.StatusCode, response.Headers, null);
+        }
+
         private static object Deserialize(RestResponse response, Type type)
         {
             if (type == typeof(Stream))

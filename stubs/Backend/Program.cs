@@ -6,7 +6,6 @@ using System.IO;
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
-using Microsoft.Extensions.DependencyInjection;
 using Newtonsoft.Json;
 using Org.OpenAPITools.Model;
 
@@ -27,9 +26,7 @@ namespace Backend
         /// </summary>
         public static WebApplication Build(string[] args)
         {
-            var builder = WebApplication.CreateBuilder(args);
-            builder.Services.AddSingleton<BackendState>();
-            var app = builder.Build();
+            var app = WebApplication.CreateBuilder(args).Build();
             app.Use(SystemRoutes.Map(app).Record);
             UserStoreRoutes.Map(app);
             SettingsRoutes.Map(app);

@@ -13,6 +13,7 @@ using Microsoft.AspNetCore.Http;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Org.OpenAPITools.Model;
+using static Backend.BackendApp;
 
 namespace Backend
 {
@@ -81,14 +82,6 @@ namespace Backend
             });
         }
 
-        /// <summary>
-        /// Answers data in the service's answer shape: "data" and an empty "errors".
-        /// </summary>
-        internal static IResult Data(object data)
-        {
-            return BackendApp.Json(new { data, errors = new RestResponseError[0] });
-        }
-
         private static DocumentWithContent New(DocumentType type, JToken content)
         {
             return new DocumentWithContent(Guid.NewGuid().ToString(), type, DocumentState.CREATED, content);
@@ -103,11 +96,6 @@ namespace Backend
         private static IEnumerable<string> Names(IEnumerable<DocumentWithContent> documents)
         {
             return documents.Select(d => Enum(d.DocType) + " document " + d.EasytiDocumentUUID + " (" + Enum(d.DocState) + ")");
-        }
-
-        internal static string Enum(object value)
-        {
-            return JsonConvert.SerializeObject(value).Trim('"');
         }
 
         /// <summary>

@@ -12,7 +12,7 @@ using Microsoft.AspNetCore.Http;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Org.OpenAPITools.Model;
-using static Backend.DocumentRoutes;
+using static Backend.BackendApp;
 
 namespace Backend
 {

@@ -6,7 +6,7 @@ using System.Linq;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
 using Newtonsoft.Json.Linq;
-using static Backend.DocumentRoutes;
+using static Backend.BackendApp;
 
 namespace Backend
 {

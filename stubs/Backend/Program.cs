@@ -60,5 +60,21 @@ namespace Backend
         {
             return Json(new { errors = new[] { new RestResponseError(status.ToString(), message) } }, status);
         }
+
+        /// <summary>
+        /// Answers data in the service's answer shape: "data" and an empty "errors".
+        /// </summary>
+        public static IResult Data(object data)
+        {
+            return Json(new { data, errors = new RestResponseError[0] });
+        }
+
+        /// <summary>
+        /// The JSON name of an enum value.
+        /// </summary>
+        public static string Enum(object value)
+        {
+            return JsonConvert.SerializeObject(value).Trim('"');
+        }
     }
 }

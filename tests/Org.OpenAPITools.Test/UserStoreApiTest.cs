@@ -19,13 +19,13 @@ namespace Org.OpenAPITools.Test
         [Fact]
         public void PutGetKeysDeleteOneAndAll()
         {
-            api.PutUserStoreValue("layout", new JObject { ["columns"] = 3 });
+            api.PutUserStoreValue("ui/layout", new JObject { ["columns"] = 3 });
             api.PutUserStoreValue("theme", "dark");
-            Assert.Equal(new[] { "layout", "theme" }, api.GetUserStoreKeys().Data);
-            Assert.Equal(3, (int)((JObject)api.GetUserStoreValue("layout"))["columns"]);
+            Assert.Equal(new[] { "theme", "ui/layout" }, api.GetUserStoreKeys().Data);
+            Assert.Equal(3, (int)((JObject)api.GetUserStoreValue("ui/layout"))["columns"]);
 
-            api.DeleteUserStoreValue("layout");
-            Assert.Equal(404, Assert.Throws<ApiException>(() => api.GetUserStoreValue("layout")).ErrorCode);
+            api.DeleteUserStoreValue("ui/layout");
+            Assert.Equal(404, Assert.Throws<ApiException>(() => api.GetUserStoreValue("ui/layout")).ErrorCode);
             Assert.Equal("dark", (string)(JToken)api.GetUserStoreValue("theme"));
 
             api.DeleteAllUserStoreValues();

@@ -117,7 +117,8 @@ namespace Org.OpenAPITools.Model
             {
                 int hashCode = 41;
                 if (this.Anamnese != null)
-                    hashCode = hashCode * 59 + this.Anamnese.GetHashCode();
+                    foreach (var item in this.Anamnese)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

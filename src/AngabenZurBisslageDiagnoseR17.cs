@@ -124,11 +124,12 @@ namespace Org.OpenAPITools.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // The result is 41 when Bisslage is null; otherwise it is 2419 plus the list
-                // object's hash code.
+                // The result is 41 when Bisslage is null; otherwise each entry's hash code is
+                // folded in, in list order.
                 int hashCode = 41;
                 if (this.Bisslage != null)
-                    hashCode = hashCode * 59 + this.Bisslage.GetHashCode();
+                    foreach (var item in this.Bisslage)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

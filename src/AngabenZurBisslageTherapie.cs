@@ -111,11 +111,10 @@ namespace Org.OpenAPITools.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // List.GetHashCode is based on the list's identity, not its contents. Two
-                // instances that Equals reports as equal can therefore hash differently, which
-                // breaks hash-based lookups.
+                // The hash is built from the list's elements in order, matching Equals.
                 if (this.Bisslage != null)
-                    hashCode = hashCode * 59 + this.Bisslage.GetHashCode();
+                    foreach (var item in this.Bisslage)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -149,7 +149,7 @@ namespace Org.OpenAPITools.Model {
             {
                 int hashCode = 41;
                 if (this.AuthorInstitutions != null)
-                    hashCode = hashCode * 59 + this.AuthorInstitutions.GetHashCode();
+                    hashCode = hashCode * 59 + this.AuthorInstitutions.Aggregate(17, (h, i) => h * 31 + (i == null ? 0 : i.GetHashCode()));
                 if (this.AuthorPerson != null)
                     hashCode = hashCode * 59 + this.AuthorPerson.GetHashCode();
                 if (this.AuthorRole != null)

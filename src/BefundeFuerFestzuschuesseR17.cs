@@ -111,11 +111,12 @@ namespace Org.OpenAPITools.Model {
         public override int GetHashCode() {
             unchecked // Overflow is fine, just wrap
             {
-                // The result is 41 for a null list. Otherwise it is 41 * 59 = 2419 plus the list
-                // object's own GetHashCode, wrapping on overflow.
+                // The result is 41 for a null list. Otherwise each entry's GetHashCode is folded in
+                // turn, multiplying by 59 and wrapping on overflow.
                 int hashCode = 41;
                 if (this.BefundFuerFestzuschuss != null)
-                    hashCode = hashCode * 59 + this.BefundFuerFestzuschuss.GetHashCode();
+                    foreach (var item in this.BefundFuerFestzuschuss)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

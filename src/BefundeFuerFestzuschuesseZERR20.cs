@@ -111,11 +111,12 @@ namespace Org.OpenAPITools.Model {
         public override int GetHashCode() {
             unchecked // Overflow is fine, just wrap
             {
-                // Without a list the hash is 41. With one it is 2419 plus the list's own hash,
+                // Without a list the hash is 41. With one, each entry's hash is folded in order,
                 // computed unchecked so that overflow wraps.
                 int hashCode = 41;
                 if (this.BefundFuerFestzuschuss != null)
-                    hashCode = hashCode * 59 + this.BefundFuerFestzuschuss.GetHashCode();
+                    foreach (var item in this.BefundFuerFestzuschuss)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -2,7 +2,7 @@
  * Holds a required list of BefundPARAR20 entries under the JSON key befund. The public constructor
  * refuses a null list but takes an empty one, while the protected parameterless constructor serves
  * Newtonsoft and skips that check. Equality is order-sensitive over the entries, the hash comes
- * from the list object, and no validation rules apply.
+ * from the entries in order, and no validation rules apply.
  */
 using System;
 using System.Text;
@@ -107,11 +107,12 @@ namespace Org.OpenAPITools.Model {
         public override int GetHashCode() {
             unchecked // Overflow is fine, just wrap
             {
-                // The result is 41 for a null list. Otherwise it is 41 * 59 + the list's hash, so
-                // 2419 plus that value, with wrapping.
+                // The result is 41 for a null list. Otherwise each entry's hash is folded in order
+                // as hashCode * 59 + that value, with wrapping.
                 int hashCode = 41;
                 if (this.Befund != null)
-                    hashCode = hashCode * 59 + this.Befund.GetHashCode();
+                    foreach (var entry in this.Befund)
+                        hashCode = hashCode * 59 + (entry == null ? 0 : entry.GetHashCode());
                 return hashCode;
             }
         }

@@ -123,11 +123,12 @@ namespace Org.OpenAPITools.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Starts from 41. When the list is present, its hash is folded in as 41 * 59 +
-                // hash = 2419 + hash. A null list leaves the result at 41.
+                // Starts from 41. When the list is present, each element's hash is folded in, in
+                // order, as hashCode * 59 + hash. A null list leaves the result at 41.
                 int hashCode = 41;
                 if (this.Befund != null)
-                    hashCode = hashCode * 59 + this.Befund.GetHashCode();
+                    foreach (var item in this.Befund)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -113,11 +113,15 @@ namespace Org.OpenAPITools.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // The hash uses the list's reference hash, so two instances that Equals treats as
-                // equal can still hash differently.
+                // The hash is built from the list's strings in order, matching how Equals compares
+                // them.
                 int hashCode = 41;
                 if (this.Begruendung != null)
-                    hashCode = hashCode * 59 + this.Begruendung.GetHashCode();
+                {
+                    hashCode = hashCode * 59;
+                    foreach (var item in this.Begruendung)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
+                }
                 return hashCode;
             }
         }

@@ -136,11 +136,13 @@ namespace Org.OpenAPITools.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // A non-null list gives 41 * 59 + its hash = 2419 + hash. A non-null explanation
+                // A non-null list folds in each entry in order as running * 59 + its hash, 0 for a
+                // null entry. A non-null explanation
                 // then folds in as running * 59 + hash, and null parts leave the value unchanged.
                 int hashCode = 41;
                 if (this.Begruendung != null)
-                    hashCode = hashCode * 59 + this.Begruendung.GetHashCode();
+                    foreach (var entry in this.Begruendung)
+                        hashCode = hashCode * 59 + (entry == null ? 0 : entry.GetHashCode());
                 if (this.Erlaeuterung != null)
                     hashCode = hashCode * 59 + this.Erlaeuterung.GetHashCode();
                 return hashCode;

@@ -141,7 +141,7 @@ namespace Org.OpenAPITools.Model
                 // skipped.
                 int hashCode = 41;
                 if (this.Begruendung != null)
-                    hashCode = hashCode * 59 + this.Begruendung.GetHashCode();
+                    hashCode = hashCode * 59 + this.Begruendung.Aggregate(0, (h, s) => h * 31 + (s == null ? 0 : s.GetHashCode()));
                 if (this.Erlaeuterung != null)
                     hashCode = hashCode * 59 + this.Erlaeuterung.GetHashCode();
                 return hashCode;

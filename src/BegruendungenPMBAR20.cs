@@ -112,11 +112,12 @@ namespace Org.OpenAPITools.Model {
         public override int GetHashCode() {
             unchecked // Overflow is fine, just wrap
             {
-                // With a null list the seed 41 is returned. Otherwise the result is 41*59 + list
-                // hash, that is 2419 + list hash.
+                // With a null list the seed 41 is returned. Otherwise each element's hash is
+                // folded in order, so lists holding equal strings give equal hashes.
                 int hashCode = 41;
                 if (this.Begruendung != null)
-                    hashCode = hashCode * 59 + this.Begruendung.GetHashCode();
+                    foreach (string item in this.Begruendung)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -115,11 +115,12 @@ namespace Org.OpenAPITools.Model {
         public override int GetHashCode() {
             unchecked // Overflow is fine, just wrap
             {
-                // For a null list the hash stays at the seed 41. For a set list it is 2419 + the
-                // list's hash, wrapping past int range instead of throwing.
+                // For a null list the hash stays at the seed 41. For a set list each string's hash
+                // is folded in with a factor of 59, wrapping past int range instead of throwing.
                 int hashCode = 41;
                 if (this.Begruendung != null)
-                    hashCode = hashCode * 59 + this.Begruendung.GetHashCode();
+                    foreach (string s in this.Begruendung)
+                        hashCode = hashCode * 59 + (s == null ? 0 : s.GetHashCode());
                 return hashCode;
             }
         }

@@ -110,11 +110,11 @@ namespace Org.OpenAPITools.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // The list part uses the reference hash, so equal instances with separate lists
-                // usually hash differently.
+                // The list part combines the hashes of the individual remarks in order.
                 int hashCode = 41;
                 if (this.Bemerkung != null)
-                    hashCode = hashCode * 59 + this.Bemerkung.GetHashCode();
+                    foreach (var item in this.Bemerkung)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ZusaetzlicheErlaeuterung != null)
                     hashCode = hashCode * 59 + this.ZusaetzlicheErlaeuterung.GetHashCode();
                 return hashCode;

@@ -111,12 +111,13 @@ namespace Org.OpenAPITools.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The seed is 41 and each non-null field is folded in as hash * 59 + fieldHash, in
-            // unchecked int arithmetic that wraps on overflow. With the list null the result stays
-            // 41.
+            // The seed is 41 and each entry of a non-null list is folded in, in order, as
+            // hash * 59 + entryHash, in unchecked int arithmetic that wraps on overflow. With the
+            // list null the result stays 41.
             int hashCode = 41;
                 if (this.Vaccinations != null)
-                    hashCode = hashCode * 59 + this.Vaccinations.GetHashCode();
+                    foreach (var entry in this.Vaccinations)
+                        hashCode = hashCode * 59 + (entry == null ? 0 : entry.GetHashCode());
             return hashCode;
         }
 

@@ -179,7 +179,7 @@ namespace Org.OpenAPITools.Model
                 if (this.Documents != null)
                     hashCode = (hashCode * 59) + this.Documents.GetHashCode();
                 if (this.DocumentsMetadata != null)
-                    hashCode = (hashCode * 59) + this.DocumentsMetadata.GetHashCode();
+                    hashCode = (hashCode * 59) + this.DocumentsMetadata.Aggregate(17, (h, e) => unchecked((h * 31) + (e == null ? 0 : e.GetHashCode())));
                 if (this.SubmissionSetMetadata != null)
                     hashCode = (hashCode * 59) + this.SubmissionSetMetadata.GetHashCode();
                 return hashCode;

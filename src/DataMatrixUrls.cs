@@ -93,10 +93,11 @@ namespace Org.OpenAPITools.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // With Urls null the hash is the seed 41. Otherwise it is 41 * 59 + the list's hash.
+            // With Urls null the hash is the seed 41. Otherwise each entry's hash is folded in, in order.
             int hashCode = 41;
                 if (this.Urls != null)
-                    hashCode = hashCode * 59 + this.Urls.GetHashCode();
+                    foreach (var url in this.Urls)
+                        hashCode = unchecked(hashCode * 59 + (url == null ? 0 : url.GetHashCode()));
             return hashCode;
         }
 

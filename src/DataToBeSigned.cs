@@ -90,12 +90,13 @@ namespace Org.OpenAPITools.Model
             if (input == null)
                 return false;
 
-            // This uses the array's own Equals, with no element-by-element comparison.
+            // The arrays are compared element by element.
             return 
                 (
                     this.Data == input.Data ||
                     this.Data != null &&
-                    this.Data.Equals(input.Data)
+                    input.Data != null &&
+                    this.Data.SequenceEqual(input.Data)
                 );
         }
 
@@ -108,7 +109,7 @@ namespace Org.OpenAPITools.Model
             // A null array leaves the hash at 41.
             int hashCode = 41;
                 if (this.Data != null)
-                    hashCode = hashCode * 59 + this.Data.GetHashCode();
+                    hashCode = hashCode * 59 + ((IStructuralEquatable)this.Data).GetHashCode(EqualityComparer<byte>.Default);
             return hashCode;
         }
 

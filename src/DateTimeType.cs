@@ -326,11 +326,11 @@ namespace Org.OpenAPITools.Model
                 // this step gives 41 * 59 = 2419.
                 hashCode = (hashCode * 59) + this.DisallowExtensions.GetHashCode();
                 if (this.Extension != null)
-                    hashCode = (hashCode * 59) + this.Extension.GetHashCode();
+                    hashCode = (hashCode * 59) + SequenceHash(this.Extension);
                 if (this.FormatCommentsPost != null)
-                    hashCode = (hashCode * 59) + this.FormatCommentsPost.GetHashCode();
+                    hashCode = (hashCode * 59) + SequenceHash(this.FormatCommentsPost);
                 if (this.FormatCommentsPre != null)
-                    hashCode = (hashCode * 59) + this.FormatCommentsPre.GetHashCode();
+                    hashCode = (hashCode * 59) + SequenceHash(this.FormatCommentsPre);
                 if (this.Id != null)
                     hashCode = (hashCode * 59) + this.Id.GetHashCode();
                 // MyCoercedValue always contributes. The default DateTime has zero ticks and
@@ -351,8 +351,19 @@ namespace Org.OpenAPITools.Model
                 // the remaining fields null gives 8420542 * 59 = 496811978 as the final hash.
                 hashCode = (hashCode * 59) + this.MyTimeZoneZulu.GetHashCode();
                 if (this.UserData != null)
-                    hashCode = (hashCode * 59) + this.UserData.GetHashCode();
+                    hashCode = (hashCode * 59) + SequenceHash(this.UserData);
                 return hashCode;
+            }
+        }
+
+        private static int SequenceHash<T>(IEnumerable<T> items)
+        {
+            unchecked
+            {
+                int hash = 17;
+                foreach (T item in items)
+                    hash = (hash * 59) + (item == null ? 0 : item.GetHashCode());
+                return hash;
             }
         }
 

@@ -228,11 +228,11 @@ namespace Org.OpenAPITools.Model
                 if (this.DisallowExtensions != null)
                     hashCode = hashCode * 59 + this.DisallowExtensions.GetHashCode();
                 if (this.Extension != null)
-                    hashCode = hashCode * 59 + this.Extension.GetHashCode();
+                    hashCode = hashCode * 59 + this.Extension.Aggregate(0, (h, e) => h * 59 + (e == null ? 0 : e.GetHashCode()));
                 if (this.FormatCommentsPost != null)
-                    hashCode = hashCode * 59 + this.FormatCommentsPost.GetHashCode();
+                    hashCode = hashCode * 59 + this.FormatCommentsPost.Aggregate(0, (h, s) => h * 59 + (s == null ? 0 : s.GetHashCode()));
                 if (this.FormatCommentsPre != null)
-                    hashCode = hashCode * 59 + this.FormatCommentsPre.GetHashCode();
+                    hashCode = hashCode * 59 + this.FormatCommentsPre.Aggregate(0, (h, s) => h * 59 + (s == null ? 0 : s.GetHashCode()));
                 if (this.Id != null)
                     hashCode = hashCode * 59 + this.Id.GetHashCode();
                 if (this.MyCoercedValue != null)
@@ -240,7 +240,7 @@ namespace Org.OpenAPITools.Model
                 if (this.MyStringValue != null)
                     hashCode = hashCode * 59 + this.MyStringValue.GetHashCode();
                 if (this.UserData != null)
-                    hashCode = hashCode * 59 + this.UserData.GetHashCode();
+                    hashCode = hashCode * 59 + this.UserData.Keys.Aggregate(0, (h, k) => h * 59 + k.GetHashCode());
                 return hashCode;
             }
         }

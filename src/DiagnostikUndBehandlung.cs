@@ -137,18 +137,16 @@ namespace Org.OpenAPITools.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Lists hash by reference here while Equals compares their contents. Two equal objects
-            // with distinct but identical lists can therefore produce different hashes, so
-            // hash-based collections may not match them.
+            // Lists hash by their contents in order, matching how Equals compares them.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 if (this.LeistungBEMA != null)
-                    hashCode = hashCode * 59 + this.LeistungBEMA.GetHashCode();
+                    hashCode = hashCode * 59 + this.LeistungBEMA.Aggregate(0, (h, e) => unchecked(h * 31 + (e == null ? 0 : e.GetHashCode())));
                 if (this.Massnahmen != null)
                     hashCode = hashCode * 59 + this.Massnahmen.GetHashCode();
                 if (this.SonstigeLeistung != null)
-                    hashCode = hashCode * 59 + this.SonstigeLeistung.GetHashCode();
+                    hashCode = hashCode * 59 + this.SonstigeLeistung.Aggregate(0, (h, e) => unchecked(h * 31 + (e == null ? 0 : e.GetHashCode())));
                 return hashCode;
             }
         }

@@ -160,16 +160,18 @@ namespace Org.OpenAPITools.Model
             unchecked // Overflow is fine, just wrap
             {
                 // Each non-null property multiplies the running value by 59 and adds its own hash.
-                // A list contributes List<T>.GetHashCode, which depends on the list object and not
-                // on its entries. With only Massnahmen set, to a value hashing to m, the result is
+                // A list does this once for each of its entries, in order, adding 0 for a null
+                // entry. With only Massnahmen set, to a value hashing to m, the result is
                 // 2419 + m.
                 int hashCode = 41;
                 if (this.LeistungBEMA != null)
-                    hashCode = hashCode * 59 + this.LeistungBEMA.GetHashCode();
+                    foreach (var item in this.LeistungBEMA)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Massnahmen != null)
                     hashCode = hashCode * 59 + this.Massnahmen.GetHashCode();
                 if (this.SonstigeLeistung != null)
-                    hashCode = hashCode * 59 + this.SonstigeLeistung.GetHashCode();
+                    foreach (var item in this.SonstigeLeistung)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -158,14 +158,14 @@ namespace Org.OpenAPITools.Model
             {
                 // Worked example: all three null gives 41. Only LeistungBEMA set, with hash l,
                 // gives 2419 + l. Adding Massnahmen with hash m gives (2419 + l) * 59 + m. The
-                // list's hash depends on the list object rather than on its contents.
+                // list's hash is built from its elements in order.
                 int hashCode = 41;
                 if (this.LeistungBEMA != null)
-                    hashCode = hashCode * 59 + this.LeistungBEMA.GetHashCode();
+                    hashCode = hashCode * 59 + this.LeistungBEMA.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 if (this.Massnahmen != null)
                     hashCode = hashCode * 59 + this.Massnahmen.GetHashCode();
                 if (this.SonstigeLeistung != null)
-                    hashCode = hashCode * 59 + this.SonstigeLeistung.GetHashCode();
+                    hashCode = hashCode * 59 + this.SonstigeLeistung.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 return hashCode;
             }
         }

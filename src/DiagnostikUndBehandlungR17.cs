@@ -161,11 +161,11 @@ namespace Org.OpenAPITools.Model
                 // s, gives 2419 + s.
                 int hashCode = 41;
                 if (this.LeistungBEMA != null)
-                    hashCode = hashCode * 59 + this.LeistungBEMA.GetHashCode();
+                    hashCode = hashCode * 59 + this.LeistungBEMA.Aggregate(0, (h, e) => h * 59 + (e == null ? 0 : e.GetHashCode()));
                 if (this.Massnahmen != null)
                     hashCode = hashCode * 59 + this.Massnahmen.GetHashCode();
                 if (this.SonstigeLeistung != null)
-                    hashCode = hashCode * 59 + this.SonstigeLeistung.GetHashCode();
+                    hashCode = hashCode * 59 + this.SonstigeLeistung.Aggregate(0, (h, e) => h * 59 + (e == null ? 0 : e.GetHashCode()));
                 return hashCode;
             }
         }

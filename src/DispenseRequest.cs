@@ -164,7 +164,8 @@ namespace Org.OpenAPITools.Model
                 if (this.Secret != null)
                     hashCode = hashCode * 59 + this.Secret.GetHashCode();
                 if (this.MedicationDispense != null)
-                    hashCode = hashCode * 59 + this.MedicationDispense.GetHashCode();
+                    foreach (var item in this.MedicationDispense)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 return hashCode;
             }
         }

@@ -153,8 +153,8 @@ namespace Org.OpenAPITools.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Receipt hashes by list reference, so only the same list instance contributes the
-            // same value. The other fields hash by string value, starting at 41 and multiplying by
+            // Receipt hashes by the reference of each array it holds, matching Equals. The other
+            // fields hash by string value, starting at 41 and multiplying by
             // 59 for each field.
             unchecked // Overflow is fine, just wrap
             {
@@ -162,7 +162,8 @@ namespace Org.OpenAPITools.Model
                 if (this.TaskId != null)
                     hashCode = hashCode * 59 + this.TaskId.GetHashCode();
                 if (this.Receipt != null)
-                    hashCode = hashCode * 59 + this.Receipt.GetHashCode();
+                    foreach (var item in this.Receipt)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 if (this.TiStatus != null)
                     hashCode = hashCode * 59 + this.TiStatus.GetHashCode();
                 if (this.ErrorMessage != null)

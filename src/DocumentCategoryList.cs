@@ -262,11 +262,12 @@ namespace Org.OpenAPITools.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // With a non-null list, the result is 41 * 59 = 2419 plus the list's hash code.
+                // With a non-null list, each category in order is folded in as hashCode * 59 plus its hash code.
                 // With a null list, it is 41.
                 int hashCode = 41;
                 if (this.DocumentCategoryElement != null)
-                    hashCode = hashCode * 59 + this.DocumentCategoryElement.GetHashCode();
+                    foreach (var element in this.DocumentCategoryElement)
+                        hashCode = hashCode * 59 + (element == null ? 0 : element.GetHashCode());
                 return hashCode;
             }
         }

@@ -472,12 +472,12 @@ namespace Org.OpenAPITools.Model
                     hashCode = hashCode * 59 + this.FormularArt.GetHashCode();
                 if (this.AuCondition != null)
                     hashCode = hashCode * 59 + this.AuCondition.GetHashCode();
-                // List<T>.GetHashCode is by reference, while Equals compares contents, so equal
-                // documents with distinct but equal lists may hash differently.
+                // Lists are hashed by their contents, matching Equals, which compares them element
+                // by element.
                 if (this.Diagnosis != null)
-                    hashCode = hashCode * 59 + this.Diagnosis.GetHashCode();
+                    hashCode = hashCode * 59 + this.Diagnosis.Aggregate(41, (h, d) => unchecked(h * 59 + (d == null ? 0 : d.GetHashCode())));
                 if (this.ServiceRequestSteps != null)
-                    hashCode = hashCode * 59 + this.ServiceRequestSteps.GetHashCode();
+                    hashCode = hashCode * 59 + this.ServiceRequestSteps.Aggregate(41, (h, s) => unchecked(h * 59 + (s == null ? 0 : s.GetHashCode())));
                 if (this.TextCondition != null)
                     hashCode = hashCode * 59 + this.TextCondition.GetHashCode();
                 if (this.IncidentCoverage != null)

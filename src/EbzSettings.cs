@@ -23,9 +23,9 @@ namespace Org.OpenAPITools.Model
         /// <param name="deliveryStatusNotification">deliveryStatusNotification (default to true).</param>
         public EbzSettings(bool useSmcbForSignature = false, bool deliveryStatusNotification = true)
         {
-            // The defaults are false and true, but DataMember EmitDefaultValue=false leaves any
-            // false value out of the JSON. So false is never sent, and the receiver sees its own
-            // default instead.
+            // The defaults are false and true. DataMember EmitDefaultValue=false on UseSmcbForSignature
+            // leaves a false value of that flag out of the JSON, so the receiver sees its own
+            // default instead; DeliveryStatusNotification is always sent.
             this.UseSmcbForSignature = useSmcbForSignature;
             this.DeliveryStatusNotification = deliveryStatusNotification;
         }
@@ -39,7 +39,7 @@ namespace Org.OpenAPITools.Model
         /// <summary>
         /// Gets or Sets DeliveryStatusNotification
         /// </summary>
-        [DataMember(Name="deliveryStatusNotification", EmitDefaultValue=false)]
+        [DataMember(Name="deliveryStatusNotification", EmitDefaultValue=true)]
         public bool DeliveryStatusNotification { get; set; }
 
         /// <summary>
@@ -62,8 +62,8 @@ namespace Org.OpenAPITools.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            // Because of EmitDefaultValue=false, a settings object with both flags false
-            // serialises to an empty JSON object.
+            // Because of EmitDefaultValue=false, UseSmcbForSignature is left out of the JSON
+            // when it is false.
             return JsonConvert.SerializeObject(this, Formatting.Indented);
         }
 

@@ -287,11 +287,11 @@ namespace Org.OpenAPITools.Model {
                 // A null reference property is skipped entirely rather than multiplied in, so the
                 // number of steps depends on which properties are set.
                 if (this.Extension != null)
-                    hashCode = (hashCode * 59) + this.Extension.GetHashCode();
+                    hashCode = (hashCode * 59) + SequenceHashCode(this.Extension);
                 if (this.FormatCommentsPost != null)
-                    hashCode = (hashCode * 59) + this.FormatCommentsPost.GetHashCode();
+                    hashCode = (hashCode * 59) + SequenceHashCode(this.FormatCommentsPost);
                 if (this.FormatCommentsPre != null)
-                    hashCode = (hashCode * 59) + this.FormatCommentsPre.GetHashCode();
+                    hashCode = (hashCode * 59) + SequenceHashCode(this.FormatCommentsPre);
                 if (this.Id != null)
                     hashCode = (hashCode * 59) + this.Id.GetHashCode();
                 // A set nullable enum hashes as its underlying int. An instance with only
@@ -303,8 +303,19 @@ namespace Org.OpenAPITools.Model {
                 if (this.MyStringValue != null)
                     hashCode = (hashCode * 59) + this.MyStringValue.GetHashCode();
                 if (this.UserData != null)
-                    hashCode = (hashCode * 59) + this.UserData.GetHashCode();
+                    hashCode = (hashCode * 59) + SequenceHashCode(this.UserData);
                 return hashCode;
+            }
+        }
+
+        private static int SequenceHashCode<T>(IEnumerable<T> items)
+        {
+            unchecked
+            {
+                int hash = 17;
+                foreach (T item in items)
+                    hash = (hash * 31) + (item == null ? 0 : item.GetHashCode());
+                return hash;
             }
         }
 

@@ -295,11 +295,11 @@ namespace Org.OpenAPITools.Model {
                 // Null properties add no step at all, so an unset property and a set one change
                 // the hash differently, not just by value.
                 if (this.Extension != null)
-                    hashCode = (hashCode * 59) + this.Extension.GetHashCode();
+                    hashCode = (hashCode * 59) + SequenceHash(this.Extension);
                 if (this.FormatCommentsPost != null)
-                    hashCode = (hashCode * 59) + this.FormatCommentsPost.GetHashCode();
+                    hashCode = (hashCode * 59) + SequenceHash(this.FormatCommentsPost);
                 if (this.FormatCommentsPre != null)
-                    hashCode = (hashCode * 59) + this.FormatCommentsPre.GetHashCode();
+                    hashCode = (hashCode * 59) + SequenceHash(this.FormatCommentsPre);
                 if (this.Id != null)
                     hashCode = (hashCode * 59) + this.Id.GetHashCode();
                 // A nullable enum with a value hashes as its underlying int. With only
@@ -311,11 +311,22 @@ namespace Org.OpenAPITools.Model {
                 if (this.MyStringValue != null)
                     hashCode = (hashCode * 59) + this.MyStringValue.GetHashCode();
                 if (this.UserData != null)
-                    hashCode = (hashCode * 59) + this.UserData.GetHashCode();
+                    hashCode = (hashCode * 59) + SequenceHash(this.UserData);
                 // The hash is computed fresh from current property values on every call, so
                 // mutating a property while the instance is a dictionary key or set member changes
                 // the hash it reports.
                 return hashCode;
+            }
+        }
+
+        private static int SequenceHash<T>(IEnumerable<T> items)
+        {
+            unchecked
+            {
+                int hash = 17;
+                foreach (T item in items)
+                    hash = (hash * 31) + EqualityComparer<T>.Default.GetHashCode(item);
+                return hash;
             }
         }
 

@@ -313,15 +313,14 @@ namespace Org.OpenAPITools.Model
                 int hashCode = 41;
                 if (this.DisallowExtensions != null)
                     hashCode = hashCode * 59 + this.DisallowExtensions.GetHashCode();
-                // The lists and the dictionary add the hash from their own GetHashCode. List and
-                // Dictionary inherit the default reference-based hash, not one computed from their
-                // contents.
+                // The lists and the dictionary add a hash computed from their items in order, so
+                // instances that Equals accepts hash alike.
                 if (this.Extension != null)
-                    hashCode = hashCode * 59 + this.Extension.GetHashCode();
+                    hashCode = hashCode * 59 + SequenceHash(this.Extension);
                 if (this.FormatCommentsPost != null)
-                    hashCode = hashCode * 59 + this.FormatCommentsPost.GetHashCode();
+                    hashCode = hashCode * 59 + SequenceHash(this.FormatCommentsPost);
                 if (this.FormatCommentsPre != null)
-                    hashCode = hashCode * 59 + this.FormatCommentsPre.GetHashCode();
+                    hashCode = hashCode * 59 + SequenceHash(this.FormatCommentsPre);
                 if (this.Id != null)
                     hashCode = hashCode * 59 + this.Id.GetHashCode();
                 // A null MyCoercedValue is skipped, while a set value mixes in its underlying
@@ -335,10 +334,21 @@ namespace Org.OpenAPITools.Model
                 if (this.MyStringValue != null)
                     hashCode = hashCode * 59 + this.MyStringValue.GetHashCode();
                 if (this.UserData != null)
-                    hashCode = hashCode * 59 + this.UserData.GetHashCode();
+                    hashCode = hashCode * 59 + SequenceHash(this.UserData);
                 // A null property leaves the running value unchanged instead of adding a fixed
                 // marker.
                 return hashCode;
+            }
+        }
+
+        private static int SequenceHash<T>(IEnumerable<T> items)
+        {
+            unchecked
+            {
+                int hash = 17;
+                foreach (var item in items)
+                    hash = hash * 31 + (item == null ? 0 : item.GetHashCode());
+                return hash;
             }
         }
         

@@ -298,15 +298,14 @@ namespace Org.OpenAPITools.Model
                 int hashCode = 41;
                 if (this.DisallowExtensions != null)
                     hashCode = hashCode * 59 + this.DisallowExtensions.GetHashCode();
-                // The lists and the dictionary add their own GetHashCode, which for List and
-                // Dictionary is the default reference-based hash rather than one computed from
-                // their items.
+                // The lists and the dictionary add a hash computed from their items in
+                // enumeration order, matching the ordered comparison in Equals.
                 if (this.Extension != null)
-                    hashCode = hashCode * 59 + this.Extension.GetHashCode();
+                    hashCode = hashCode * 59 + SequenceHash(this.Extension);
                 if (this.FormatCommentsPost != null)
-                    hashCode = hashCode * 59 + this.FormatCommentsPost.GetHashCode();
+                    hashCode = hashCode * 59 + SequenceHash(this.FormatCommentsPost);
                 if (this.FormatCommentsPre != null)
-                    hashCode = hashCode * 59 + this.FormatCommentsPre.GetHashCode();
+                    hashCode = hashCode * 59 + SequenceHash(this.FormatCommentsPre);
                 if (this.Id != null)
                     hashCode = hashCode * 59 + this.Id.GetHashCode();
                 // A null MyCoercedValue adds nothing, while a set value adds its underlying
@@ -321,12 +320,23 @@ namespace Org.OpenAPITools.Model
                 if (this.MyStringValue != null)
                     hashCode = hashCode * 59 + this.MyStringValue.GetHashCode();
                 if (this.UserData != null)
-                    hashCode = hashCode * 59 + this.UserData.GetHashCode();
+                    hashCode = hashCode * 59 + SequenceHash(this.UserData);
                 // Null properties leave the running value as it was rather than adding a marker.
                 return hashCode;
             }
         }
         
+        private static int SequenceHash<T>(IEnumerable<T> items)
+        {
+            unchecked
+            {
+                int hash = 17;
+                foreach (var item in items)
+                    hash = hash * 31 + (item == null ? 0 : item.GetHashCode());
+                return hash;
+            }
+        }
+
         /// <summary>
         /// To validate all properties of the instance
         /// </summary>

@@ -304,15 +304,14 @@ namespace Org.OpenAPITools.Model
                 int hashCode = 41;
                 if (this.DisallowExtensions != null)
                     hashCode = hashCode * 59 + this.DisallowExtensions.GetHashCode();
-                // The lists and the dictionary contribute their own GetHashCode. For List and
-                // Dictionary that is the default reference-based hash, not a hash of their
-                // contents.
+                // The lists and the dictionary contribute a hash of their contents in order, so
+                // instances that Equals treats as equal hash alike.
                 if (this.Extension != null)
-                    hashCode = hashCode * 59 + this.Extension.GetHashCode();
+                    hashCode = hashCode * 59 + ContentHash(this.Extension);
                 if (this.FormatCommentsPost != null)
-                    hashCode = hashCode * 59 + this.FormatCommentsPost.GetHashCode();
+                    hashCode = hashCode * 59 + ContentHash(this.FormatCommentsPost);
                 if (this.FormatCommentsPre != null)
-                    hashCode = hashCode * 59 + this.FormatCommentsPre.GetHashCode();
+                    hashCode = hashCode * 59 + ContentHash(this.FormatCommentsPre);
                 if (this.Id != null)
                     hashCode = hashCode * 59 + this.Id.GetHashCode();
                 // A null status is skipped, while a set status adds its underlying number. For
@@ -325,9 +324,20 @@ namespace Org.OpenAPITools.Model
                 if (this.MyStringValue != null)
                     hashCode = hashCode * 59 + this.MyStringValue.GetHashCode();
                 if (this.UserData != null)
-                    hashCode = hashCode * 59 + this.UserData.GetHashCode();
+                    hashCode = hashCode * 59 + ContentHash(this.UserData.Keys);
                 // Null properties leave the running value unchanged instead of adding a marker.
                 return hashCode;
+            }
+        }
+
+        private static int ContentHash<T>(IEnumerable<T> items)
+        {
+            unchecked
+            {
+                int hash = 17;
+                foreach (var item in items)
+                    hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
+                return hash;
             }
         }
         

@@ -126,10 +126,21 @@ namespace Org.OpenAPITools.Model
                 // multiplies the running value by 59 before adding its own hash.
                 int hashCode = 41;
                 if (this.Kvnrs != null)
-                    hashCode = (hashCode * 59) + this.Kvnrs.GetHashCode();
+                    hashCode = (hashCode * 59) + ListHash(this.Kvnrs);
                 if (this.PatientUuids != null)
-                    hashCode = (hashCode * 59) + this.PatientUuids.GetHashCode();
+                    hashCode = (hashCode * 59) + ListHash(this.PatientUuids);
                 return hashCode;
+            }
+        }
+
+        private static int ListHash(List<string> list)
+        {
+            unchecked
+            {
+                int hash = 17;
+                foreach (var s in list)
+                    hash = (hash * 31) + (s == null ? 0 : s.GetHashCode());
+                return hash;
             }
         }
 

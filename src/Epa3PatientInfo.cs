@@ -183,7 +183,7 @@ namespace Org.OpenAPITools.Model
         {
             // EpaHost (string) pattern
             Regex regexEpaHost = new Regex(@"((?=https?:\/\/)(^(https?):\/\/([a-zA-Z0-9-.]{2,}))|(^[a-zA-Z0-9-.]{2,}))(:(\d+))?\/?$", RegexOptions.CultureInvariant);
-            if (!regexEpaHost.Match(this.EpaHost).Success)
+            if (this.EpaHost != null && !regexEpaHost.Match(this.EpaHost).Success)
             {
                 // Reports one failure tied to the EpaHost member. Concatenating regexEpaHost calls
                 // its ToString, which returns the pattern text, so the message quotes the full

@@ -4,8 +4,8 @@
  * values. It checks the list first, so when both are null the exception names
  * befundFuerFestzuschuss. Newtonsoft.Json creates objects through the protected parameterless
  * constructor, which skips both checks. Two results are equal when their findings match in order,
- * through the element type's Equals, and their totals are the same string. Text and hash output
- * read the list object itself.
+ * through the element type's Equals, and their totals are the same string. Text output reads
+ * the list object itself; the hash is combined from the list's elements in order.
  */
 using System;
 using System.Text;
@@ -152,10 +152,10 @@ namespace Org.OpenAPITools.Model
                 // The hash starts at 41, and each non-null field multiplies the running value by
                 // 59 and adds its hash. With both fields set the result is (41*59 + hash(list))*59
                 // + hash(total), which is 142721 + 59*hash(list) + hash(total), wrapped on
-                // overflow. The list contributes its own GetHashCode.
+                // overflow. The list contributes a hash combined from its elements in order.
                 int hashCode = 41;
                 if (this.BefundFuerFestzuschuss != null)
-                    hashCode = hashCode * 59 + this.BefundFuerFestzuschuss.GetHashCode();
+                    hashCode = hashCode * 59 + this.BefundFuerFestzuschuss.Aggregate(17, (h, b) => h * 31 + (b == null ? 0 : b.GetHashCode()));
                 if (this.SummeFestzuschussbetraege != null)
                     hashCode = hashCode * 59 + this.SummeFestzuschussbetraege.GetHashCode();
                 return hashCode;

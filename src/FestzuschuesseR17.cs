@@ -4,7 +4,7 @@
  * It tests the list first, so the list's message wins when both are missing. Newtonsoft.Json uses
  * the protected parameterless constructor, so deserialized objects are not checked. Equality walks
  * the findings in order using the element type's Equals and compares the totals ordinally.
- * ToString and GetHashCode work on the list object itself.
+ * ToString works on the list object itself; GetHashCode combines the findings' hashes in order.
  */
 using System;
 using System.Text;
@@ -148,12 +148,12 @@ namespace Org.OpenAPITools.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // The hash starts at 41, and a non-null list gives 41*59 + hash(list) = 2419 +
-                // hash(list). A non-null total then multiplies by 59 again and adds its hash. If
+                // The hash starts at 41, and a non-null list gives 41*59 + hash(findings) = 2419 +
+                // hash(findings). A non-null total then multiplies by 59 again and adds its hash. If
                 // both fields are null the result is 41. Overflow wraps.
                 int hashCode = 41;
                 if (this.BefundFuerFestzuschuss != null)
-                    hashCode = hashCode * 59 + this.BefundFuerFestzuschuss.GetHashCode();
+                    hashCode = hashCode * 59 + this.BefundFuerFestzuschuss.Aggregate(17, (h, b) => unchecked(h * 31 + (b == null ? 0 : b.GetHashCode())));
                 if (this.SummeFestzuschussbetraege != null)
                     hashCode = hashCode * 59 + this.SummeFestzuschussbetraege.GetHashCode();
                 return hashCode;

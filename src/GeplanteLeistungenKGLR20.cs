@@ -1,8 +1,8 @@
 /*
  * Holds the list of planned fee-schedule items for one treatment area under this plan version.
  * Only the public constructor rejects a null list. Serialization writes just the DataMember
- * property, and Equals checks the items pairwise in order. The hash combines the seed with the
- * list object's GetHashCode.
+ * property, and Equals checks the items pairwise in order. The hash combines the seed with each
+ * item's GetHashCode in order.
  */
 using System;
 using System.Linq;
@@ -124,7 +124,8 @@ namespace Org.OpenAPITools.Model
                 int hashCode = 41;
                 // A null list skips the step, so the hash stays 41.
                 if (this.LeistungBEMA != null)
-                    hashCode = hashCode * 59 + this.LeistungBEMA.GetHashCode();
+                    foreach (var item in this.LeistungBEMA)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -41,8 +41,8 @@ namespace Org.OpenAPITools.Model
             }
             else
             {
-                // Stored as given; the public setter allows a later null, which would make
-                // Validate throw inside Regex.Match.
+                // Stored as given; the public setter allows a later null, which Validate
+                // reports as an invalid value.
                 this.HomeCommunityID = homeCommunityID;
             }
         }
@@ -128,13 +128,11 @@ namespace Org.OpenAPITools.Model
         IEnumerable<ValidationResult> IValidatableObject.Validate(ValidationContext validationContext)
         {
             // HomeCommunityID (string) pattern
-            Regex regexHomeCommunityID = new Regex(@"urn:oid:(0|[1-9][0-9]*)(\\.(0|[1-9][0-9]*))*", RegexOptions.CultureInvariant);
+            Regex regexHomeCommunityID = new Regex(@"^urn:oid:(0|[1-9][0-9]*)(\.(0|[1-9][0-9]*))*$", RegexOptions.CultureInvariant);
 
-            // The pattern has no anchors, so a match anywhere in the string passes, and a valid
-            // prefix before extra text is accepted. Inside the verbatim string "\\." is a literal
-            // backslash followed by any character, so a dotted value matches only through its
-            // first numeric arc, for example "urn:oid:1" within "urn:oid:1.2.3".
-            if (false == regexHomeCommunityID.Match(this.HomeCommunityID).Success)
+            // The pattern is anchored at both ends, so the whole string must match, and each
+            // further numeric arc must follow a literal dot, for example "urn:oid:1.2.3".
+            if (this.HomeCommunityID == null || false == regexHomeCommunityID.Match(this.HomeCommunityID).Success)
             {
                 // Errors are yielded rather than thrown, so a caller sees them only by enumerating
                 // the result.

@@ -141,7 +141,7 @@ namespace Org.OpenAPITools.Model
             // The pattern is anchored at both ends, so "A123456789" matches, while "A12345678"
             // (eight digits) and "1234567890" (no leading letter) each yield one error naming
             // Kvnr.
-            if (!regexKvnr.Match(this.Kvnr).Success)
+            if (this.Kvnr == null || !regexKvnr.Match(this.Kvnr).Success)
             {
                 // The message appends the Regex object, whose ToString gives the pattern text, and
                 // lists Kvnr as the affected member.

@@ -125,11 +125,12 @@ namespace Org.OpenAPITools.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Starts at 41; a non-null list adds its own GetHashCode after multiplying by 59,
-                // so a null list gives exactly 41.
+                // Starts at 41; each entry of a non-null list is mixed in by multiplying by 59 and
+                // adding the entry's hash, so a null list gives exactly 41.
                 int hashCode = 41;
                 if (this.Grund != null)
-                    hashCode = (hashCode * 59) + this.Grund.GetHashCode();
+                    foreach (var g in this.Grund)
+                        hashCode = (hashCode * 59) + (g == null ? 0 : g.GetHashCode());
                 return hashCode;
             }
         }

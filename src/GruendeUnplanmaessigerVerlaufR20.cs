@@ -125,11 +125,12 @@ namespace Org.OpenAPITools.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Seed 41; a non-null list is added after multiplying by 59, using the list's own
-                // GetHashCode, and a null list yields 41.
+                // Seed 41; each entry of a non-null list is added in order after multiplying by 59,
+                // using the string's GetHashCode (0 for null), and a null list yields 41.
                 int hashCode = 41;
                 if (this.Grund != null)
-                    hashCode = (hashCode * 59) + this.Grund.GetHashCode();
+                    foreach (var g in this.Grund)
+                        hashCode = (hashCode * 59) + (g == null ? 0 : g.GetHashCode());
                 return hashCode;
             }
         }

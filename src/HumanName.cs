@@ -308,32 +308,43 @@ namespace Org.OpenAPITools.Model
                 // members leave the running value unchanged; with just Family set after a false
                 // bool, the result is 2419 * 59 = 142721 plus the hash of Family.
                 if (this.Extension != null)
-                    hashCode = (hashCode * 59) + this.Extension.GetHashCode();
+                    hashCode = (hashCode * 59) + SequenceHash(this.Extension);
                 if (this.Family != null)
                     hashCode = (hashCode * 59) + this.Family.GetHashCode();
                 if (this.FormatCommentsPost != null)
-                    hashCode = (hashCode * 59) + this.FormatCommentsPost.GetHashCode();
+                    hashCode = (hashCode * 59) + SequenceHash(this.FormatCommentsPost);
                 if (this.FormatCommentsPre != null)
-                    hashCode = (hashCode * 59) + this.FormatCommentsPre.GetHashCode();
+                    hashCode = (hashCode * 59) + SequenceHash(this.FormatCommentsPre);
                 if (this.Given != null)
-                    hashCode = (hashCode * 59) + this.Given.GetHashCode();
+                    hashCode = (hashCode * 59) + SequenceHash(this.Given);
                 if (this.Id != null)
                     hashCode = (hashCode * 59) + this.Id.GetHashCode();
                 if (this.Period != null)
                     hashCode = (hashCode * 59) + this.Period.GetHashCode();
                 if (this.Prefix != null)
-                    hashCode = (hashCode * 59) + this.Prefix.GetHashCode();
+                    hashCode = (hashCode * 59) + SequenceHash(this.Prefix);
                 if (this.Suffix != null)
-                    hashCode = (hashCode * 59) + this.Suffix.GetHashCode();
+                    hashCode = (hashCode * 59) + SequenceHash(this.Suffix);
                 if (this.Text != null)
                     hashCode = (hashCode * 59) + this.Text.GetHashCode();
                 if (this.Use != null)
                     hashCode = (hashCode * 59) + this.Use.GetHashCode();
                 if (this.UserData != null)
-                    hashCode = (hashCode * 59) + this.UserData.GetHashCode();
+                    hashCode = (hashCode * 59) + SequenceHash(this.UserData.Keys);
                 // The result depends on the order of these steps, so reordering them changes every
                 // hash.
                 return hashCode;
+            }
+        }
+
+        private static int SequenceHash<T>(IEnumerable<T> items)
+        {
+            unchecked
+            {
+                int hash = 17;
+                foreach (T item in items)
+                    hash = (hash * 59) + (item == null ? 0 : item.GetHashCode());
+                return hash;
             }
         }
 

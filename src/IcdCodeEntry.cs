@@ -89,7 +89,7 @@ namespace Org.OpenAPITools.Model
         /// True if the ICD code is billable.
         /// </summary>
         /// <value>True if the ICD code is billable.</value>
-        [DataMember(Name="billable", EmitDefaultValue=false)]
+        [DataMember(Name="billable", EmitDefaultValue=true)]
         public bool Billable { get; set; }
 
         /// <summary>

@@ -314,14 +314,14 @@ namespace Org.OpenAPITools.Model
                 int hashCode = 41;
                 hashCode = (hashCode * 59) + this.DisallowExtensions.GetHashCode();
                 // Null reference members are skipped and not hashed as zero, so a null member adds
-                // no step at all. A non-null list or dictionary adds the value from the collection
-                // object's own GetHashCode.
+                // no step at all. A non-null list or dictionary adds a value built from its
+                // elements in enumeration order.
                 if (this.Extension != null)
-                    hashCode = (hashCode * 59) + this.Extension.GetHashCode();
+                    hashCode = (hashCode * 59) + SequenceHash(this.Extension);
                 if (this.FormatCommentsPost != null)
-                    hashCode = (hashCode * 59) + this.FormatCommentsPost.GetHashCode();
+                    hashCode = (hashCode * 59) + SequenceHash(this.FormatCommentsPost);
                 if (this.FormatCommentsPre != null)
-                    hashCode = (hashCode * 59) + this.FormatCommentsPre.GetHashCode();
+                    hashCode = (hashCode * 59) + SequenceHash(this.FormatCommentsPre);
                 if (this.Id != null)
                     hashCode = (hashCode * 59) + this.Id.GetHashCode();
                     // MyCoercedValue, and MyTimeZoneZulu further down, are value types that can't
@@ -337,8 +337,19 @@ namespace Org.OpenAPITools.Model
                     hashCode = (hashCode * 59) + this.MyTimeZone.GetHashCode();
                     hashCode = (hashCode * 59) + this.MyTimeZoneZulu.GetHashCode();
                 if (this.UserData != null)
-                    hashCode = (hashCode * 59) + this.UserData.GetHashCode();
+                    hashCode = (hashCode * 59) + SequenceHash(this.UserData);
                 return hashCode;
+            }
+        }
+
+        private static int SequenceHash<T>(IEnumerable<T> items)
+        {
+            unchecked
+            {
+                int hash = 41;
+                foreach (var item in items)
+                    hash = (hash * 59) + EqualityComparer<T>.Default.GetHashCode(item);
+                return hash;
             }
         }
 

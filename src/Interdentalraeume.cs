@@ -114,11 +114,12 @@ namespace Org.OpenAPITools.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // The hash starts at 41 and folds in the list's own GetHashCode when the list is
-                // present, giving 41 * 59 + list hash.
+                // The hash starts at 41 and folds in each element's hash, in order, when the list is
+                // present.
                 int hashCode = 41;
                 if (this.Interdentalraum != null)
-                    hashCode = hashCode * 59 + this.Interdentalraum.GetHashCode();
+                    foreach (var item in this.Interdentalraum)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

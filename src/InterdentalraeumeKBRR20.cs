@@ -123,11 +123,15 @@ namespace Org.OpenAPITools.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // A non-null list gives 41 * 59 + its own hash, which is 2419 plus that hash. A
+                // A non-null list starts from 41 * 59 and mixes in each entry's hash in order. A
                 // null list, as left by deserialization without the key, keeps the seed of 41.
                 int hashCode = 41;
                 if (this.Interdentalraum != null)
-                    hashCode = (hashCode * 59) + this.Interdentalraum.GetHashCode();
+                {
+                    hashCode = hashCode * 59;
+                    foreach (var item in this.Interdentalraum)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
+                }
                 return hashCode;
             }
         }

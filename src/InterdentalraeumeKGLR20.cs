@@ -122,12 +122,16 @@ namespace Org.OpenAPITools.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // A non-null list gives 41 * 59 plus the list object's own hash, which is 2419
-                // plus that hash. A null list, possible after deserializing a payload without the
+                // A non-null list starts from 41 * 59, which is 2419, and folds in each string's
+                // hash in order. A null list, possible after deserializing a payload without the
                 // key, returns 41.
                 int hashCode = 41;
                 if (this.Interdentalraum != null)
-                    hashCode = (hashCode * 59) + this.Interdentalraum.GetHashCode();
+                {
+                    hashCode = hashCode * 59;
+                    foreach (var item in this.Interdentalraum)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
+                }
                 return hashCode;
             }
         }

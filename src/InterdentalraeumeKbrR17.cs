@@ -122,12 +122,13 @@ namespace Org.OpenAPITools.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // With a list set, the result is 41 * 59 plus the list object's own hash, that is
-                // 2419 plus that hash. A null list, as after deserializing a payload without the
+                // With a list set, each string's hash is folded in order, starting from 41 and
+                // multiplying by 59 per step. A null list, as after deserializing a payload without the
                 // key, leaves 41.
                 int hashCode = 41;
                 if (this.Interdentalraum != null)
-                    hashCode = (hashCode * 59) + this.Interdentalraum.GetHashCode();
+                    foreach (var item in this.Interdentalraum)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

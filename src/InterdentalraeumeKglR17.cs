@@ -122,12 +122,12 @@ namespace Org.OpenAPITools.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // With a list present the result is 41 * 59 + the list's own hash, that is 2419
-                // plus that hash. A null list, as after deserializing a payload without the key,
-                // returns 41.
+                // With a list present the result is 41 * 59 + a hash combined from its strings in
+                // order, that is 2419 plus that hash. A null list, as after deserializing a payload
+                // without the key, returns 41.
                 int hashCode = 41;
                 if (this.Interdentalraum != null)
-                    hashCode = (hashCode * 59) + this.Interdentalraum.GetHashCode();
+                    hashCode = (hashCode * 59) + this.Interdentalraum.Aggregate(17, (h, s) => (h * 31) + (s == null ? 0 : s.GetHashCode()));
                 return hashCode;
             }
         }

@@ -146,7 +146,7 @@ namespace Org.OpenAPITools.Model
                     // adds one more multiply-and-add step.
                     hashCode = (hashCode * 59) + this.EventType.GetHashCode();
                 if (this.Issues != null)
-                    hashCode = (hashCode * 59) + this.Issues.GetHashCode();
+                    hashCode = (hashCode * 59) + this.Issues.Aggregate(0, (h, s) => (h * 31) + (s == null ? 0 : s.GetHashCode()));
                 return hashCode;
             }
         }

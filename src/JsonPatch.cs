@@ -96,10 +96,11 @@ namespace Org.OpenAPITools.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // The list's own GetHashCode is reference based, so two equal patches holding
-                // different list instances can hash differently; a null list leaves the seed 41.
+                // Each operation is hashed in order, so equal patches holding different list
+                // instances hash alike; a null list leaves the seed 41.
                 if (this.Operations != null)
-                    hashCode = hashCode * 59 + this.Operations.GetHashCode();
+                    foreach (var operation in this.Operations)
+                        hashCode = hashCode * 59 + (operation == null ? 0 : operation.GetHashCode());
                 return hashCode;
             }
         }

@@ -109,12 +109,12 @@ namespace Org.OpenAPITools.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // As in the other models, a list contributes its reference hash, so equal pointers
-                // can hash differently when they hold separate lists.
+                // A list contributes the hashes of its elements in order, matching Equals.
                 if (this.Missing != null)
                     hashCode = hashCode * 59 + this.Missing.GetHashCode();
                 if (this.TokenResolvers != null)
-                    hashCode = hashCode * 59 + this.TokenResolvers.GetHashCode();
+                    foreach (var resolver in this.TokenResolvers)
+                        hashCode = hashCode * 59 + (resolver != null ? resolver.GetHashCode() : 0);
                 return hashCode;
             }
         }

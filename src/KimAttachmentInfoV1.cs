@@ -260,7 +260,7 @@ namespace Org.OpenAPITools.Model
                 if (this.Size != null)
                     hashCode = hashCode * 59 + this.Size.GetHashCode();
                 if (this.Visualization != null)
-                    hashCode = hashCode * 59 + this.Visualization.GetHashCode();
+                    hashCode = hashCode * 59 + this.Visualization.Aggregate(17, (h, v) => h * 59 + EqualityComparer<DocumentFormat>.Default.GetHashCode(v));
                 return hashCode;
             }
         }

@@ -197,9 +197,9 @@ namespace Org.OpenAPITools.Model
                 // 2419 + hash(total). A null field is skipped rather than counted as zero.
                 int hashCode = 41;
                 if (this.LeistungBEMA != null)
-                    hashCode = hashCode * 59 + this.LeistungBEMA.GetHashCode();
+                    hashCode = hashCode * 59 + this.LeistungBEMA.Aggregate(17, (h, x) => h * 31 + (x == null ? 0 : x.GetHashCode()));
                 if (this.LeistungGOZ != null)
-                    hashCode = hashCode * 59 + this.LeistungGOZ.GetHashCode();
+                    hashCode = hashCode * 59 + this.LeistungGOZ.Aggregate(17, (h, x) => h * 31 + (x == null ? 0 : x.GetHashCode()));
                 if (this.HonorarBEMA != null)
                     hashCode = hashCode * 59 + this.HonorarBEMA.GetHashCode();
                 if (this.HonorarGOZ != null)

@@ -223,9 +223,9 @@ namespace Org.OpenAPITools.Model
                 if (this.HonorarGOZ != null)
                     hashCode = hashCode * 59 + this.HonorarGOZ.GetHashCode();
                 if (this.LeistungBEMA != null)
-                    hashCode = hashCode * 59 + this.LeistungBEMA.GetHashCode();
+                    hashCode = hashCode * 59 + this.LeistungBEMA.Aggregate(0, (h, e) => unchecked(h * 31 + (e == null ? 0 : e.GetHashCode())));
                 if (this.LeistungGOZ != null)
-                    hashCode = hashCode * 59 + this.LeistungGOZ.GetHashCode();
+                    hashCode = hashCode * 59 + this.LeistungGOZ.Aggregate(0, (h, e) => unchecked(h * 31 + (e == null ? 0 : e.GetHashCode())));
                 if (this.MaterialUndLaborkosten != null)
                     hashCode = hashCode * 59 + this.MaterialUndLaborkosten.GetHashCode();
                 return hashCode;

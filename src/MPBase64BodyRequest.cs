@@ -99,7 +99,8 @@ namespace Org.OpenAPITools.Model
                 (
                     this.MpData == input.MpData ||
                     (this.MpData != null &&
-                    this.MpData.Equals(input.MpData))
+                    input.MpData != null &&
+                    this.MpData.SequenceEqual(input.MpData))
                 );
         }
 
@@ -113,7 +114,7 @@ namespace Org.OpenAPITools.Model
             {
                 int hashCode = 41;
                 if (this.MpData != null)
-                    hashCode = hashCode * 59 + this.MpData.GetHashCode();
+                    hashCode = hashCode * 59 + this.MpData.Aggregate(17, (h, b) => h * 31 + b);
                 return hashCode;
             }
         }

@@ -139,8 +139,8 @@ namespace Org.OpenAPITools.Model
                 ) && 
                 (
                     this.MpData == input.MpData ||
-                    (this.MpData != null &&
-                    this.MpData.Equals(input.MpData))
+                    (this.MpData != null && input.MpData != null &&
+                    this.MpData.SequenceEqual(input.MpData))
                 ) && 
                 (
                     this.EgkUsage == input.EgkUsage ||
@@ -168,7 +168,7 @@ namespace Org.OpenAPITools.Model
                 if (this.Status != null)
                     hashCode = hashCode * 59 + this.Status.GetHashCode();
                 if (this.MpData != null)
-                    hashCode = hashCode * 59 + this.MpData.GetHashCode();
+                    hashCode = hashCode * 59 + StructuralComparisons.StructuralEqualityComparer.GetHashCode(this.MpData);
                 if (this.EgkUsage != null)
                     hashCode = hashCode * 59 + this.EgkUsage.GetHashCode();
                 if (this.EgkValid != null)

@@ -292,30 +292,41 @@ namespace Org.OpenAPITools.Model
                 if (this.DisallowExtensions != null)
                     hashCode = hashCode * 59 + this.DisallowExtensions.GetHashCode();
                 if (this.Extension != null)
-                    hashCode = hashCode * 59 + this.Extension.GetHashCode();
+                    hashCode = hashCode * 59 + SequenceHash(this.Extension);
                 if (this.FormatCommentsPost != null)
-                    hashCode = hashCode * 59 + this.FormatCommentsPost.GetHashCode();
+                    hashCode = hashCode * 59 + SequenceHash(this.FormatCommentsPost);
                 if (this.FormatCommentsPre != null)
-                    hashCode = hashCode * 59 + this.FormatCommentsPre.GetHashCode();
+                    hashCode = hashCode * 59 + SequenceHash(this.FormatCommentsPre);
                 if (this.Id != null)
                     hashCode = hashCode * 59 + this.Id.GetHashCode();
                 if (this.LastUpdated != null)
                     hashCode = hashCode * 59 + this.LastUpdated.GetHashCode();
                 if (this.Profile != null)
-                    hashCode = hashCode * 59 + this.Profile.GetHashCode();
+                    hashCode = hashCode * 59 + SequenceHash(this.Profile);
                 if (this.Security != null)
-                    hashCode = hashCode * 59 + this.Security.GetHashCode();
+                    hashCode = hashCode * 59 + SequenceHash(this.Security);
                 if (this.Source != null)
                     hashCode = hashCode * 59 + this.Source.GetHashCode();
                 if (this.Tag != null)
-                    hashCode = hashCode * 59 + this.Tag.GetHashCode();
+                    hashCode = hashCode * 59 + SequenceHash(this.Tag);
                 if (this.UserData != null)
-                    hashCode = hashCode * 59 + this.UserData.GetHashCode();
+                    hashCode = hashCode * 59 + SequenceHash(this.UserData);
                 if (this.VersionId != null)
                     hashCode = hashCode * 59 + this.VersionId.GetHashCode();
                 // Null properties are skipped rather than hashed as zero, so they leave the
                 // running value as it is instead of multiplying it by 59.
                 return hashCode;
+            }
+        }
+
+        private static int SequenceHash<T>(IEnumerable<T> items)
+        {
+            unchecked
+            {
+                int hash = 41;
+                foreach (T item in items)
+                    hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
+                return hash;
             }
         }
 

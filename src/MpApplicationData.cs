@@ -248,9 +248,9 @@ namespace Org.OpenAPITools.Model
                 if (this.O != null)
                     hashCode = hashCode * 59 + this.O.GetHashCode();
                 if (this.U != null)
-                    hashCode = hashCode * 59 + this.U.GetHashCode();
+                    hashCode = hashCode * 59 + this.U.Aggregate(0, (h, x) => unchecked(h * 31 + (x == null ? 0 : x.GetHashCode())));
                 if (this.S != null)
-                    hashCode = hashCode * 59 + this.S.GetHashCode();
+                    hashCode = hashCode * 59 + this.S.Aggregate(0, (h, x) => unchecked(h * 31 + (x == null ? 0 : x.GetHashCode())));
                 if (this.Ko != null)
                     hashCode = hashCode * 59 + this.Ko.GetHashCode();
                 if (this.V != null)

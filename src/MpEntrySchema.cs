@@ -506,7 +506,7 @@ namespace Org.OpenAPITools.Model {
                 if (this.V != null)
                     hashCode = hashCode * 59 + this.V.GetHashCode();
                 if (this.W != null)
-                    hashCode = hashCode * 59 + this.W.GetHashCode();
+                    hashCode = hashCode * 59 + this.W.Aggregate(0, (acc, item) => unchecked(acc * 59 + (item == null ? 0 : item.GetHashCode())));
                 // The hash depends on settable properties, so changing a member after the entry is
                 // placed in a dictionary or set changes the hash it would be looked up by.
                 return hashCode;

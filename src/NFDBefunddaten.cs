@@ -128,9 +128,9 @@ namespace Org.OpenAPITools.Model
                 if (this.BesondereHinweise != null)
                     hashCode = hashCode * 59 + this.BesondereHinweise.GetHashCode();
                 if (this.AllergienUnvertraeglichkeiten != null)
-                    hashCode = hashCode * 59 + this.AllergienUnvertraeglichkeiten.GetHashCode();
+                    hashCode = hashCode * 59 + this.AllergienUnvertraeglichkeiten.Aggregate(0, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 if (this.Diagnosen != null)
-                    hashCode = hashCode * 59 + this.Diagnosen.GetHashCode();
+                    hashCode = hashCode * 59 + this.Diagnosen.Aggregate(0, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 return hashCode;
             }
         }

@@ -218,10 +218,11 @@ namespace Org.OpenAPITools.Model
                     hashCode = hashCode * 59 + this.NfdbaiArztBezeichnung.GetHashCode();
                 if (this.NfdbaiAdresse != null)
                     hashCode = hashCode * 59 + this.NfdbaiAdresse.GetHashCode();
-                // The list adds its reference hash, so equal instances holding different list
-                // objects usually hash apart and can miss each other in a dictionary.
+                // The list folds in each element's hash in order, matching the element-wise
+                // comparison in Equals.
                 if (this.NfdbaiKommunikation != null)
-                    hashCode = hashCode * 59 + this.NfdbaiKommunikation.GetHashCode();
+                    foreach (var item in this.NfdbaiKommunikation)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.BaiArt != null)
                     hashCode = hashCode * 59 + this.BaiArt.GetHashCode();
                 return hashCode;

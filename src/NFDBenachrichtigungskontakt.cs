@@ -175,10 +175,10 @@ namespace Org.OpenAPITools.Model
                     hashCode = hashCode * 59 + this.NfdbkNachname.GetHashCode();
                 if (this.NfdbkVorname != null)
                     hashCode = hashCode * 59 + this.NfdbkVorname.GetHashCode();
-                // This uses the list's reference hash, so it is not consistent with the sequence
+                // This hashes the list's elements, so it is consistent with the sequence
                 // comparison in Equals.
                 if (this.NfdbkKommunikation != null)
-                    hashCode = hashCode * 59 + this.NfdbkKommunikation.GetHashCode();
+                    hashCode = hashCode * 59 + this.NfdbkKommunikation.Aggregate(17, (h, e) => h * 59 + (e == null ? 0 : e.GetHashCode()));
                 return hashCode;
             }
         }

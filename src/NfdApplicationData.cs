@@ -278,17 +278,17 @@ namespace Org.OpenAPITools.Model
                 if (this.RefreshDate != null)
                     hashCode = hashCode * 59 + this.RefreshDate.GetHashCode();
                 if (this.NfdBehandelnderArztInstitution != null)
-                    hashCode = hashCode * 59 + this.NfdBehandelnderArztInstitution.GetHashCode();
+                    hashCode = hashCode * 59 + this.NfdBehandelnderArztInstitution.Aggregate(0, (h, e) => h * 59 + (e == null ? 0 : e.GetHashCode()));
                 if (this.NfdBenachrichtigungskontakt != null)
                     hashCode = hashCode * 59 + this.NfdBenachrichtigungskontakt.GetHashCode();
                 if (this.NfdVersicherterKommunikation != null)
-                    hashCode = hashCode * 59 + this.NfdVersicherterKommunikation.GetHashCode();
+                    hashCode = hashCode * 59 + this.NfdVersicherterKommunikation.Aggregate(0, (h, e) => h * 59 + (e == null ? 0 : e.GetHashCode()));
                 if (this.NfdVersicherterEinwilligung != null)
                     hashCode = hashCode * 59 + this.NfdVersicherterEinwilligung.GetHashCode();
                 if (this.NfdBefunddaten != null)
                     hashCode = hashCode * 59 + this.NfdBefunddaten.GetHashCode();
                 if (this.NfdMedikationseintrag != null)
-                    hashCode = hashCode * 59 + this.NfdMedikationseintrag.GetHashCode();
+                    hashCode = hashCode * 59 + this.NfdMedikationseintrag.Aggregate(0, (h, e) => h * 59 + (e == null ? 0 : e.GetHashCode()));
                 if (this.NfdFreiwilligeZusatzinformationen != null)
                     hashCode = hashCode * 59 + this.NfdFreiwilligeZusatzinformationen.GetHashCode();
                 return hashCode;

@@ -91,13 +91,13 @@ namespace Org.OpenAPITools.Model
             if (input == null)
                 return false;
 
-            // Arrays compare by reference here, not by contents: two instances with identical
-            // bytes in separate arrays are unequal.
+            // Arrays compare by contents here: two instances with identical
+            // bytes in separate arrays are equal.
             return 
                 (
                     this.NfdData == input.NfdData ||
-                    (this.NfdData != null &&
-                    this.NfdData.Equals(input.NfdData))
+                    (this.NfdData != null && input.NfdData != null &&
+                    this.NfdData.SequenceEqual(input.NfdData))
                 );
         }
 
@@ -111,7 +111,7 @@ namespace Org.OpenAPITools.Model
             {
                 int hashCode = 41;
                 if (this.NfdData != null)
-                    hashCode = hashCode * 59 + this.NfdData.GetHashCode();
+                    hashCode = hashCode * 59 + this.NfdData.Length;
                 return hashCode;
             }
         }

@@ -91,13 +91,14 @@ namespace Org.OpenAPITools.Model
             if (input == null)
                 return false;
 
-            // Compares references, not bytes, so identical content in separate arrays counts as
-            // unequal.
+            // Compares bytes, so identical content in separate arrays counts as
+            // equal.
             return 
                 (
                     this.NfdDocument == input.NfdDocument ||
                     (this.NfdDocument != null &&
-                    this.NfdDocument.Equals(input.NfdDocument))
+                    input.NfdDocument != null &&
+                    this.NfdDocument.SequenceEqual(input.NfdDocument))
                 );
         }
 
@@ -111,7 +112,7 @@ namespace Org.OpenAPITools.Model
             {
                 int hashCode = 41;
                 if (this.NfdDocument != null)
-                    hashCode = hashCode * 59 + this.NfdDocument.GetHashCode();
+                    hashCode = this.NfdDocument.Aggregate(hashCode * 59, (h, b) => h * 31 + b);
                 return hashCode;
             }
         }

@@ -252,7 +252,8 @@ namespace Org.OpenAPITools.Model
                 if (this.NfdBefunddaten != null)
                     hashCode = hashCode * 59 + this.NfdBefunddaten.GetHashCode();
                 if (this.NfdMedikationseintrag != null)
-                    hashCode = hashCode * 59 + this.NfdMedikationseintrag.GetHashCode();
+                    foreach (var eintrag in this.NfdMedikationseintrag)
+                        hashCode = hashCode * 59 + (eintrag == null ? 0 : eintrag.GetHashCode());
                 if (this.NfdFreiwilligeZusatzinformationen != null)
                     hashCode = hashCode * 59 + this.NfdFreiwilligeZusatzinformationen.GetHashCode();
                 if (this.Idnfd != null)

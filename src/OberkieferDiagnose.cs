@@ -113,12 +113,13 @@ namespace Org.OpenAPITools.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // With a non-null list the result is 41*59 plus the list's own GetHashCode.
+            // With a non-null list the result combines the hash codes of its items in order.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 if (this.Diagnose != null)
-                    hashCode = hashCode * 59 + this.Diagnose.GetHashCode();
+                    foreach (var item in this.Diagnose)
+                        hashCode = hashCode * 59 + EqualityComparer<DiagnoseOberkiefer>.Default.GetHashCode(item);
                 return hashCode;
             }
         }

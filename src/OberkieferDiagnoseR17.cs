@@ -2,8 +2,8 @@
  * Wraps the list of DiagnoseOberkieferR17 entries that is sent as JSON under the key "diagnose".
  * The public constructor requires that list and throws on null. Json.NET instead uses the
  * protected parameterless constructor, which skips that check, so a deserialized instance can
- * still hold a null list. Equals compares the lists entry by entry in order, while ToString and
- * GetHashCode work on the list object itself.
+ * still hold a null list. Equals and GetHashCode work on the lists entry by entry in order, while
+ * ToString works on the list object itself.
  */
 using System;
 using System.Linq;
@@ -126,11 +126,12 @@ namespace Org.OpenAPITools.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Returns 41 when the list is null. Otherwise it returns 41*59 plus the hash of
-                // the list object itself, so the entries are not folded in individually.
+                // Returns 41 when the list is null. Otherwise it folds in the hash of each
+                // entry in order, so lists with equal entries give equal hashes.
                 int hashCode = 41;
                 if (this.Diagnose != null)
-                    hashCode = hashCode * 59 + this.Diagnose.GetHashCode();
+                    foreach (var item in this.Diagnose)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

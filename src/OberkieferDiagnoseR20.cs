@@ -2,7 +2,7 @@
  * Holds the DiagnoseOberkieferR20 entries serialized as the JSON array "diagnose". Constructing it
  * in code requires a non-null list, which the public constructor enforces by throwing
  * InvalidDataException. Json.NET goes through the protected parameterless constructor, where no
- * such check runs. Equality looks at the entries in sequence, whereas ToString and GetHashCode use
+ * such check runs. Equality and GetHashCode look at the entries in sequence, whereas ToString uses
  * the list object as a whole.
  */
 using System;
@@ -126,11 +126,12 @@ namespace Org.OpenAPITools.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // A null list gives 41. A present list gives 41*59 plus that list object's own
-                // hash code, without visiting its entries.
+                // A null list gives 41. A present list folds in each entry's hash code in order,
+                // matching the sequence comparison in Equals.
                 int hashCode = 41;
                 if (this.Diagnose != null)
-                    hashCode = hashCode * 59 + this.Diagnose.GetHashCode();
+                    foreach (var item in this.Diagnose)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -414,7 +414,7 @@ namespace Org.OpenAPITools.Model
             // 0, 8, 9, a or b. For example, "123e4567-e89b-12d3-a456-426614174000" matches. The
             // same value written in uppercase fails, because the regex has no IgnoreCase option.
             // CultureInvariant keeps the character ranges independent of the current culture.
-            if (false == regexVelleniaUUID.Match(this.VelleniaUUID).Success)
+            if (this.VelleniaUUID != null && false == regexVelleniaUUID.Match(this.VelleniaUUID).Success)
             {
                 // Concatenating the Regex object calls its ToString, which returns the pattern
                 // text, so the message shows the exact pattern. The member name array ties the

@@ -193,7 +193,7 @@ namespace Org.OpenAPITools.Model
             // must start with 0 to 5 and the fourth with 8, 9, a or b.
             // "123e4567-e89b-12d3-a456-426614174000" passes, while the same text in uppercase
             // fails because no IgnoreCase option is set.
-            if (!regexPnDocumentRefUuid.Match(this.PnDocumentRefUuid).Success)
+            if (this.PnDocumentRefUuid == null || !regexPnDocumentRefUuid.Match(this.PnDocumentRefUuid).Success)
             {
                 // The message appends the Regex itself, whose ToString is the pattern text. It
                 // names the failing member so callers can attach the error to that field.

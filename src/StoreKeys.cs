@@ -121,10 +121,11 @@ namespace Org.OpenAPITools.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // With Data null the result stays 41; otherwise it is 2419 plus the hash the list
-                // object returns.
+                // With Data null the result stays 41; otherwise each string is folded in, in order,
+                // with a null string counting as 0.
                 if (this.Data != null)
-                    hashCode = hashCode * 59 + this.Data.GetHashCode();
+                    foreach (var item in this.Data)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -356,7 +356,7 @@ namespace Org.OpenAPITools.Model
                 if (this.CreationDate != null)
                     hashCode = hashCode * 59 + this.CreationDate.GetHashCode();
                 if (this.Diagnosis != null)
-                    hashCode = hashCode * 59 + this.Diagnosis.GetHashCode();
+                    hashCode = hashCode * 59 + this.Diagnosis.Aggregate(17, (h, d) => h * 31 + (d == null ? 0 : d.GetHashCode()));
                 if (this.EauType != null)
                     hashCode = hashCode * 59 + this.EauType.GetHashCode();
                 if (this.FormularArt != null)
@@ -370,7 +370,7 @@ namespace Org.OpenAPITools.Model
                 if (this.PractitionerUuid != null)
                     hashCode = hashCode * 59 + this.PractitionerUuid.GetHashCode();
                 if (this.ServiceRequestSteps != null)
-                    hashCode = hashCode * 59 + this.ServiceRequestSteps.GetHashCode();
+                    hashCode = hashCode * 59 + this.ServiceRequestSteps.Aggregate(17, (h, s) => h * 31 + (s == null ? 0 : s.GetHashCode()));
                 if (this.TextCondition != null)
                     hashCode = hashCode * 59 + this.TextCondition.GetHashCode();
                 if (this.Uuid != null)

@@ -224,16 +224,16 @@ namespace Org.OpenAPITools.Model
                 // Starts at 41, then for each field in declaration order multiplies by 59 and adds
                 // that field's hash; null fields are skipped without multiplying. For example,
                 // DisallowExtensions true (bool hash 1) with every other field null gives 41 * 59
-                // + 1 = 2420. Lists and the dictionary contribute their own GetHashCode, and Id
-                // contributes this method's result for the nested instance.
+                // + 1 = 2420. Lists and the dictionary contribute a hash of their items in order,
+                // and Id contributes this method's result for the nested instance.
                 int hashCode = 41;
                 hashCode = (hashCode * 59) + this.DisallowExtensions.GetHashCode();
                 if (this.Extension != null)
-                    hashCode = (hashCode * 59) + this.Extension.GetHashCode();
+                    hashCode = (hashCode * 59) + SequenceHash(this.Extension);
                 if (this.FormatCommentsPost != null)
-                    hashCode = (hashCode * 59) + this.FormatCommentsPost.GetHashCode();
+                    hashCode = (hashCode * 59) + SequenceHash(this.FormatCommentsPost);
                 if (this.FormatCommentsPre != null)
-                    hashCode = (hashCode * 59) + this.FormatCommentsPre.GetHashCode();
+                    hashCode = (hashCode * 59) + SequenceHash(this.FormatCommentsPre);
                 if (this.Id != null)
                     hashCode = (hashCode * 59) + this.Id.GetHashCode();
                 if (this.MyCoercedValue != null)
@@ -241,8 +241,19 @@ namespace Org.OpenAPITools.Model
                 if (this.MyStringValue != null)
                     hashCode = (hashCode * 59) + this.MyStringValue.GetHashCode();
                 if (this.UserData != null)
-                    hashCode = (hashCode * 59) + this.UserData.GetHashCode();
+                    hashCode = (hashCode * 59) + SequenceHash(this.UserData);
                 return hashCode;
+            }
+        }
+
+        private static int SequenceHash<T>(IEnumerable<T> items)
+        {
+            unchecked
+            {
+                int hash = 41;
+                foreach (T item in items)
+                    hash = (hash * 59) + (item == null ? 0 : item.GetHashCode());
+                return hash;
             }
         }
 

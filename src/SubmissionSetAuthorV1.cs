@@ -201,19 +201,30 @@ namespace Org.OpenAPITools.Model
                 // Seeds 41, then for each non-null field in declaration order multiplies by 59 and
                 // adds that field's hash; null fields add nothing and skip the multiply. With
                 // every field null, as after deserializing an empty JSON object, the result stays
-                // 41. The lists contribute their own List GetHashCode.
+                // 41. The lists contribute a hash built from their items in order.
                 int hashCode = 41;
                 if (this.AuthorInstitution != null)
                     hashCode = (hashCode * 59) + this.AuthorInstitution.GetHashCode();
                 if (this.AuthorPerson != null)
                     hashCode = (hashCode * 59) + this.AuthorPerson.GetHashCode();
                 if (this.AuthorRole != null)
-                    hashCode = (hashCode * 59) + this.AuthorRole.GetHashCode();
+                    hashCode = (hashCode * 59) + ListHash(this.AuthorRole);
                 if (this.AuthorSpecialty != null)
-                    hashCode = (hashCode * 59) + this.AuthorSpecialty.GetHashCode();
+                    hashCode = (hashCode * 59) + ListHash(this.AuthorSpecialty);
                 if (this.AuthorTelecommunication != null)
-                    hashCode = (hashCode * 59) + this.AuthorTelecommunication.GetHashCode();
+                    hashCode = (hashCode * 59) + ListHash(this.AuthorTelecommunication);
                 return hashCode;
+            }
+        }
+
+        private static int ListHash<T>(List<T> list)
+        {
+            unchecked
+            {
+                int h = 17;
+                foreach (T item in list)
+                    h = (h * 59) + (item == null ? 0 : item.GetHashCode());
+                return h;
             }
         }
 

@@ -123,11 +123,12 @@ namespace Org.OpenAPITools.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // With a null list the hash stays at the seed 41. Otherwise it is 41 * 59 = 2419
-                // plus the list's own GetHashCode.
+                // With a null list the hash stays at the seed 41. Otherwise each entry's hash is
+                // folded in order as hashCode * 59 + entry hash, with 0 for a null entry.
                 int hashCode = 41;
                 if (this.Tasche != null)
-                    hashCode = (hashCode * 59) + this.Tasche.GetHashCode();
+                    foreach (var item in this.Tasche)
+                        hashCode = (hashCode * 59) + (item != null ? item.GetHashCode() : 0);
                 return hashCode;
             }
         }

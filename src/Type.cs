@@ -172,7 +172,8 @@ namespace Org.OpenAPITools.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Each non-null member is folded in as hash*59+memberHash, starting at 41, and a
+                // Each non-null member, or each element of a non-null collection, is folded in as
+                // hash*59+memberHash, starting at 41, and a
                 // bool hashes to 1 for true and 0 for false. With only DisallowExtensions true and
                 // everything else null, the result is 41*59+1=2420.
                 int hashCode = 41;
@@ -182,11 +183,13 @@ namespace Org.OpenAPITools.Model
                 }
                 if (this.FormatCommentsPost != null)
                 {
-                    hashCode = hashCode * 59 + this.FormatCommentsPost.GetHashCode();
+                    foreach (var item in this.FormatCommentsPost)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.FormatCommentsPre != null)
                 {
-                    hashCode = hashCode * 59 + this.FormatCommentsPre.GetHashCode();
+                    foreach (var item in this.FormatCommentsPre)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Id != null)
                 {
@@ -194,7 +197,11 @@ namespace Org.OpenAPITools.Model
                 }
                 if (this.UserData != null)
                 {
-                    hashCode = hashCode * 59 + this.UserData.GetHashCode();
+                    foreach (var pair in this.UserData)
+                    {
+                        hashCode = hashCode * 59 + pair.Key.GetHashCode();
+                        hashCode = hashCode * 59 + (pair.Value == null ? 0 : pair.Value.GetHashCode());
+                    }
                 }
                 return hashCode;
             }

@@ -144,12 +144,12 @@ namespace Org.OpenAPITools.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // List.GetHashCode is based on the reference, so two UK119 that are equal by list
-            // content can still hash differently; hashed lookups can therefore miss an equal
-            // instance.
+            // Bewertung is hashed item by item in list order, so two UK119 that are equal by list
+            // content hash alike.
             var hashCode = 41;
                 if (this.Bewertung != null)
-                    hashCode = hashCode * 59 + this.Bewertung.GetHashCode();
+                    foreach (var item in this.Bewertung)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Summe != null)
                     hashCode = hashCode * 59 + this.Summe.GetHashCode();
                 if (this.Schwierigkeitsgrad != null)

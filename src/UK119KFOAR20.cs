@@ -173,7 +173,7 @@ namespace Org.OpenAPITools.Model
                 int hashCode = 41;
                 if (this.Bewertung != null)
                 {
-                    hashCode = hashCode * 59 + this.Bewertung.GetHashCode();
+                    hashCode = hashCode * 59 + this.Bewertung.Aggregate(17, (h, e) => h * 59 + (e == null ? 0 : e.GetHashCode()));
                 }
                 if (this.Schwierigkeitsgrad != null)
                 {

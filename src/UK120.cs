@@ -143,11 +143,12 @@ namespace Org.OpenAPITools.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The list hash is based on the reference, so two instances that are equal by content
-            // can still produce different hash codes.
+            // The list hash is based on its items in order, so two instances that are equal by content
+            // produce the same hash code.
             var hashCode = 41;
                 if (this.Bewertung != null)
-                    hashCode = hashCode * 59 + this.Bewertung.GetHashCode();
+                    foreach (var item in this.Bewertung)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Summe != null)
                     hashCode = hashCode * 59 + this.Summe.GetHashCode();
                 if (this.Schwierigkeitsgrad != null)

@@ -134,7 +134,8 @@ namespace Org.OpenAPITools.Model
                 if (this.Data != null)
                     hashCode = (hashCode * 59) + this.Data.GetHashCode();
                 if (this.Errors != null)
-                    hashCode = (hashCode * 59) + this.Errors.GetHashCode();
+                    foreach (var error in this.Errors)
+                        hashCode = (hashCode * 59) + (error == null ? 0 : error.GetHashCode());
                 return hashCode;
             }
         }

@@ -223,11 +223,11 @@ namespace Org.OpenAPITools.Model
                     hashCode = hashCode * 59 + this.DisallowExtensions.GetHashCode();
                 // A null reference property is skipped and leaves the running value unchanged.
                 if (this.Extension != null)
-                    hashCode = hashCode * 59 + this.Extension.GetHashCode();
+                    hashCode = hashCode * 59 + SequenceHashCode(this.Extension);
                 if (this.FormatCommentsPost != null)
-                    hashCode = hashCode * 59 + this.FormatCommentsPost.GetHashCode();
+                    hashCode = hashCode * 59 + SequenceHashCode(this.FormatCommentsPost);
                 if (this.FormatCommentsPre != null)
-                    hashCode = hashCode * 59 + this.FormatCommentsPre.GetHashCode();
+                    hashCode = hashCode * 59 + SequenceHashCode(this.FormatCommentsPre);
                 if (this.Id != null)
                     hashCode = hashCode * 59 + this.Id.GetHashCode();
                 if (this.MyCoercedValue != null)
@@ -235,8 +235,19 @@ namespace Org.OpenAPITools.Model
                 if (this.MyStringValue != null)
                     hashCode = hashCode * 59 + this.MyStringValue.GetHashCode();
                 if (this.UserData != null)
-                    hashCode = hashCode * 59 + this.UserData.GetHashCode();
+                    hashCode = hashCode * 59 + SequenceHashCode(this.UserData);
                 return hashCode;
+            }
+        }
+
+        private static int SequenceHashCode<T>(IEnumerable<T> items)
+        {
+            unchecked
+            {
+                int hash = 17;
+                foreach (T item in items)
+                    hash = hash * 59 + EqualityComparer<T>.Default.GetHashCode(item);
+                return hash;
             }
         }
 

@@ -116,11 +116,12 @@ namespace Org.OpenAPITools.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // A null list yields 41. A non-null list yields 41 * 59 + its hash, 2419 plus that
-                // value, wrapping on overflow.
+                // A null list yields 41. A non-null list folds in each entry's hash in order as
+                // hashCode * 59 + entry hash, wrapping on overflow.
                 int hashCode = 41;
                 if (this.Therapie != null)
-                    hashCode = hashCode * 59 + this.Therapie.GetHashCode();
+                    foreach (var item in this.Therapie)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

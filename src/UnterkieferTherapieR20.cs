@@ -114,11 +114,12 @@ namespace Org.OpenAPITools.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // The result is 41 for a null list, otherwise 41 * 59 + the list's hash, 2419 plus
-                // that value, wrapping on overflow.
+                // The result is 41 for a null list, otherwise each entry's hash is folded in
+                // order as hashCode * 59 + entry hash, wrapping on overflow.
                 int hashCode = 41;
                 if (this.Therapie != null)
-                    hashCode = hashCode * 59 + this.Therapie.GetHashCode();
+                    foreach (var item in this.Therapie)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

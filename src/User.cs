@@ -187,7 +187,7 @@ namespace Org.OpenAPITools.Model
             // sit between them, in runs of any length. For example "a-b" and "a__b" match, while
             // "-ab", "ab_" and "a.b" fail. An empty name fails both this pattern and the length
             // check.
-            if (false == regexUsername.Match(this.Username).Success)
+            if (this.Username != null && false == regexUsername.Match(this.Username).Success)
             {
                 yield return new ValidationResult("Invalid value for Username, must match a pattern of " + regexUsername, new [] { "Username" });
             }

@@ -125,11 +125,12 @@ namespace Org.OpenAPITools.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // The hash starts at seed 41, and the list adds one round of * 59 only when it is
-                // not null, so an instance without a list hashes to 41.
+                // The hash starts at seed 41, and each device adds one round of * 59 only when the
+                // list is not null, so an instance without a list hashes to 41.
                 int hashCode = 41;
                 if (this.Geraet != null)
-                    hashCode = hashCode * 59 + this.Geraet.GetHashCode();
+                    foreach (var item in this.Geraet)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -113,11 +113,12 @@ namespace Org.OpenAPITools.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Starts at 41 and folds the list in with multiplier 59, giving 2419 plus the
-                // list's hash. A null list leaves 41. Unchecked permits wraparound.
+                // Starts at 41 and folds each entry of the list in with multiplier 59. A null list
+                // leaves 41. Unchecked permits wraparound.
                 int hashCode = 41;
                 if (this.Zahnangabe != null)
-                    hashCode = hashCode * 59 + this.Zahnangabe.GetHashCode();
+                    foreach (var item in this.Zahnangabe)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -126,11 +126,12 @@ namespace Org.OpenAPITools.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Starts at 41 and, for a non-null list with hash h, yields 2419 + h; the hash of
-                // the list object is used, not of its strings.
+                // Starts at 41 and folds in the hash of each string in order, so lists that are
+                // equal entry by entry yield the same hash.
                 int hashCode = 41;
                 if (this.Zahnangabe != null)
-                    hashCode = hashCode * 59 + this.Zahnangabe.GetHashCode();
+                    foreach (var item in this.Zahnangabe)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

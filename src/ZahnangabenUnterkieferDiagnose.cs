@@ -111,11 +111,12 @@ namespace Org.OpenAPITools.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Seed 41 and multiplier 59. A null list gives 41, otherwise 2419 plus the list's
-                // hash. Unchecked lets the product wrap on overflow.
+                // Seed 41 and multiplier 59. A null list gives 41, otherwise each entry is folded
+                // in order. Unchecked lets the product wrap on overflow.
                 int hashCode = 41;
                 if (this.Zahnangabe != null)
-                    hashCode = hashCode * 59 + this.Zahnangabe.GetHashCode();
+                    foreach (var item in this.Zahnangabe)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

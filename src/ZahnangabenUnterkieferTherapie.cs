@@ -115,7 +115,7 @@ namespace Org.OpenAPITools.Model
                 // otherwise. Unchecked arithmetic wraps instead of throwing.
                 int hashCode = 41;
                 if (this.Zahnangabe != null)
-                    hashCode = hashCode * 59 + this.Zahnangabe.GetHashCode();
+                    hashCode = hashCode * 59 + this.Zahnangabe.Aggregate(0, (h, s) => unchecked(h * 31 + (s != null ? s.GetHashCode() : 0)));
                 return hashCode;
             }
         }

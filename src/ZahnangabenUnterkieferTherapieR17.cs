@@ -124,12 +124,12 @@ namespace Org.OpenAPITools.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // With a non-null list whose hash code is h the result is 41 * 59 + h = 2419 + h;
-                // with a null list it stays 41. The list's own hash code is used, not one built
-                // from its entries.
+                // With a non-null list whose entries combine to h the result is 41 * 59 + h = 2419 + h;
+                // with a null list it stays 41. h is built from the entries in order, so lists with
+                // equal strings give equal hash codes.
                 int hashCode = 41;
                 if (this.Zahnangabe != null)
-                    hashCode = hashCode * 59 + this.Zahnangabe.GetHashCode();
+                    hashCode = hashCode * 59 + this.Zahnangabe.Aggregate(17, (h, s) => h * 31 + (s == null ? 0 : s.GetHashCode()));
                 return hashCode;
             }
         }

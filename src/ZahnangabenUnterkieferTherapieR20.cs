@@ -126,12 +126,13 @@ namespace Org.OpenAPITools.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // A null list leaves the value at 41; otherwise a list with hash h gives 41 * 59 +
-                // h = 2419 + h, wrapping on overflow. The list object's hash is taken, not a hash
-                // of its strings.
+                // A null list leaves the value at 41; otherwise each string, in order, folds in as
+                // value * 59 + its hash, wrapping on overflow. The strings' hashes are taken, not
+                // the list object's.
                 int hashCode = 41;
                 if (this.Zahnangabe != null)
-                    hashCode = hashCode * 59 + this.Zahnangabe.GetHashCode();
+                    foreach (var zahn in this.Zahnangabe)
+                        hashCode = hashCode * 59 + (zahn == null ? 0 : zahn.GetHashCode());
                 return hashCode;
             }
         }

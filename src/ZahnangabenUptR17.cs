@@ -127,11 +127,10 @@ namespace Org.OpenAPITools.Model
             unchecked // Overflow is fine, just wrap
             {
                 // For a list with hash h the result is 41 * 59 + h = 2419 + h, and 41 when the
-                // list is null; the hash is the list object's own, not one derived from its
-                // strings.
+                // list is null; h is derived from the strings in order, matching Equals.
                 int hashCode = 41;
                 if (this.Zahnangabe != null)
-                    hashCode = hashCode * 59 + this.Zahnangabe.GetHashCode();
+                    hashCode = hashCode * 59 + this.Zahnangabe.Aggregate(17, (h, s) => h * 31 + (s == null ? 0 : s.GetHashCode()));
                 return hashCode;
             }
         }

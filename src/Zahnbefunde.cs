@@ -109,11 +109,12 @@ namespace Org.OpenAPITools.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Seed 41 and multiplier 59. A null list gives 41, otherwise 2419 plus the list's
-                // own hash. Unchecked arithmetic wraps on overflow.
+                // Seed 41 and multiplier 59. A null list gives 41, otherwise the hash of each
+                // entry is folded in order. Unchecked arithmetic wraps on overflow.
                 int hashCode = 41;
                 if (this.Zahnbefund != null)
-                    hashCode = hashCode * 59 + this.Zahnbefund.GetHashCode();
+                    foreach (var item in this.Zahnbefund)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -122,11 +122,12 @@ namespace Org.OpenAPITools.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // With a non-null list whose hash is h the result is 2419 + h, and 41 when the
-                // list is null; the list object's hash is used, not the findings' hashes.
+                // The result is 41 when the list is null or empty; otherwise each finding's hash
+                // is folded in order, so lists with equal findings give the same hash.
                 int hashCode = 41;
                 if (this.Zahnbefund != null)
-                    hashCode = hashCode * 59 + this.Zahnbefund.GetHashCode();
+                    foreach (var item in this.Zahnbefund)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

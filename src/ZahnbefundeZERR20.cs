@@ -123,11 +123,12 @@ namespace Org.OpenAPITools.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // A null list leaves 41; a list with hash h gives 41 * 59 + h = 2419 + h. The list
-                // object's hash is taken, not its elements'.
+                // A null list leaves 41; otherwise each element's hash is folded in, in order, so
+                // lists with equal elements give equal hashes.
                 int hashCode = 41;
                 if (this.Zahnbefund != null)
-                    hashCode = hashCode * 59 + this.Zahnbefund.GetHashCode();
+                    foreach (var item in this.Zahnbefund)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -141,9 +141,10 @@ namespace Org.OpenAPITools.Model {
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // The list contributes the hash of the List object itself, not of its elements.
+                // The list contributes the hashes of its elements, in order.
                 if (this.LeistungBEMA != null)
-                    hashCode = hashCode * 59 + this.LeistungBEMA.GetHashCode();
+                    foreach (var item in this.LeistungBEMA)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.MaterialUndLaborkosten != null)
                     hashCode = hashCode * 59 + this.MaterialUndLaborkosten.GetHashCode();
                 if (this.Erlaeuterung != null)

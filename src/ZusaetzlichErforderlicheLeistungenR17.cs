@@ -150,7 +150,7 @@ namespace Org.OpenAPITools.Model
                 if (this.Erlaeuterung != null)
                     hashCode = hashCode * 59 + this.Erlaeuterung.GetHashCode();
                 if (this.LeistungBEMA != null)
-                    hashCode = hashCode * 59 + this.LeistungBEMA.GetHashCode();
+                    hashCode = hashCode * 59 + this.LeistungBEMA.Aggregate(0, (h, e) => h * 59 + (e != null ? e.GetHashCode() : 0));
                 if (this.MaterialUndLaborkosten != null)
                     hashCode = hashCode * 59 + this.MaterialUndLaborkosten.GetHashCode();
                 return hashCode;

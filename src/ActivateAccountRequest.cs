@@ -128,10 +128,9 @@ namespace Org.OpenAPITools.Model
             Regex regexInsurantId = new Regex(@"^[a-zA-Z]{1}[0-9]{9}$", RegexOptions.CultureInvariant);
             // The pattern requires exactly one ASCII letter followed by exactly nine digits, ten
             // characters in all. "A123456789" passes, while "A12345678" and "1234567890" fail. The
-            // check runs only when the results are enumerated. Regex.Match throws
-            // ArgumentNullException when InsurantId is null, which the setter and the JSON
-            // constructor both allow.
-            if (false == regexInsurantId.Match(this.InsurantId).Success)
+            // check runs only when the results are enumerated. A null InsurantId, which the setter
+            // and the JSON constructor both allow, is not matched.
+            if (this.InsurantId != null && false == regexInsurantId.Match(this.InsurantId).Success)
             {
                 // The message embeds the pattern text through Regex.ToString. The member name lets
                 // callers map the error to the InsurantId property.

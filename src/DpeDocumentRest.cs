@@ -130,9 +130,8 @@ namespace Org.OpenAPITools.Model
         {
             // DpeDocument (string) pattern
             Regex regexDpeDocument = new Regex(@"^(?:[A-Za-z0-9+\/]{4})*(?:[A-Za-z0-9+\/]{2}==|[A-Za-z0-9+\/]{3}=)?$", RegexOptions.CultureInvariant);
-            // A null DpeDocument set through the property setter makes Regex.Match throw
-            // ArgumentNullException rather than yield a validation result.
-            if (false == regexDpeDocument.Match(this.DpeDocument).Success)
+            // A null DpeDocument set through the property setter is not matched.
+            if (this.DpeDocument != null && false == regexDpeDocument.Match(this.DpeDocument).Success)
             {
                 // Concatenating the Regex object puts its pattern text into the message, because
                 // Regex.ToString returns the pattern.

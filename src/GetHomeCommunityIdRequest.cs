@@ -41,8 +41,8 @@ namespace Org.OpenAPITools.Model
             }
             else
             {
-                // The setter is public, so the value can later be set to null; Validate would then
-                // pass null to Regex.Match, which throws ArgumentNullException.
+                // The setter is public, so the value can later be set to null; Validate then skips
+                // the pattern check.
                 this.InsurantId = insurantId;
             }
         }
@@ -136,7 +136,7 @@ namespace Org.OpenAPITools.Model
 
             // Anchored: exactly one ASCII letter then nine digits, 10 characters in all, for
             // example "A123456789"; a leading or trailing space fails.
-            if (false == regexInsurantId.Match(this.InsurantId).Success)
+            if (this.InsurantId != null && false == regexInsurantId.Match(this.InsurantId).Success)
             {
                 // Each failure reports the member name InsurantId, so callers can tie the error to
                 // that field.

@@ -140,7 +140,7 @@ namespace Org.OpenAPITools.Model
             // group starting with a digit from 0 to 5 and the fourth group starting with 0, 8, 9,
             // a or b. So "123e4567-e89b-12d3-a456-426614174000" passes, while the same text in
             // uppercase or without hyphens fails. A new Regex is built on every Validate call.
-            if (false == regexEasytiUUID.Match(this.EasytiUUID).Success)
+            if (this.EasytiUUID != null && false == regexEasytiUUID.Match(this.EasytiUUID).Success)
             {
                 // At most one result is produced. Its message ends with the pattern text, because
                 // Regex.ToString returns the pattern, and it names EasytiUUID as the member to

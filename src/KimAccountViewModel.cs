@@ -138,11 +138,10 @@ namespace Org.OpenAPITools.Model
                 // all earlier checks have passed.
                 this.UsernameSmtp = usernameSmtp;
             }
-            // DeleteAfterProcessing and EasytiUUID are assigned only after every check passes. The
-            // DataMember for DeleteAfterProcessing has EmitDefaultValue=false, so a false value is
-            // left out of ToJson output and only true is written; EasytiUUID is likewise left out
-            // when it is null. DefaultAccount and SchedulePolling use EmitDefaultValue=true, so
-            // they are written every time, including when false.
+            // DeleteAfterProcessing and EasytiUUID are assigned only after every check passes.
+            // EasytiUUID is left out of ToJson output when it is null. DefaultAccount,
+            // DeleteAfterProcessing and SchedulePolling use EmitDefaultValue=true, so they are
+            // written every time, including when false.
             this.DeleteAfterProcessing = deleteAfterProcessing;
             this.EasytiUUID = easytiUUID;
         }
@@ -162,7 +161,7 @@ namespace Org.OpenAPITools.Model
         /// <summary>
         /// Gets or Sets DeleteAfterProcessing
         /// </summary>
-        [DataMember(Name="deleteAfterProcessing", EmitDefaultValue=false)]
+        [DataMember(Name="deleteAfterProcessing", EmitDefaultValue=true)]
         public bool DeleteAfterProcessing { get; set; }
 
         /// <summary>
@@ -233,8 +232,8 @@ namespace Org.OpenAPITools.Model
         public virtual string ToJson()
         {
             // The JSON keys come from the DataMember names, such as "clientmoduleUuid" and
-            // "kimVersion". Fields that fall under the EmitDefaultValue=false rule above may be
-            // missing from the output.
+            // "kimVersion". EasytiUUID is missing from the output when it is
+            // null.
             return JsonConvert.SerializeObject(this, Formatting.Indented);
         }
 

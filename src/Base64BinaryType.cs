@@ -158,8 +158,8 @@ namespace Org.OpenAPITools.Model {
                 return false;
 
             // Each property matches on the same reference or both null, and otherwise by the left
-            // value's own Equals. The three lists and UserData are the exception: they are walked
-            // element by element with SequenceEqual, so the dictionary's key/value pairs are
+            // value's own Equals. The three lists, the two byte arrays and UserData are the exception: they
+            // are walked element by element with SequenceEqual, so the dictionary's key/value pairs are
             // matched in enumeration order.
             return 
                 (
@@ -192,8 +192,8 @@ namespace Org.OpenAPITools.Model {
                 ) && 
                 (
                     this.MyCoercedValue == input.MyCoercedValue ||
-                    (this.MyCoercedValue != null &&
-                    this.MyCoercedValue.Equals(input.MyCoercedValue))
+                    (this.MyCoercedValue != null && input.MyCoercedValue != null &&
+                    this.MyCoercedValue.SequenceEqual(input.MyCoercedValue))
                 ) && 
                 (
                     this.MyStringValue == input.MyStringValue ||
@@ -202,8 +202,8 @@ namespace Org.OpenAPITools.Model {
                 ) && 
                 (
                     this.MyValue == input.MyValue ||
-                    (this.MyValue != null &&
-                    this.MyValue.Equals(input.MyValue))
+                    (this.MyValue != null && input.MyValue != null &&
+                    this.MyValue.SequenceEqual(input.MyValue))
                 ) && 
                 (
                     this.UserData == input.UserData ||
@@ -227,23 +227,29 @@ namespace Org.OpenAPITools.Model {
                 if (this.DisallowExtensions != null)
                     hashCode = hashCode * 59 + this.DisallowExtensions.GetHashCode();
                 // From here on, each non-null member multiplies the running value by 59 and adds
-                // its own hash, wrapping on overflow.
+                // its own hash, a list or array once for each entry, wrapping on overflow.
                 if (this.Extension != null)
-                    hashCode = hashCode * 59 + this.Extension.GetHashCode();
+                    foreach (var item in this.Extension)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.FormatCommentsPost != null)
-                    hashCode = hashCode * 59 + this.FormatCommentsPost.GetHashCode();
+                    foreach (var item in this.FormatCommentsPost)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.FormatCommentsPre != null)
-                    hashCode = hashCode * 59 + this.FormatCommentsPre.GetHashCode();
+                    foreach (var item in this.FormatCommentsPre)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Id != null)
                     hashCode = hashCode * 59 + this.Id.GetHashCode();
                 if (this.MyCoercedValue != null)
-                    hashCode = hashCode * 59 + this.MyCoercedValue.GetHashCode();
+                    foreach (var item in this.MyCoercedValue)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.MyStringValue != null)
                     hashCode = hashCode * 59 + this.MyStringValue.GetHashCode();
                 if (this.MyValue != null)
-                    hashCode = hashCode * 59 + this.MyValue.GetHashCode();
+                    foreach (var item in this.MyValue)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.UserData != null)
-                    hashCode = hashCode * 59 + this.UserData.GetHashCode();
+                    foreach (var key in this.UserData.Keys)
+                        hashCode = hashCode * 59 + key.GetHashCode();
                 return hashCode;
             }
         }

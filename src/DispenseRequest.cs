@@ -125,9 +125,9 @@ namespace Org.OpenAPITools.Model
                 return false;
 
             // Two null strings count as equal, and strings compare ordinally and case-sensitively.
-            // For the list, SequenceEqual needs the same count and order. It compares the byte
-            // arrays by reference, so two lists holding distinct arrays with the same bytes are
-            // unequal.
+            // For the list, the structural comparison needs the same count and order, and it
+            // compares the byte arrays by content, so two lists holding distinct arrays with the
+            // same bytes are equal.
             return 
                 (
                     this.TaskId == input.TaskId ||
@@ -143,7 +143,7 @@ namespace Org.OpenAPITools.Model
                     this.MedicationDispense == input.MedicationDispense ||
                     this.MedicationDispense != null &&
                     input.MedicationDispense != null &&
-                    this.MedicationDispense.SequenceEqual(input.MedicationDispense)
+                    StructuralComparisons.StructuralEqualityComparer.Equals(this.MedicationDispense.ToArray(), input.MedicationDispense.ToArray())
                 );
         }
 
@@ -165,7 +165,7 @@ namespace Org.OpenAPITools.Model
                     hashCode = hashCode * 59 + this.Secret.GetHashCode();
                 if (this.MedicationDispense != null)
                     foreach (var item in this.MedicationDispense)
-                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
+                        hashCode = hashCode * 59 + StructuralComparisons.StructuralEqualityComparer.GetHashCode(item);
                 return hashCode;
             }
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Runtime.Serialization;
@@ -120,9 +121,9 @@ namespace Org.OpenAPITools.Model
             if (input == null)
                 return false;
 
-            // SequenceEqual on List<byte[]> compares the arrays by reference, not by byte content.
-            // Two receipts with identical bytes in separate arrays are therefore unequal. A null
-            // list never equals an empty one.
+            // The structural comparison of Receipt compares the arrays by byte content, so two
+            // receipts with identical bytes in separate arrays are equal. A null list never
+            // equals an empty one.
             return 
                 (
                     this.TaskId == input.TaskId ||
@@ -133,7 +134,7 @@ namespace Org.OpenAPITools.Model
                     this.Receipt == input.Receipt ||
                     this.Receipt != null &&
                     input.Receipt != null &&
-                    this.Receipt.SequenceEqual(input.Receipt)
+                    StructuralComparisons.StructuralEqualityComparer.Equals(this.Receipt.ToArray(), input.Receipt.ToArray())
                 ) && 
                 (
                     this.TiStatus == input.TiStatus ||
@@ -153,7 +154,7 @@ namespace Org.OpenAPITools.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Receipt hashes by the reference of each array it holds, matching Equals. The other
+            // Receipt hashes by the content of each array it holds, matching Equals. The other
             // fields hash by string value, starting at 41 and multiplying by
             // 59 for each field.
             unchecked // Overflow is fine, just wrap
@@ -163,7 +164,7 @@ namespace Org.OpenAPITools.Model
                     hashCode = hashCode * 59 + this.TaskId.GetHashCode();
                 if (this.Receipt != null)
                     foreach (var item in this.Receipt)
-                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
+                        hashCode = hashCode * 59 + StructuralComparisons.StructuralEqualityComparer.GetHashCode(item);
                 if (this.TiStatus != null)
                     hashCode = hashCode * 59 + this.TiStatus.GetHashCode();
                 if (this.ErrorMessage != null)

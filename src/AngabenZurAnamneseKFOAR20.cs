@@ -124,11 +124,12 @@ namespace Org.OpenAPITools.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // The result is 41 when the list is null; otherwise it is 41*59 plus the list
-                // object's own hash code, that is 2419 plus that value.
+                // The result is 41 when the list is null; otherwise each entry's hash code is
+                // folded in, in list order.
                 int hashCode = 41;
                 if (this.Anamnese != null)
-                    hashCode = hashCode * 59 + this.Anamnese.GetHashCode();
+                    foreach (var item in this.Anamnese)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -123,11 +123,12 @@ namespace Org.OpenAPITools.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // The seed 41 is returned as is for a null list; otherwise the result is 41*59 +
-                // the list object's hash code, which is 2419 + that value.
+                // The seed 41 is returned as is for a null list; otherwise each entry's hash code
+                // is folded in, in list order.
                 int hashCode = 41;
                 if (this.Anamnese != null)
-                    hashCode = hashCode * 59 + this.Anamnese.GetHashCode();
+                    foreach (var item in this.Anamnese)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -124,11 +124,12 @@ namespace Org.OpenAPITools.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // A null list leaves the seed 41 unchanged; otherwise the result is 41*59 + the
-                // list object's hash, which is 2419 + that value.
+                // A null list leaves the seed 41 unchanged; otherwise each entry's hash is
+                // folded in, in list order.
                 int hashCode = 41;
                 if (this.Bisslage != null)
-                    hashCode = hashCode * 59 + this.Bisslage.GetHashCode();
+                    foreach (var item in this.Bisslage)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -122,11 +122,12 @@ namespace Org.OpenAPITools.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // The result stays 41 for a null list; otherwise it is 41*59 plus the list
-                // object's hash code, that is 2419 plus that value.
+                // The result stays 41 for a null list; otherwise each entry's hash code is
+                // folded in, in list order.
                 int hashCode = 41;
                 if (this.Bisslage != null)
-                    hashCode = hashCode * 59 + this.Bisslage.GetHashCode();
+                    foreach (var item in this.Bisslage)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

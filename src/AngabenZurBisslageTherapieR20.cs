@@ -123,11 +123,12 @@ namespace Org.OpenAPITools.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // For a null list the hash is 41; otherwise it is 41*59 + the list object's hash
-                // code, which is 2419 + that value.
+                // For a null list the hash is 41; otherwise each entry's hash code is
+                // folded in, in list order.
                 int hashCode = 41;
                 if (this.Bisslage != null)
-                    hashCode = hashCode * 59 + this.Bisslage.GetHashCode();
+                    foreach (var item in this.Bisslage)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

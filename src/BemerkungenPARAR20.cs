@@ -111,11 +111,12 @@ namespace Org.OpenAPITools.Model {
         public override int GetHashCode() {
             unchecked // Overflow is fine, just wrap
             {
-                // Starts at 41 and, when the list is set, becomes 41*59 + list hash = 2419 + list
-                // hash. Overflow wraps silently.
+                // Starts at 41 and, when the list is set, folds in each entry's hash in order as
+                // hash*59 + entry hash. Overflow wraps silently.
                 int hashCode = 41;
                 if (this.Bemerkung != null)
-                    hashCode = hashCode * 59 + this.Bemerkung.GetHashCode();
+                    foreach (var item in this.Bemerkung)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

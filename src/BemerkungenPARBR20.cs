@@ -114,10 +114,11 @@ namespace Org.OpenAPITools.Model {
         public override int GetHashCode() {
             unchecked // Overflow is fine, just wrap
             {
-                // A null list leaves the seed 41. A set list gives 2419 + the list's hash.
+                // A null list leaves the seed 41. A set list folds in each entry's hash in order.
                 int hashCode = 41;
                 if (this.Bemerkung != null)
-                    hashCode = hashCode * 59 + this.Bemerkung.GetHashCode();
+                    foreach (var item in this.Bemerkung)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

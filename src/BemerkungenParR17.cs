@@ -112,11 +112,12 @@ namespace Org.OpenAPITools.Model {
         public override int GetHashCode() {
             unchecked // Overflow is fine, just wrap
             {
-                // The seed 41 stays when the list is null. Otherwise the result is 41*59 + list
-                // hash, wrapping on overflow.
+                // The seed 41 stays when the list is null. Otherwise each entry is folded in as
+                // hash*59 + entry hash, wrapping on overflow.
                 int hashCode = 41;
                 if (this.Bemerkung != null)
-                    hashCode = hashCode * 59 + this.Bemerkung.GetHashCode();
+                    foreach (var item in this.Bemerkung)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -122,7 +122,8 @@ namespace Org.OpenAPITools.Model {
                 // explanation with hash e gives 2419 + e.
                 int hashCode = 41;
                 if (this.Bemerkung != null)
-                    hashCode = hashCode * 59 + this.Bemerkung.GetHashCode();
+                    foreach (var item in this.Bemerkung)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ZusaetzlicheErlaeuterung != null)
                     hashCode = hashCode * 59 + this.ZusaetzlicheErlaeuterung.GetHashCode();
                 return hashCode;

@@ -121,11 +121,12 @@ namespace Org.OpenAPITools.Model {
         public override int GetHashCode() {
             unchecked // Overflow is fine, just wrap
             {
-                // Null fields are skipped. With both set, the hash is (41*59 + list hash)*59 +
-                // explanation hash. With neither set, it is 41.
+                // Null fields are skipped. With both set, each list entry is folded in as
+                // hash*59 + entry hash, then the explanation's hash in the same way. With neither set, it is 41.
                 int hashCode = 41;
                 if (this.Bemerkung != null)
-                    hashCode = hashCode * 59 + this.Bemerkung.GetHashCode();
+                    foreach (var item in this.Bemerkung)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ZusaetzlicheErlaeuterung != null)
                     hashCode = hashCode * 59 + this.ZusaetzlicheErlaeuterung.GetHashCode();
                 return hashCode;

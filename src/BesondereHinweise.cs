@@ -152,19 +152,22 @@ namespace Org.OpenAPITools.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // List hashes come from the list references, so instances that Equals treats as
-                // equal may not share a hash code; this matters for dictionary or set keys.
+                // Lists are hashed entry by entry, so instances that Equals treats as equal share
+                // a hash code.
                 int hashCode = 41;
                 if (this.Schwangerschaft != null)
                     hashCode = hashCode * 59 + this.Schwangerschaft.GetHashCode();
                 if (this.Implantate != null)
-                    hashCode = hashCode * 59 + this.Implantate.GetHashCode();
+                    foreach (var item in this.Implantate)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Kommunikationsstoerungen != null)
-                    hashCode = hashCode * 59 + this.Kommunikationsstoerungen.GetHashCode();
+                    foreach (var item in this.Kommunikationsstoerungen)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Weglaufgefaehrdung != null)
                     hashCode = hashCode * 59 + this.Weglaufgefaehrdung.GetHashCode();
                 if (this.SonstigeHinweise != null)
-                    hashCode = hashCode * 59 + this.SonstigeHinweise.GetHashCode();
+                    foreach (var item in this.SonstigeHinweise)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -147,7 +147,8 @@ namespace Org.OpenAPITools.Model
                 // A null field is skipped rather than folded in, so an instance with both
                 // properties null hashes to the seed 41.
                 if (this.LeistungCPT != null)
-                    hashCode = (hashCode * 59) + this.LeistungCPT.GetHashCode();
+                    foreach (var item in this.LeistungCPT)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Ueberweisung != null)
                     hashCode = (hashCode * 59) + this.Ueberweisung.GetHashCode();
                 return hashCode;

@@ -147,7 +147,8 @@ namespace Org.OpenAPITools.Model
                 // Fields are mixed in declaration order, so swapping the two steps would give
                 // different hash values for the same data.
                 if (this.LeistungCPT != null)
-                    hashCode = (hashCode * 59) + this.LeistungCPT.GetHashCode();
+                    foreach (var item in this.LeistungCPT)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Ueberweisung != null)
                     hashCode = (hashCode * 59) + this.Ueberweisung.GetHashCode();
                 return hashCode;

@@ -104,7 +104,8 @@ namespace Org.OpenAPITools.Model
             {
                 int hashCode = 41;
                 if (this.ConsentData != null)
-                    hashCode = (hashCode * 59) + this.ConsentData.GetHashCode();
+                    foreach (var item in this.ConsentData)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 return hashCode;
             }
         }

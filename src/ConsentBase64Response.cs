@@ -133,7 +133,8 @@ namespace Org.OpenAPITools.Model
                 if (this.Status != null)
                     hashCode = (hashCode * 59) + this.Status.GetHashCode();
                 if (this.ConsentData != null)
-                    hashCode = (hashCode * 59) + this.ConsentData.GetHashCode();
+                    foreach (var item in this.ConsentData)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 hashCode = (hashCode * 59) + this.EgkValid.GetHashCode();
                 return hashCode;
             }

@@ -177,7 +177,8 @@ namespace Org.OpenAPITools.Model
                 // wrapping on overflow. A null part is skipped, so an instance whose three parts
                 // are all null hashes to 41.
                 if (this.Documents != null)
-                    hashCode = (hashCode * 59) + this.Documents.GetHashCode();
+                    foreach (var item in this.Documents)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.DocumentsMetadata != null)
                     hashCode = (hashCode * 59) + this.DocumentsMetadata.Aggregate(17, (h, e) => unchecked((h * 31) + (e == null ? 0 : e.GetHashCode())));
                 if (this.SubmissionSetMetadata != null)

@@ -138,7 +138,8 @@ namespace Org.OpenAPITools.Model
                 if (this.AuthorPerson != null)
                     hashCode = hashCode * 59 + this.AuthorPerson.GetHashCode();
                 if (this.AuthorInstitution != null)
-                    hashCode = hashCode * 59 + this.AuthorInstitution.GetHashCode();
+                    foreach (var item in this.AuthorInstitution)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Role != null)
                     hashCode = hashCode * 59 + this.Role.GetHashCode();
                 return hashCode;

@@ -173,19 +173,23 @@ namespace Org.OpenAPITools.Model
             {
                 // Non-null properties are folded in declaration order as hash * 59 + part. With
                 // only AuthorRole (hash r) and AuthorSpecialty (hash s) set, the result is (41 *
-                // 59 + r) * 59 + s = 142721 + 59r + s. Each list contributes the hash of the list
-                // object, not of its entries.
+                // 59 + r) * 59 + s = 142721 + 59r + s. A list contributes one such step for each
+                // of its entries instead.
                 int hashCode = 41;
                 if (this.AuthorInstitution != null)
-                    hashCode = hashCode * 59 + this.AuthorInstitution.GetHashCode();
+                    foreach (var item in this.AuthorInstitution)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AuthorPerson != null)
                     hashCode = hashCode * 59 + this.AuthorPerson.GetHashCode();
                 if (this.AuthorRole != null)
-                    hashCode = hashCode * 59 + this.AuthorRole.GetHashCode();
+                    foreach (var item in this.AuthorRole)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AuthorSpecialty != null)
-                    hashCode = hashCode * 59 + this.AuthorSpecialty.GetHashCode();
+                    foreach (var item in this.AuthorSpecialty)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AuthorTelecommunication != null)
-                    hashCode = hashCode * 59 + this.AuthorTelecommunication.GetHashCode();
+                    foreach (var item in this.AuthorTelecommunication)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -139,11 +139,12 @@ namespace Org.OpenAPITools.Model
             {
                 int hashCode = 41;
                 // ContentTypeCode is always mixed in, even at its default. With its hash c and
-                // Files null the result is 2419 + c; with Files hashing to f it becomes (2419 + c)
-                // * 59 + f, where f depends on the list object rather than its entries.
+                // Files null the result is 2419 + c; with Files set, each entry's hash f is then
+                // folded in as hash * 59 + f.
                 hashCode = hashCode * 59 + this.ContentTypeCode.GetHashCode();
                 if (this.Files != null)
-                    hashCode = hashCode * 59 + this.Files.GetHashCode();
+                    foreach (var item in this.Files)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -123,7 +123,8 @@ namespace Org.OpenAPITools.Model
                 if (this.Document != null)
                     hashCode = (hashCode * 59) + this.Document.GetHashCode();
                 if (this.Tags != null)
-                    hashCode = (hashCode * 59) + this.Tags.GetHashCode();
+                    foreach (var item in this.Tags)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalInfo != null)
                     hashCode = (hashCode * 59) + this.AdditionalInfo.GetHashCode();
                 return hashCode;

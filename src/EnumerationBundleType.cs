@@ -324,11 +324,14 @@ namespace Org.OpenAPITools.Model {
                 // Each null reference property is left out completely, not folded in as zero, so
                 // which properties are set changes how many multiply-and-add steps run.
                 if (this.Extension != null)
-                    hashCode = (hashCode * 59) + this.Extension.GetHashCode();
+                    foreach (var item in this.Extension)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.FormatCommentsPost != null)
-                    hashCode = (hashCode * 59) + this.FormatCommentsPost.GetHashCode();
+                    foreach (var item in this.FormatCommentsPost)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.FormatCommentsPre != null)
-                    hashCode = (hashCode * 59) + this.FormatCommentsPre.GetHashCode();
+                    foreach (var item in this.FormatCommentsPre)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Id != null)
                     hashCode = (hashCode * 59) + this.Id.GetHashCode();
                 // A set nullable enum contributes its underlying int. Only MyCoercedValue =
@@ -342,7 +345,8 @@ namespace Org.OpenAPITools.Model {
                 // This is the last property folded in, matching the order used by ToString and the
                 // constructor.
                 if (this.UserData != null)
-                    hashCode = (hashCode * 59) + this.UserData.GetHashCode();
+                    foreach (var key in this.UserData.Keys)
+                        hashCode = (hashCode * 59) + key.GetHashCode();
                 // The value is recomputed from current property values on each call. If a property
                 // changes while the instance is stored in a hash-based collection, its reported
                 // hash changes too.

@@ -161,9 +161,11 @@ namespace Org.OpenAPITools.Model
                 // null, hashes to 41.
                 int hashCode = 41;
                 if (this.EpaConsentDecisionList != null)
-                    hashCode = (hashCode * 59) + this.EpaConsentDecisionList.GetHashCode();
+                    foreach (var item in this.EpaConsentDecisionList)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.EpaEntitlementList != null)
-                    hashCode = (hashCode * 59) + this.EpaEntitlementList.GetHashCode();
+                    foreach (var item in this.EpaEntitlementList)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.EpaHost != null)
                     hashCode = (hashCode * 59) + this.EpaHost.GetHashCode();
                 if (this.InsurantId != null)

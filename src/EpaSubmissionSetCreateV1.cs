@@ -114,7 +114,8 @@ namespace Org.OpenAPITools.Model
                 if (this.Author != null)
                     hashCode = (hashCode * 59) + this.Author.GetHashCode();
                 if (this.IntendedRecipient != null)
-                    hashCode = (hashCode * 59) + this.IntendedRecipient.GetHashCode();
+                    foreach (var item in this.IntendedRecipient)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

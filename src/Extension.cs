@@ -185,15 +185,18 @@ namespace Org.OpenAPITools.Model
                 int hashCode = 41;
                 hashCode = (hashCode * 59) + this.DisallowExtensions.GetHashCode();
                 if (this.FormatCommentsPost != null)
-                    hashCode = (hashCode * 59) + this.FormatCommentsPost.GetHashCode();
+                    foreach (var item in this.FormatCommentsPost)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.FormatCommentsPre != null)
-                    hashCode = (hashCode * 59) + this.FormatCommentsPre.GetHashCode();
+                    foreach (var item in this.FormatCommentsPre)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Id != null)
                     hashCode = (hashCode * 59) + this.Id.GetHashCode();
                 if (this.Url != null)
                     hashCode = (hashCode * 59) + this.Url.GetHashCode();
                 if (this.UserData != null)
-                    hashCode = (hashCode * 59) + this.UserData.GetHashCode();
+                    foreach (var key in this.UserData.Keys)
+                        hashCode = (hashCode * 59) + key.GetHashCode();
                 if (this.Value != null)
                     hashCode = (hashCode * 59) + this.Value.GetHashCode();
                 return hashCode;

@@ -124,12 +124,13 @@ namespace Org.OpenAPITools.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // The hash starts at 41. If the list is set, the result is 41*59 plus the list's
-                // hash, which is 2419 plus that hash. A null list gives exactly 41. unchecked lets
+                // The hash starts at 41. If the list is set, each entry's hash is folded in, in
+                // order, as hash*59 plus that hash. A null list gives exactly 41. unchecked lets
                 // the sum wrap instead of throwing in a checked build.
                 int hashCode = 41;
                 if (this.Fehlerinformation != null)
-                    hashCode = hashCode * 59 + this.Fehlerinformation.GetHashCode();
+                    foreach (var item in this.Fehlerinformation)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -121,11 +121,12 @@ namespace Org.OpenAPITools.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // The hash starts at 41. A set list adds 59 times the running value plus the
-                // list's hash, giving 2419 plus that hash. A null list leaves 41. Overflow wraps.
+                // The hash starts at 41. A set list folds in each entry as 59 times the running
+                // value plus the entry's hash. A null list leaves 41. Overflow wraps.
                 int hashCode = 41;
                 if (this.Fehlerinformation != null)
-                    hashCode = hashCode * 59 + this.Fehlerinformation.GetHashCode();
+                    foreach (var item in this.Fehlerinformation)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

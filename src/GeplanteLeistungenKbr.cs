@@ -1,8 +1,8 @@
 /*
  * Wraps the list of planned fee-schedule items for one treatment area in a single object. The
  * public constructor refuses a null list. ToJson writes only the DataMember-marked property
- * through Newtonsoft.Json. Equality compares the list contents in order, and the hash code takes
- * the list's own GetHashCode.
+ * through Newtonsoft.Json. Equality compares the list contents in order, and the hash code folds in
+ * each item's hash code in order.
  */
 using System;
 using System.Linq;
@@ -123,10 +123,11 @@ namespace Org.OpenAPITools.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // Folds in the list's own GetHashCode. A null list leaves the result at the seed
+                // Folds in each item's hash code in order. A null list leaves the result at the seed
                 // 41.
                 if (this.LeistungBEMA != null)
-                    hashCode = hashCode * 59 + this.LeistungBEMA.GetHashCode();
+                    foreach (var item in this.LeistungBEMA)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -125,11 +125,12 @@ namespace Org.OpenAPITools.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Seed 41; a non-null list adds its own GetHashCode after a multiply by 59, while
+                // Seed 41; each entry of a non-null list adds its hash after a multiply by 59, while
                 // a null list leaves the result at 41.
                 int hashCode = 41;
                 if (this.Grund != null)
-                    hashCode = (hashCode * 59) + this.Grund.GetHashCode();
+                    foreach (var item in this.Grund)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -125,11 +125,12 @@ namespace Org.OpenAPITools.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Begins at 41 and, only for a non-null list, multiplies by 59 and adds the list's
-                // own GetHashCode; a null list returns 41.
+                // Begins at 41 and, only for a non-null list, multiplies by 59 and adds each entry's
+                // hash in order; a null list returns 41.
                 int hashCode = 41;
                 if (this.Grund != null)
-                    hashCode = (hashCode * 59) + this.Grund.GetHashCode();
+                    foreach (var item in this.Grund)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

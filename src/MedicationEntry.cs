@@ -353,7 +353,8 @@ namespace Org.OpenAPITools.Model
                 if (this.Ps != null)
                     hashCode = hashCode * 59 + this.Ps.GetHashCode();
                 if (this.W != null)
-                    hashCode = hashCode * 59 + this.W.GetHashCode();
+                    foreach (var item in this.W)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

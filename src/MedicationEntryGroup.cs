@@ -128,7 +128,8 @@ namespace Org.OpenAPITools.Model
                 if (this.T != null)
                     hashCode = hashCode * 59 + this.T.GetHashCode();
                 if (this.Entries != null)
-                    hashCode = hashCode * 59 + this.Entries.GetHashCode();
+                    foreach (var item in this.Entries)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -246,9 +246,11 @@ namespace Org.OpenAPITools.Model
                 if (this.O != null)
                     hashCode = hashCode * 59 + this.O.GetHashCode();
                 if (this.U != null)
-                    hashCode = hashCode * 59 + this.U.GetHashCode();
+                    foreach (var item in this.U)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.S != null)
-                    hashCode = hashCode * 59 + this.S.GetHashCode();
+                    foreach (var item in this.S)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Ko != null)
                     hashCode = hashCode * 59 + this.Ko.GetHashCode();
                 if (this.V != null)

@@ -169,11 +169,13 @@ namespace Org.OpenAPITools.Model
                 if (this.Versicherter != null)
                     hashCode = hashCode * 59 + this.Versicherter.GetHashCode();
                 if (this.NfdBehandelnderArztInstitution != null)
-                    hashCode = hashCode * 59 + this.NfdBehandelnderArztInstitution.GetHashCode();
+                    foreach (var item in this.NfdBehandelnderArztInstitution)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.NfdBenachrichtigungskontakt != null)
                     hashCode = hashCode * 59 + this.NfdBenachrichtigungskontakt.GetHashCode();
                 if (this.NfdVersicherterKommunikation != null)
-                    hashCode = hashCode * 59 + this.NfdVersicherterKommunikation.GetHashCode();
+                    foreach (var item in this.NfdVersicherterKommunikation)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -257,14 +257,17 @@ namespace Org.OpenAPITools.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Starting from 41, each non-null list is folded in as hash*59+h(list).
+                // Starting from 41, each entry of a non-null list is folded in as hash*59+h(entry).
                 int hashCode = 41;
                 if (this.NextStates != null)
-                    hashCode = hashCode * 59 + this.NextStates.GetHashCode();
+                    foreach (var item in this.NextStates)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.SupportedDocumentFormat != null)
-                    hashCode = hashCode * 59 + this.SupportedDocumentFormat.GetHashCode();
+                    foreach (var item in this.SupportedDocumentFormat)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.SupportedSpecificFormat != null)
-                    hashCode = hashCode * 59 + this.SupportedSpecificFormat.GetHashCode();
+                    foreach (var item in this.SupportedSpecificFormat)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -173,7 +173,8 @@ namespace Org.OpenAPITools.Model
                 int hashCode = 41;
                 if (this.Bewertung != null)
                 {
-                    hashCode = hashCode * 59 + this.Bewertung.GetHashCode();
+                    foreach (var item in this.Bewertung)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Schwierigkeitsgrad != null)
                 {

@@ -114,7 +114,8 @@ namespace Org.OpenAPITools.Model
                 // With Therapie null the hash is simply 41.
                 int hashCode = 41;
                 if (this.Therapie != null)
-                    hashCode = (hashCode * 59) + this.Therapie.GetHashCode();
+                    foreach (var item in this.Therapie)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -123,11 +123,12 @@ namespace Org.OpenAPITools.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // The seed 41 is returned unchanged for a null list. Otherwise the result is 2419
-                // (41 * 59) plus the list's GetHashCode.
+                // The seed 41 is returned unchanged for a null list. Otherwise each entry's
+                // GetHashCode is folded in, in order, as hash * 59 plus that value.
                 int hashCode = 41;
                 if (this.Tasche != null)
-                    hashCode = (hashCode * 59) + this.Tasche.GetHashCode();
+                    foreach (var item in this.Tasche)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -114,7 +114,8 @@ namespace Org.OpenAPITools.Model
                 // The result stays 41 when Diagnose is null.
                 int hashCode = 41;
                 if (this.Diagnose != null)
-                    hashCode = (hashCode * 59) + this.Diagnose.GetHashCode();
+                    foreach (var item in this.Diagnose)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

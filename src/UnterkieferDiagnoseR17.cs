@@ -117,11 +117,12 @@ namespace Org.OpenAPITools.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // A null list leaves the seed, giving 41. A non-null list gives 41 * 59 plus its
-                // hash, that is 2419 plus that value, wrapping on overflow.
+                // A null list leaves the seed, giving 41. A non-null list folds in each entry's
+                // hash in order as hash * 59 plus that value, wrapping on overflow.
                 int hashCode = 41;
                 if (this.Diagnose != null)
-                    hashCode = hashCode * 59 + this.Diagnose.GetHashCode();
+                    foreach (var item in this.Diagnose)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -117,11 +117,12 @@ namespace Org.OpenAPITools.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // With a null list the result stays 41. With a list it becomes 41 * 59 + its hash,
-                // 2419 plus that value, wrapping on overflow.
+                // With a null list the result stays 41. With a list each entry's hash is folded in
+                // order as hash * 59 + that value, wrapping on overflow.
                 int hashCode = 41;
                 if (this.Diagnose != null)
-                    hashCode = hashCode * 59 + this.Diagnose.GetHashCode();
+                    foreach (var item in this.Diagnose)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

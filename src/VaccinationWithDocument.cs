@@ -107,7 +107,8 @@ namespace Org.OpenAPITools.Model
             {
                 int hashCode = 41;
                 if (this.Vaccinations != null)
-                    hashCode = (hashCode * 59) + this.Vaccinations.GetHashCode();
+                    foreach (var item in this.Vaccinations)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Document != null)
                     hashCode = (hashCode * 59) + this.Document.GetHashCode();
                 return hashCode;

@@ -126,11 +126,12 @@ namespace Org.OpenAPITools.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Seed 41; a non-null list adds one * 59 step, and a null list leaves the result
+                // Seed 41; each entry of a non-null list adds one * 59 step, and a null list leaves the result
                 // at 41.
                 int hashCode = 41;
                 if (this.Geraet != null)
-                    hashCode = hashCode * 59 + this.Geraet.GetHashCode();
+                    foreach (var item in this.Geraet)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -114,11 +114,12 @@ namespace Org.OpenAPITools.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Seed 41 and multiplier 59. With a null list the result stays 41. Otherwise it is
-                // 41*59 plus the list's own hash code, which is 2419 plus that hash.
+                // Seed 41 and multiplier 59. With a null list the result stays 41. Otherwise the
+                // hash of each string in the list is folded in, in order.
                 int hashCode = 41;
                 if (this.Zahnangabe != null)
-                    hashCode = hashCode * 59 + this.Zahnangabe.GetHashCode();
+                    foreach (var item in this.Zahnangabe)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

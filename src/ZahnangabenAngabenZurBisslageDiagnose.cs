@@ -113,11 +113,12 @@ namespace Org.OpenAPITools.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Seed 41 and multiplier 59. A null list yields 41, otherwise 2419 plus the list's
-                // hash. Unchecked arithmetic wraps on overflow instead of throwing.
+                // Seed 41 and multiplier 59. A null list yields 41, otherwise each element's
+                // hash is folded in order. Unchecked arithmetic wraps on overflow instead of throwing.
                 int hashCode = 41;
                 if (this.Zahnangabe != null)
-                    hashCode = hashCode * 59 + this.Zahnangabe.GetHashCode();
+                    foreach (var item in this.Zahnangabe)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -112,12 +112,13 @@ namespace Org.OpenAPITools.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Seed 41, then multiplier 59 for the list. A null list leaves 41, and a non-null
-                // list gives 2419 plus the list's hash. Unchecked lets the product wrap instead of
+                // Seed 41, then multiplier 59 for each element of the list. A null list leaves 41,
+                // and each string of a non-null list is folded in, in order. Unchecked lets the product wrap instead of
                 // throwing.
                 int hashCode = 41;
                 if (this.Zahnangabe != null)
-                    hashCode = hashCode * 59 + this.Zahnangabe.GetHashCode();
+                    foreach (var item in this.Zahnangabe)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -43,6 +43,7 @@ namespace Org.OpenAPITools.Test
             var plan = Encoding.UTF8.GetBytes("<MP v=\"026\"/>");
             Assert.Equal(plan.Length, api.WriteMPBase64("card-2", "hpc-1", "true", new MPBase64BodyRequest(plan)).Data.EgkUsage);
             Assert.Equal(plan, api.ReadMPBase64("card-2", "hpc-1", "true").Data.MpData);
+            Assert.Equal(api.ReadMPBase64("card-2", "hpc-1", "true").Data, api.ReadMPBase64("card-2", "hpc-1", "true").Data);
         }
     }
 }

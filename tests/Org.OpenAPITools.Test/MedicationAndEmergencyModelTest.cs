@@ -25,6 +25,7 @@ namespace Org.OpenAPITools.Test
         {
             var back = JsonConvert.DeserializeObject<MpData>(Plan("1").ToJson());
             Assert.Equal(Plan("1"), back);
+            Assert.Equal(Plan("1").GetHashCode(), back.GetHashCode());
             Assert.IsType<FreeTextEntry>(back.S[0].Entries[1]);
             Assert.NotEqual(back, JsonConvert.DeserializeObject<MpData>(Plan("2").ToJson()));
         }
@@ -47,6 +48,7 @@ namespace Org.OpenAPITools.Test
         {
             var back = JsonConvert.DeserializeObject<Notfalldaten>(Emergency("Herzschrittmacher").ToJson());
             Assert.Equal(Emergency("Herzschrittmacher"), back);
+            Assert.Equal(Emergency("Herzschrittmacher").GetHashCode(), back.GetHashCode());
             Assert.NotEqual(back, JsonConvert.DeserializeObject<Notfalldaten>(Emergency("Hueftprothese").ToJson()));
         }
 

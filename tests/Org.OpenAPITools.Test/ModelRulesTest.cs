@@ -31,6 +31,8 @@ namespace Org.OpenAPITools.Test
             Assert.Empty(Validate(new User("a-b_c", "12345678")));
             Assert.Contains(Validate(new User("-ab", "12345678")), r => r.ErrorMessage.Contains("must match a pattern"));
             Assert.Contains(Validate(new User("ab", "1234567")), r => r.MemberNames.Contains("Password"));
+            Assert.Empty(Validate(JsonConvert.DeserializeObject<User>("{\"password\":\"12345678\"}")));
+            Assert.Contains(Validate(JsonConvert.DeserializeObject<GetTasksRequest>("{}")), r => r.MemberNames.Contains("Kvnr"));
         }
 
         [Fact]

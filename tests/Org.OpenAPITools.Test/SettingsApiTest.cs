@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Newtonsoft.Json.Linq;
 using Org.OpenAPITools.Api;
 using Org.OpenAPITools.Client;
 using Org.OpenAPITools.Model;
@@ -74,6 +75,7 @@ namespace Org.OpenAPITools.Test
             var profile = new ProfileSetting(new EauSettings(true), new EbzSettings(true, false));
             Assert.Equal(profile, api.UpdateProfileSetting(profile).Data);
             Assert.Equal(profile, api.GetProfileSetting().Data);
+            Assert.False((bool)JObject.Parse(profile.EbzSettings.ToJson())["deliveryStatusNotification"]);
         }
     }
 

@@ -287,11 +287,14 @@ namespace Org.OpenAPITools.Model {
                 // A null reference property is skipped entirely rather than multiplied in, so the
                 // number of steps depends on which properties are set.
                 if (this.Extension != null)
-                    hashCode = (hashCode * 59) + SequenceHashCode(this.Extension);
+                    foreach (var item in this.Extension)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.FormatCommentsPost != null)
-                    hashCode = (hashCode * 59) + SequenceHashCode(this.FormatCommentsPost);
+                    foreach (var item in this.FormatCommentsPost)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.FormatCommentsPre != null)
-                    hashCode = (hashCode * 59) + SequenceHashCode(this.FormatCommentsPre);
+                    foreach (var item in this.FormatCommentsPre)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Id != null)
                     hashCode = (hashCode * 59) + this.Id.GetHashCode();
                 // A set nullable enum hashes as its underlying int. An instance with only
@@ -303,19 +306,9 @@ namespace Org.OpenAPITools.Model {
                 if (this.MyStringValue != null)
                     hashCode = (hashCode * 59) + this.MyStringValue.GetHashCode();
                 if (this.UserData != null)
-                    hashCode = (hashCode * 59) + SequenceHashCode(this.UserData);
+                    foreach (var key in this.UserData.Keys)
+                        hashCode = (hashCode * 59) + key.GetHashCode();
                 return hashCode;
-            }
-        }
-
-        private static int SequenceHashCode<T>(IEnumerable<T> items)
-        {
-            unchecked
-            {
-                int hash = 17;
-                foreach (T item in items)
-                    hash = (hash * 31) + (item == null ? 0 : item.GetHashCode());
-                return hash;
             }
         }
 

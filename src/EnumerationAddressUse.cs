@@ -295,11 +295,14 @@ namespace Org.OpenAPITools.Model {
                 // Null properties add no step at all, so an unset property and a set one change
                 // the hash differently, not just by value.
                 if (this.Extension != null)
-                    hashCode = (hashCode * 59) + SequenceHash(this.Extension);
+                    foreach (var item in this.Extension)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.FormatCommentsPost != null)
-                    hashCode = (hashCode * 59) + SequenceHash(this.FormatCommentsPost);
+                    foreach (var item in this.FormatCommentsPost)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.FormatCommentsPre != null)
-                    hashCode = (hashCode * 59) + SequenceHash(this.FormatCommentsPre);
+                    foreach (var item in this.FormatCommentsPre)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Id != null)
                     hashCode = (hashCode * 59) + this.Id.GetHashCode();
                 // A nullable enum with a value hashes as its underlying int. With only
@@ -311,22 +314,12 @@ namespace Org.OpenAPITools.Model {
                 if (this.MyStringValue != null)
                     hashCode = (hashCode * 59) + this.MyStringValue.GetHashCode();
                 if (this.UserData != null)
-                    hashCode = (hashCode * 59) + SequenceHash(this.UserData);
+                    foreach (var key in this.UserData.Keys)
+                        hashCode = (hashCode * 59) + key.GetHashCode();
                 // The hash is computed fresh from current property values on every call, so
                 // mutating a property while the instance is a dictionary key or set member changes
                 // the hash it reports.
                 return hashCode;
-            }
-        }
-
-        private static int SequenceHash<T>(IEnumerable<T> items)
-        {
-            unchecked
-            {
-                int hash = 17;
-                foreach (T item in items)
-                    hash = (hash * 31) + EqualityComparer<T>.Default.GetHashCode(item);
-                return hash;
             }
         }
 

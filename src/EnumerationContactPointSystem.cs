@@ -316,11 +316,14 @@ namespace Org.OpenAPITools.Model
                 // The lists and the dictionary add a hash computed from their items in order, so
                 // instances that Equals accepts hash alike.
                 if (this.Extension != null)
-                    hashCode = hashCode * 59 + SequenceHash(this.Extension);
+                    foreach (var item in this.Extension)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.FormatCommentsPost != null)
-                    hashCode = hashCode * 59 + SequenceHash(this.FormatCommentsPost);
+                    foreach (var item in this.FormatCommentsPost)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.FormatCommentsPre != null)
-                    hashCode = hashCode * 59 + SequenceHash(this.FormatCommentsPre);
+                    foreach (var item in this.FormatCommentsPre)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Id != null)
                     hashCode = hashCode * 59 + this.Id.GetHashCode();
                 // A null MyCoercedValue is skipped, while a set value mixes in its underlying
@@ -334,24 +337,14 @@ namespace Org.OpenAPITools.Model
                 if (this.MyStringValue != null)
                     hashCode = hashCode * 59 + this.MyStringValue.GetHashCode();
                 if (this.UserData != null)
-                    hashCode = hashCode * 59 + SequenceHash(this.UserData);
+                    foreach (var key in this.UserData.Keys)
+                        hashCode = hashCode * 59 + key.GetHashCode();
                 // A null property leaves the running value unchanged instead of adding a fixed
                 // marker.
                 return hashCode;
             }
         }
 
-        private static int SequenceHash<T>(IEnumerable<T> items)
-        {
-            unchecked
-            {
-                int hash = 17;
-                foreach (var item in items)
-                    hash = hash * 31 + (item == null ? 0 : item.GetHashCode());
-                return hash;
-            }
-        }
-        
         /// <summary>
         /// To validate all properties of the instance
         /// </summary>

@@ -301,11 +301,14 @@ namespace Org.OpenAPITools.Model
                 // The lists and the dictionary add a hash computed from their items in
                 // enumeration order, matching the ordered comparison in Equals.
                 if (this.Extension != null)
-                    hashCode = hashCode * 59 + SequenceHash(this.Extension);
+                    foreach (var item in this.Extension)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.FormatCommentsPost != null)
-                    hashCode = hashCode * 59 + SequenceHash(this.FormatCommentsPost);
+                    foreach (var item in this.FormatCommentsPost)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.FormatCommentsPre != null)
-                    hashCode = hashCode * 59 + SequenceHash(this.FormatCommentsPre);
+                    foreach (var item in this.FormatCommentsPre)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Id != null)
                     hashCode = hashCode * 59 + this.Id.GetHashCode();
                 // A null MyCoercedValue adds nothing, while a set value adds its underlying
@@ -320,23 +323,13 @@ namespace Org.OpenAPITools.Model
                 if (this.MyStringValue != null)
                     hashCode = hashCode * 59 + this.MyStringValue.GetHashCode();
                 if (this.UserData != null)
-                    hashCode = hashCode * 59 + SequenceHash(this.UserData);
+                    foreach (var key in this.UserData.Keys)
+                        hashCode = hashCode * 59 + key.GetHashCode();
                 // Null properties leave the running value as it was rather than adding a marker.
                 return hashCode;
             }
         }
         
-        private static int SequenceHash<T>(IEnumerable<T> items)
-        {
-            unchecked
-            {
-                int hash = 17;
-                foreach (var item in items)
-                    hash = hash * 31 + (item == null ? 0 : item.GetHashCode());
-                return hash;
-            }
-        }
-
         /// <summary>
         /// To validate all properties of the instance
         /// </summary>

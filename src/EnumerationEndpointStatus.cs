@@ -307,11 +307,14 @@ namespace Org.OpenAPITools.Model
                 // The lists and the dictionary contribute a hash of their contents in order, so
                 // instances that Equals treats as equal hash alike.
                 if (this.Extension != null)
-                    hashCode = hashCode * 59 + ContentHash(this.Extension);
+                    foreach (var item in this.Extension)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.FormatCommentsPost != null)
-                    hashCode = hashCode * 59 + ContentHash(this.FormatCommentsPost);
+                    foreach (var item in this.FormatCommentsPost)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.FormatCommentsPre != null)
-                    hashCode = hashCode * 59 + ContentHash(this.FormatCommentsPre);
+                    foreach (var item in this.FormatCommentsPre)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Id != null)
                     hashCode = hashCode * 59 + this.Id.GetHashCode();
                 // A null status is skipped, while a set status adds its underlying number. For
@@ -324,23 +327,13 @@ namespace Org.OpenAPITools.Model
                 if (this.MyStringValue != null)
                     hashCode = hashCode * 59 + this.MyStringValue.GetHashCode();
                 if (this.UserData != null)
-                    hashCode = hashCode * 59 + ContentHash(this.UserData.Keys);
+                    foreach (var key in this.UserData.Keys)
+                        hashCode = hashCode * 59 + key.GetHashCode();
                 // Null properties leave the running value unchanged instead of adding a marker.
                 return hashCode;
             }
         }
 
-        private static int ContentHash<T>(IEnumerable<T> items)
-        {
-            unchecked
-            {
-                int hash = 17;
-                foreach (var item in items)
-                    hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
-                return hash;
-            }
-        }
-        
         /// <summary>
         /// To validate all properties of the instance
         /// </summary>

@@ -314,11 +314,14 @@ namespace Org.OpenAPITools.Model
                 // A null field skips both the multiply and the add, leaving the running value
                 // unchanged.
                 if (this.Extension != null)
-                    hashCode = (hashCode * 59) + SequenceHash(this.Extension);
+                    foreach (var item in this.Extension)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.FormatCommentsPost != null)
-                    hashCode = (hashCode * 59) + SequenceHash(this.FormatCommentsPost);
+                    foreach (var item in this.FormatCommentsPost)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.FormatCommentsPre != null)
-                    hashCode = (hashCode * 59) + SequenceHash(this.FormatCommentsPre);
+                    foreach (var item in this.FormatCommentsPre)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Id != null)
                     hashCode = (hashCode * 59) + this.Id.GetHashCode();
                 // A set nullable hashes as its enum number. With only MAIDEN (7) set, the result
@@ -330,19 +333,9 @@ namespace Org.OpenAPITools.Model
                 if (this.MyStringValue != null)
                     hashCode = (hashCode * 59) + this.MyStringValue.GetHashCode();
                 if (this.UserData != null)
-                    hashCode = (hashCode * 59) + SequenceHash(this.UserData);
+                    foreach (var key in this.UserData.Keys)
+                        hashCode = (hashCode * 59) + key.GetHashCode();
                 return hashCode;
-            }
-        }
-
-        private static int SequenceHash<T>(IEnumerable<T> items)
-        {
-            unchecked
-            {
-                int hash = 17;
-                foreach (var item in items)
-                    hash = (hash * 59) + (item == null ? 0 : item.GetHashCode());
-                return hash;
             }
         }
 

@@ -282,11 +282,14 @@ namespace Org.OpenAPITools.Model
                 // DisallowExtensions false and only MyStringValue set to a string whose hash is h,
                 // the result is 2419 * 59 + h = 142721 + h.
                 if (this.Extension != null)
-                    hashCode = (hashCode * 59) + SequenceHashCode(this.Extension);
+                    foreach (var item in this.Extension)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.FormatCommentsPost != null)
-                    hashCode = (hashCode * 59) + SequenceHashCode(this.FormatCommentsPost);
+                    foreach (var item in this.FormatCommentsPost)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.FormatCommentsPre != null)
-                    hashCode = (hashCode * 59) + SequenceHashCode(this.FormatCommentsPre);
+                    foreach (var item in this.FormatCommentsPre)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Id != null)
                     hashCode = (hashCode * 59) + this.Id.GetHashCode();
                 // This tests HasValue on the nullable code. When a code is set, its hash is the
@@ -298,24 +301,9 @@ namespace Org.OpenAPITools.Model
                 if (this.MyStringValue != null)
                     hashCode = (hashCode * 59) + this.MyStringValue.GetHashCode();
                 if (this.UserData != null)
-                    hashCode = (hashCode * 59) + SequenceHashCode(this.UserData);
+                    foreach (var key in this.UserData.Keys)
+                        hashCode = (hashCode * 59) + key.GetHashCode();
                 return hashCode;
-            }
-        }
-
-        /// <summary>
-        /// Hashes the items of a sequence in enumeration order
-        /// </summary>
-        /// <param name="items">Sequence to hash</param>
-        /// <returns>Hash code</returns>
-        private static int SequenceHashCode<T>(IEnumerable<T> items)
-        {
-            unchecked
-            {
-                int hash = 41;
-                foreach (var item in items)
-                    hash = (hash * 59) + (item == null ? 0 : item.GetHashCode());
-                return hash;
             }
         }
 

@@ -126,21 +126,12 @@ namespace Org.OpenAPITools.Model
                 // multiplies the running value by 59 before adding its own hash.
                 int hashCode = 41;
                 if (this.Kvnrs != null)
-                    hashCode = (hashCode * 59) + ListHash(this.Kvnrs);
+                    foreach (var item in this.Kvnrs)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.PatientUuids != null)
-                    hashCode = (hashCode * 59) + ListHash(this.PatientUuids);
+                    foreach (var item in this.PatientUuids)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
-            }
-        }
-
-        private static int ListHash(List<string> list)
-        {
-            unchecked
-            {
-                int hash = 17;
-                foreach (var s in list)
-                    hash = (hash * 31) + (s == null ? 0 : s.GetHashCode());
-                return hash;
             }
         }
 

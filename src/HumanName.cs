@@ -308,43 +308,39 @@ namespace Org.OpenAPITools.Model
                 // members leave the running value unchanged; with just Family set after a false
                 // bool, the result is 2419 * 59 = 142721 plus the hash of Family.
                 if (this.Extension != null)
-                    hashCode = (hashCode * 59) + SequenceHash(this.Extension);
+                    foreach (var item in this.Extension)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Family != null)
                     hashCode = (hashCode * 59) + this.Family.GetHashCode();
                 if (this.FormatCommentsPost != null)
-                    hashCode = (hashCode * 59) + SequenceHash(this.FormatCommentsPost);
+                    foreach (var item in this.FormatCommentsPost)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.FormatCommentsPre != null)
-                    hashCode = (hashCode * 59) + SequenceHash(this.FormatCommentsPre);
+                    foreach (var item in this.FormatCommentsPre)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Given != null)
-                    hashCode = (hashCode * 59) + SequenceHash(this.Given);
+                    foreach (var item in this.Given)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Id != null)
                     hashCode = (hashCode * 59) + this.Id.GetHashCode();
                 if (this.Period != null)
                     hashCode = (hashCode * 59) + this.Period.GetHashCode();
                 if (this.Prefix != null)
-                    hashCode = (hashCode * 59) + SequenceHash(this.Prefix);
+                    foreach (var item in this.Prefix)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Suffix != null)
-                    hashCode = (hashCode * 59) + SequenceHash(this.Suffix);
+                    foreach (var item in this.Suffix)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Text != null)
                     hashCode = (hashCode * 59) + this.Text.GetHashCode();
                 if (this.Use != null)
                     hashCode = (hashCode * 59) + this.Use.GetHashCode();
                 if (this.UserData != null)
-                    hashCode = (hashCode * 59) + SequenceHash(this.UserData.Keys);
+                    foreach (var key in this.UserData.Keys)
+                        hashCode = (hashCode * 59) + key.GetHashCode();
                 // The result depends on the order of these steps, so reordering them changes every
                 // hash.
                 return hashCode;
-            }
-        }
-
-        private static int SequenceHash<T>(IEnumerable<T> items)
-        {
-            unchecked
-            {
-                int hash = 17;
-                foreach (T item in items)
-                    hash = (hash * 59) + (item == null ? 0 : item.GetHashCode());
-                return hash;
             }
         }
 

@@ -317,11 +317,14 @@ namespace Org.OpenAPITools.Model
                 // no step at all. A non-null list or dictionary adds a value built from its
                 // elements in enumeration order.
                 if (this.Extension != null)
-                    hashCode = (hashCode * 59) + SequenceHash(this.Extension);
+                    foreach (var item in this.Extension)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.FormatCommentsPost != null)
-                    hashCode = (hashCode * 59) + SequenceHash(this.FormatCommentsPost);
+                    foreach (var item in this.FormatCommentsPost)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.FormatCommentsPre != null)
-                    hashCode = (hashCode * 59) + SequenceHash(this.FormatCommentsPre);
+                    foreach (var item in this.FormatCommentsPre)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Id != null)
                     hashCode = (hashCode * 59) + this.Id.GetHashCode();
                     // MyCoercedValue, and MyTimeZoneZulu further down, are value types that can't
@@ -337,19 +340,9 @@ namespace Org.OpenAPITools.Model
                     hashCode = (hashCode * 59) + this.MyTimeZone.GetHashCode();
                     hashCode = (hashCode * 59) + this.MyTimeZoneZulu.GetHashCode();
                 if (this.UserData != null)
-                    hashCode = (hashCode * 59) + SequenceHash(this.UserData);
+                    foreach (var key in this.UserData.Keys)
+                        hashCode = (hashCode * 59) + key.GetHashCode();
                 return hashCode;
-            }
-        }
-
-        private static int SequenceHash<T>(IEnumerable<T> items)
-        {
-            unchecked
-            {
-                int hash = 41;
-                foreach (var item in items)
-                    hash = (hash * 59) + EqualityComparer<T>.Default.GetHashCode(item);
-                return hash;
             }
         }
 

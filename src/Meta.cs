@@ -292,41 +292,37 @@ namespace Org.OpenAPITools.Model
                 if (this.DisallowExtensions != null)
                     hashCode = hashCode * 59 + this.DisallowExtensions.GetHashCode();
                 if (this.Extension != null)
-                    hashCode = hashCode * 59 + SequenceHash(this.Extension);
+                    foreach (var item in this.Extension)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.FormatCommentsPost != null)
-                    hashCode = hashCode * 59 + SequenceHash(this.FormatCommentsPost);
+                    foreach (var item in this.FormatCommentsPost)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.FormatCommentsPre != null)
-                    hashCode = hashCode * 59 + SequenceHash(this.FormatCommentsPre);
+                    foreach (var item in this.FormatCommentsPre)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Id != null)
                     hashCode = hashCode * 59 + this.Id.GetHashCode();
                 if (this.LastUpdated != null)
                     hashCode = hashCode * 59 + this.LastUpdated.GetHashCode();
                 if (this.Profile != null)
-                    hashCode = hashCode * 59 + SequenceHash(this.Profile);
+                    foreach (var item in this.Profile)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Security != null)
-                    hashCode = hashCode * 59 + SequenceHash(this.Security);
+                    foreach (var item in this.Security)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Source != null)
                     hashCode = hashCode * 59 + this.Source.GetHashCode();
                 if (this.Tag != null)
-                    hashCode = hashCode * 59 + SequenceHash(this.Tag);
+                    foreach (var item in this.Tag)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.UserData != null)
-                    hashCode = hashCode * 59 + SequenceHash(this.UserData);
+                    foreach (var key in this.UserData.Keys)
+                        hashCode = hashCode * 59 + key.GetHashCode();
                 if (this.VersionId != null)
                     hashCode = hashCode * 59 + this.VersionId.GetHashCode();
                 // Null properties are skipped rather than hashed as zero, so they leave the
                 // running value as it is instead of multiplying it by 59.
                 return hashCode;
-            }
-        }
-
-        private static int SequenceHash<T>(IEnumerable<T> items)
-        {
-            unchecked
-            {
-                int hash = 41;
-                foreach (T item in items)
-                    hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
-                return hash;
             }
         }
 

@@ -208,23 +208,15 @@ namespace Org.OpenAPITools.Model
                 if (this.AuthorPerson != null)
                     hashCode = (hashCode * 59) + this.AuthorPerson.GetHashCode();
                 if (this.AuthorRole != null)
-                    hashCode = (hashCode * 59) + ListHash(this.AuthorRole);
+                    foreach (var item in this.AuthorRole)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AuthorSpecialty != null)
-                    hashCode = (hashCode * 59) + ListHash(this.AuthorSpecialty);
+                    foreach (var item in this.AuthorSpecialty)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AuthorTelecommunication != null)
-                    hashCode = (hashCode * 59) + ListHash(this.AuthorTelecommunication);
+                    foreach (var item in this.AuthorTelecommunication)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
-            }
-        }
-
-        private static int ListHash<T>(List<T> list)
-        {
-            unchecked
-            {
-                int h = 17;
-                foreach (T item in list)
-                    h = (h * 59) + (item == null ? 0 : item.GetHashCode());
-                return h;
             }
         }
 

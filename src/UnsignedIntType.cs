@@ -223,11 +223,14 @@ namespace Org.OpenAPITools.Model
                     hashCode = hashCode * 59 + this.DisallowExtensions.GetHashCode();
                 // A null reference property is skipped and leaves the running value unchanged.
                 if (this.Extension != null)
-                    hashCode = hashCode * 59 + SequenceHashCode(this.Extension);
+                    foreach (var item in this.Extension)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.FormatCommentsPost != null)
-                    hashCode = hashCode * 59 + SequenceHashCode(this.FormatCommentsPost);
+                    foreach (var item in this.FormatCommentsPost)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.FormatCommentsPre != null)
-                    hashCode = hashCode * 59 + SequenceHashCode(this.FormatCommentsPre);
+                    foreach (var item in this.FormatCommentsPre)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Id != null)
                     hashCode = hashCode * 59 + this.Id.GetHashCode();
                 if (this.MyCoercedValue != null)
@@ -235,19 +238,9 @@ namespace Org.OpenAPITools.Model
                 if (this.MyStringValue != null)
                     hashCode = hashCode * 59 + this.MyStringValue.GetHashCode();
                 if (this.UserData != null)
-                    hashCode = hashCode * 59 + SequenceHashCode(this.UserData);
+                    foreach (var key in this.UserData.Keys)
+                        hashCode = hashCode * 59 + key.GetHashCode();
                 return hashCode;
-            }
-        }
-
-        private static int SequenceHashCode<T>(IEnumerable<T> items)
-        {
-            unchecked
-            {
-                int hash = 17;
-                foreach (T item in items)
-                    hash = hash * 59 + EqualityComparer<T>.Default.GetHashCode(item);
-                return hash;
             }
         }
 

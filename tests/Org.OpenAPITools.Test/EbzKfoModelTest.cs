@@ -46,6 +46,7 @@ namespace Org.OpenAPITools.Test
             var application = Application("22");
             var back = JsonConvert.DeserializeObject<Nutzdaten>(application.ToJson());
             Assert.Equal(application, back);
+            Assert.Equal(application.GetHashCode(), back.GetHashCode());
             Assert.NotEqual(back, JsonConvert.DeserializeObject<Nutzdaten>(Application("23").ToJson()));
         }
 
